@@ -1,0 +1,609 @@
+using System;
+using System.Text;
+using BRITETO.ProvideBase;
+using BRITETO.EntLib.Ports;
+using BRITETO.Printer.PrinterConfigure;
+using System.IO;
+using BRITETO.Printer.Tools;
+using BRITETO.Entity;
+using System.Windows.Forms;
+using System.Drawing;
+using BRITETO.EntLib.PrinterErrRvByTypePic;
+using BRITETO.EntLib;
+using System.Threading;
+using System.Drawing.Imaging;
+
+namespace BRITETO.Printer
+{
+    public partial class BasePrinter
+    {
+        #region 物件指向
+        /// <summary>
+        /// 下载图片（放弃设置打印机特性的方式）
+        /// </summary>
+        public bool DownloadImagesGMode(string[] fileNames, bool overrideImage, bool isPrintImageAfterDownload, byte[] positionByte, byte[] kcByte, short maxPrintWidth, ref int RemainingSpace)
+        {
+
+            int _index = 0;
+            bool cmdOK = false;
+            // The uncontrolled serial write is chosen once here. It also needs GetCOMType() to
+            // return 0.
+            if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl))
+            {
+                if (GetCOMType() == 0) cmdOK = true;
+            }
+
+            DownloadNoticeEventArgs ev = new DownloadNoticeEventArgs();
+            ev.PromptRestartPrinter = false;
+
+            if (fileNames == null || fileNames.Length == 0)
+            {
+                FireDownloadErrorEvent(ev, new ExceptionData(ResourceMine.ImageErrror_NotSelectFile, ExceptionAction.Prompt));
+                return false;
+            }
+
+            int iFileIndex = 0;
+            string filename;
+            int towPtFileSize = 0;
+
+            /* 计算出下载总数据大小 */
+            int totalFileLength = 0;
+            long totalFileSize = 0;
+            int maxFileSize = 0;
+            int downloadItemPackageLength = 2048; //每次下载数据块大小
+            long totalDownloadSize = 0;
+
+            bool bSuccess = false;
+
+            bool isPortOpen = currentPort.IsOpen;
+
+            Bitmap img = null;
+
+            int fileSizeByte = 0;
+            int fileindexSize = 0;
+            do
+            {
+                // Null, empty and missing names are skipped in this pass but are not removed from
+                // fileNames. The send loop later opens every entry.
+                filename = fileNames[iFileIndex++];
+                if (!string.IsNullOrEmpty(filename))
+                {
+                    if (!System.IO.File.Exists(filename))
+                    {
+                        //继续下一文件
+                    }
+                    else//file existed
+                    {
+                        try
+                        {
+                            img = new Bitmap(filename);
+                            // Scaling applies only when maxPrintWidth is above 150 and the image
+                            // is wider than it. Both sides use the same factor, and the truncation
+                            // can make the width a pixel under maxPrintWidth.
+                            if (maxPrintWidth > 150 && img.Width > maxPrintWidth)
+                            {
+                                float imgScale = (float)maxPrintWidth / (float)img.Width;
+                                int reSizedPtImgWidth = (int)(img.Width * imgScale);
+                                int reSizedPtImgHeight = (int)(img.Height * imgScale);
+                                using (Bitmap reSizedPtImg = new Bitmap(reSizedPtImgWidth, reSizedPtImgHeight))
+                                {
+                                    using (Graphics g = Graphics.FromImage(reSizedPtImg))
+                                    {
+                                        g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                        g.DrawImage(img, new Rectangle(0, 0, reSizedPtImgWidth, reSizedPtImgHeight));
+                                        // The source bitmap is disposed before being replaced with
+                                        // a copy, because reSizedPtImg is disposed when the using
+                                        // block ends.
+                                        img.Dispose();
+                                        img = new Bitmap(reSizedPtImg);
+                                    }
+                                }
+                            }
+                            // This estimates the printer memory used by one image: width and
+                            // height are each rounded up to whole 8-pixel units. For example,
+                            // 500×100 gives 63*13*8 = 6552.
+                            fileindexSize = ((img.Width + 7) / 8) * ((img.Height + 7) / 8) * 8;// dwidth
+                          
+                            fileSizeByte = fileindexSize;
+                            // Counts whole 2048-byte packets by ceiling division. For example,
+                            // 6552 bytes gives (6552+2047)/2048 = 4 packets.
+                            totalFileLength += (fileSizeByte + (downloadItemPackageLength - 1)) / downloadItemPackageLength;
+                            totalFileSize = totalFileSize + fileSizeByte;
+                            maxFileSize = Math.Max(maxFileSize, fileSizeByte);
+                            towPtFileSize = towPtFileSize + fileSizeByte;
+                        }
+                        catch (Exception ex)
+                        {
+                            throw ex;
+                        }
+                        finally
+                        {
+                            if (img != null)
+                            {
+                                img.Dispose();
+                            }
+                        }
+                    }
+                }
+                //判断是否还能添加logo
+                RemainingSpace = RemainingSpace - fileindexSize;
+                if (RemainingSpace < 10)
+                {
+                    return false;
+                } 
+                // This pauses 100 ms per file while sizes are checked, before the port is touched.
+                Thread.Sleep(100);
+            } while (iFileIndex < fileNames.Length);
+
+            //
+            ev.EventType = DownloadNoticeEventType.CountPackets;
+            ev.FileCount = fileNames.Length;
+            ev.TotalFileSize = totalFileSize;
+            ev.TotalPackageCount = totalFileLength;
+            FireDownloadEvent(ev);
+
+            ev.PromptRestartPrinter = true;
+            try
+            {
+                ev.EventType = DownloadNoticeEventType.OpenPort;
+                FireDownloadEvent(ev);
+                // An already open port is closed and reopened before sending. Only a port that was
+                // closed on entry is closed again in finally.
+                if (!isPortOpen)
+                {
+                    currentPort.OpenPort();
+                }
+                else
+                {
+                    currentPort.ClosePort();
+                    currentPort.OpenPort();
+                }
+
+                /* 传输数据 */
+                ev.EventType = DownloadNoticeEventType.Downloading;
+                ev.TotalDownloadedSize = 0;
+                ev.TotalDownloadedPackageCount = 0;
+                iFileIndex = 0;
+
+                byte[] cmdLch = null;
+                {
+                    if (ESC_PROTOCOL == iWhichProtocol)
+                    {
+                        // This is the store-image command header for the ESC protocol. Its length
+                        // field starts at byte 3, the two key bytes sit at 10–11, and the width
+                        // and height are at 13 and 15.
+                        cmdLch = new byte[] { 0x1d, 0x38, 0x4c, 0x00, 0x00, 0x00, 0x00, 0x30, 0x43, 0x30, 0x33, 0x33, 0x01, 0x00, 0x00, 0x00, 0x00, 0x31 };
+                    }
+                    else if (STAR_PROTOCOL == iWhichProtocol)
+                    {
+                        // The STAR variant adds one leading byte, so each field is shifted by one
+                        // position compared with ESC.
+                        cmdLch = new byte[] { 0x1b, 0x1d, 0x38, 0x4c, 0x00, 0x00, 00, 0x00, 0x30, 0x43, 0x30, 0x33, 0x33, 0x01, 0x00, 0x00, 0x00, 0x00, 0x31 };
+                    }
+                }
+                // Both buffers start at the largest estimated image size. sendData is enlarged
+                // later if the locked bitmap bytes (stride × height) are larger.
+                byte[] subData = new byte[maxFileSize];//单位：byte
+
+                byte[] sendData = new byte[maxFileSize];
+
+                int startPoint, packageLength,currpackageIndex;//startPoint：当前字符传偏移量，packageLength：当前数据包的总长度，currpackageIndex：当前数据包的包序
+
+                do
+                {
+                    if (CancelCommunication) break;
+                    filename = fileNames[iFileIndex];
+                    try
+                    {
+                        try { if (img != null) { img.Dispose(); } }
+                        catch { }
+                        img = new Bitmap(filename);
+                        if (maxPrintWidth > 150 && img.Width > maxPrintWidth)
+                        {
+                            float imgScale = (float)maxPrintWidth / (float)img.Width;
+                            int reSizedPtImgWidth = (int)(img.Width * imgScale);
+                            int reSizedPtImgHeight = (int)(img.Height * imgScale);
+                            using (Bitmap reSizedPtImg = new Bitmap(reSizedPtImgWidth, reSizedPtImgHeight))
+                            {
+                                using (Graphics g = Graphics.FromImage(reSizedPtImg))
+                                {
+                                    g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                    g.DrawImage(img, new Rectangle(0, 0, reSizedPtImgWidth, reSizedPtImgHeight));
+                                    img.Dispose();
+                                    img = new Bitmap(reSizedPtImg);
+                                }
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new ExceptionData(ex, ResourceMine.ImageReadError, ExceptionAction.Prompt);
+                    }
+                  
+                    // This is ceiling division to whole bytes per row, so 1 to 8 pixels give 1
+                    // byte and 9 pixels give 2 bytes.
+                    int padedWidth = (img.Width + 7) / 8;//4+3=7 7/8=0无法进位；8+7=15 15/8=1进位为2
+                    int padedHeight = img.Height;
+                    // The height is rounded up to a multiple of 8. For example, 100 becomes 104
+                    // and 104 stays 104.
+                    int newHeight = ((padedHeight % 8) == 0 ? padedHeight : padedHeight + 8 - (padedHeight % 8));
+                  
+                    int newWidth = ((img.Width % 8) == 0 ? img.Width : img.Width + 8 - (img.Width % 8));
+
+                    bSuccess = false;
+
+                    ev.EventType = DownloadNoticeEventType.Downloading;
+                    int intCount = _index++;
+                    
+                    string index="";
+                 
+                    if (intCount < 10)
+                    {
+                        index = "0" + intCount.ToString();
+                    }
+                    else
+                    {
+                        index = intCount.ToString();
+                    }
+                    ev.CurrentFileName = index;
+                    ev.CurrentFileItemNo = iFileIndex;
+
+                    ev.CurrentFileSize = padedHeight * padedWidth;
+                    // This progress size uses the unpadded height, so it can be smaller than the
+                    // number of bytes actually sent for the file.
+                    ev.CurrentFilePackageCount = (int)Math.Ceiling((double)ev.CurrentFileSize / (double)downloadItemPackageLength);
+                    ev.CurrentFilePackageNo = 0; ev.CurrentDownloadSize = 0; //当前文件已经下载的数据总大小
+                    FireDownloadEvent(ev);
+                    if (CancelCommunication) break;
+
+                    if (ESC_PROTOCOL == iWhichProtocol)
+                    {
+                        // The length field covers 11 header bytes after it plus the packed raster
+                        // of newHeight rows of padedWidth bytes. For example, 63 bytes × 104 rows
+                        // gives 11 + 6552 = 6563.
+                        ByteArrayUtility.Int32ToByteArray(11 + newHeight * padedWidth, cmdLch, 3);
+                    }
+                    else if (STAR_PROTOCOL == iWhichProtocol)
+                    {
+                        ByteArrayUtility.Int32ToByteArray(12 + newHeight * padedWidth, cmdLch, 4);
+                    }
+
+                    byte byte_kc1 = minKC;
+                    byte byte_kc2 = minKC;
+
+                    {
+                        byte[] bf = ASCIIEncoding.ASCII.GetBytes(iFileIndex.ToString());
+                        // bf.Length > 2 needs an index of at least 100 before the index's own
+                        // digits are used as key bytes. Smaller indexes fall through to the
+                        // zero-padded two-digit form, such as "05".
+                        if (bf.Length > 2 && bf[0] >= minKC && bf[0] <= maxKC && bf[1] >= minKC && bf[1] <= 126)
+                        {
+                            if (bf[0] != 63 || bf[1] != 63)
+                            {
+                                byte_kc1 = bf[0];
+                                byte_kc2 = bf[1];
+                            }
+                            else
+                            {
+                                char[] bx = iFileIndex.ToString().PadLeft(2, '0').ToCharArray();
+                                byte_kc1 = (byte)bx[0];
+                                byte_kc2 = (byte)bx[1];
+                            }
+                        }
+                        else
+                        {
+                            char[] bx = iFileIndex.ToString().PadLeft(2, '0').ToCharArray();
+                            byte_kc1 = (byte)bx[0];
+                            byte_kc2 = (byte)bx[1];
+                        }
+                        // Without override, GetUniqueKC may change the key pair. With override,
+                        // any byte outside minKC..maxKC is reset to minKC.
+                        if (overrideImage == false)
+                        {
+                            GetUniqueKC(ref byte_kc1, ref byte_kc2);
+                        }
+                        else
+                        {
+                            if (byte_kc1 > maxKC || byte_kc1 < minKC)
+                            {
+                                byte_kc1 = minKC;
+                            }
+                            if (byte_kc2 > maxKC || byte_kc2 < minKC)
+                            {
+                                byte_kc2 = minKC;
+                            }
+                        }
+                    }
+                    if (ESC_PROTOCOL == iWhichProtocol)
+                    {
+                        cmdLch[10] = byte_kc1;
+                        cmdLch[11] = byte_kc2;
+
+                        // A nonzero caller key pair in kcByte replaces the computed one. Both
+                        // bytes must be nonzero for this to apply.
+                        if (kcByte[0] != 0 && kcByte[1] != 0)
+                        {
+                            cmdLch[10] = kcByte[0];
+                            cmdLch[11] = kcByte[1];
+                        }
+                    }
+                    else if (STAR_PROTOCOL == iWhichProtocol)
+                    {
+                        cmdLch[11] = byte_kc1;
+                        cmdLch[12] = byte_kc2;
+
+                        if (kcByte[0] != 0 && kcByte[1] != 0)
+                        {
+                            cmdLch[11] = kcByte[0];
+                            cmdLch[12] = kcByte[1];
+                        }
+                    }
+
+                    if (ESC_PROTOCOL == iWhichProtocol)
+                    {
+                        ByteArrayUtility.ShortToByteArray((short)newWidth, cmdLch, 13);
+                        ByteArrayUtility.ShortToByteArray((short)newHeight, cmdLch, 15);
+                    }
+                    else if (STAR_PROTOCOL == iWhichProtocol)
+                    {
+                        ByteArrayUtility.ShortToByteArray((short)newWidth, cmdLch, 14);
+                        ByteArrayUtility.ShortToByteArray((short)newHeight, cmdLch, 16);
+                    }
+
+                    bSuccess = false;
+                    /* 执行下载一个文件，先下载文件head部分 */
+                    currentPort.WriteData(cmdLch, 0, cmdLch.Length);
+                    /* 读取文件数据部分 */
+                    BitmapData bitmapData = img.LockBits(new Rectangle(0, 0, img.Width, img.Height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
+                    int n = img.Height, m = img.Width;//获取 Bitmap 高和宽
+                    int iWImgSrc = bitmapData.Stride;//获取 Bitmap 的每行字节数
+                    int iSrcLen = iWImgSrc * padedHeight;//源Bitmap的字节长度
+                    int iWImgTar = padedWidth * newHeight; // 目标图片长度
+                    int iTarLen = m * n;//Bitmap 中总像素数
+                    try
+                    {
+                        IntPtr ptr = bitmapData.Scan0;
+                        if (iSrcLen > sendData.Length)
+                        {
+                            sendData = new byte[iSrcLen];
+                        }
+                        int[] iTarImageArrayOneD = new int[iTarLen];
+                        //Copy  Native Bitmap data  to C# 
+                        System.Runtime.InteropServices.Marshal.Copy(ptr, sendData, 0, iSrcLen);
+
+                        //Convert Image to OnlyImageByte Array 1 dimension
+                        int p = 0;
+                        for (int iIndex = 0; iIndex < iTarLen; iIndex++)
+                        {
+                            // When the stride is padded past width*3, p jumps to the start of the
+                            // next source row once fewer than four bytes remain in the current
+                            // row. For example, width 5 gives 15 bytes per row, stride 16, and p
+                            // moves from 15 to 16.
+                            if ((m * 3 != iWImgSrc) && ((iWImgSrc - (p % iWImgSrc) <= 3)))
+                            {
+                                p = ((p / iWImgSrc) + 1) * iWImgSrc;
+                            }
+                            // Converts each 24bpp pixel to a 0–255 gray value with weights summing
+                            // to about 1. The source bytes are in blue, green, red order, so the
+                            // 0.29891 weight falls on blue rather than red.
+                            iTarImageArrayOneD[iIndex] = (byte)(255 & ((byte)(sendData[p] * 0.29891 + sendData[p + 1] * 0.58661 + sendData[p + 2] * 0.11448)));
+                            p = p + 3;
+                        }
+
+                        //AntiShadow Render
+                        float negOne;
+                        int pipp = 0;
+                        int pip = 0;
+                        for (int imgH = 0; imgH < n; imgH++)
+                        {
+                            pipp = imgH * m;
+                            for (int imgW = 0; imgW < m; imgW++)
+                            {
+                                // This is error diffusion with weights 7/16 right, 3/16
+                                // below-left, 5/16 below and 1/16 below-right. The quantisation
+                                // error is the old value minus the chosen 0 or 255, so it is
+                                // negative when rounding up to white.
+                                if (iTarImageArrayOneD[pipp] > 128)
+                                {
+                                    negOne = (iTarImageArrayOneD[pipp] - 255);
+                                    iTarImageArrayOneD[pipp] = 255;
+                                }
+                                else
+                                {
+                                    negOne = iTarImageArrayOneD[pipp];
+                                    iTarImageArrayOneD[pipp] = 0;
+                                }
+                                if (imgW < m - 1) iTarImageArrayOneD[pipp + 1] = iTarImageArrayOneD[pipp + 1] + (int)(7.0 / 16.0 * negOne);
+                                if (imgH < n - 1)
+                                {
+                                    // The below-left neighbour only receives error when imgW > 1,
+                                    // so column 1 never pushes error into column 0 of the next
+                                    // row.
+                                    if (imgW > 1) iTarImageArrayOneD[pipp + m - 1] = iTarImageArrayOneD[pipp + m - 1] + (int)(3.0 / 16.0 * negOne);
+                                    iTarImageArrayOneD[pipp + m] = iTarImageArrayOneD[pipp + m] + (int)(5.0 / 16.0 * negOne);
+                                    if (imgW < m - 1) iTarImageArrayOneD[pipp + m + 1] = iTarImageArrayOneD[pipp + m + 1] + (int)(1.0 / 16.0 * negOne);
+                                }
+                                pipp++;
+                            }
+                        }
+
+                        int lvColor = 0, x1 = 0, x2 = 0, lvImgW, lvImgH;
+                        //create print image Array
+                        //the number padedWidth * newHeight indicate image length 
+                        subData = new byte[iWImgTar];
+                        for (lvImgH = 0; lvImgH < n; lvImgH++)
+                        {
+                            startPoint = lvImgH * m;
+                            x1 = lvImgH * padedWidth;
+                            lvColor = 0;
+                            lvImgW = 0;
+                            while (lvImgW < m)
+                            {
+                                x2 = lvImgW % 8;
+                                // Pixels at or below 128 after dithering become set bits, meaning
+                                // black dots. Bits are packed most significant first, eight pixels
+                                // per byte.
+                                if (iTarImageArrayOneD[startPoint++] <= 128)
+                                {
+                                    lvColor = lvColor | (0x80 >> x2);
+                                }
+                                lvImgW = lvImgW + 1;
+                                // A byte is also flushed at the last pixel of a row, so a partial
+                                // byte is written with its unused low bits zero. This keeps each
+                                // row exactly padedWidth bytes long.
+                                if (x2 == 7 || lvImgW == m)
+                                {
+                                    subData[x1++] = (byte)lvColor;
+                                    lvColor = 0;
+                                }
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        img.UnlockBits(bitmapData);
+                    }
+
+                    //file content
+                    packageLength = (int)Math.Ceiling((double)(iWImgTar) / (double)downloadItemPackageLength);//每个图片的包数
+                    int dataBufLength = downloadItemPackageLength;
+                    startPoint = 0;
+                    for (currpackageIndex = 0; currpackageIndex < packageLength; currpackageIndex++)
+                    {
+                        if (CancelCommunication)
+                        {
+                            // Cancelling mid-file returns at once. The finally block still closes
+                            // the port and clears CancelCommunication, but no final event is
+                            // fired.
+                            return false;
+                        }
+                        // iWImgTar counts down the bytes left, so the last packet carries the
+                        // remainder. For example, 6552 gives 2048, 2048, 2048, 408.
+                        if (iWImgTar > downloadItemPackageLength)
+                        {
+                            dataBufLength = downloadItemPackageLength;
+                            iWImgTar -= dataBufLength;
+                        }
+                        else
+                        {
+                            dataBufLength = iWImgTar;
+                        }
+
+                        // On a serial port, model names decide which write routine is used. The
+                        // uncontrolled write needs both the model match and GetCOMType() == 0 from
+                        // the start.
+                        if (currentPort.PortType == GlobalConstVar.PortTypeCOM)
+                        {
+                            int tmpComStatus = 0;
+
+                            if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl) && cmdOK != false)
+                            {
+                                currentPort.WriteTheDataWithoutControl(subData, startPoint, dataBufLength, ref  tmpComStatus);
+                            }
+                            else if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_KTP350))
+                            {
+                                currentPort.WriteTheDataKTP350(subData, startPoint, dataBufLength, ref  tmpComStatus);
+                            }
+                            else
+                            {
+                                currentPort.WriteData(subData, startPoint, dataBufLength);
+                            }
+                        }
+                        else
+                        {
+                            currentPort.WriteData(subData, startPoint, dataBufLength);
+                        }
+
+                        startPoint += dataBufLength;
+                        // Each packet is followed by a 100 ms pause before progress is reported.
+                        Thread.Sleep(100);
+                        ev.EventType = DownloadNoticeEventType.CompleteOnePacket;
+                        ev.CurrentFilePackageNo = currpackageIndex;
+                        ev.CurrentDownloadSize += dataBufLength;
+                        ev.TotalDownloadedSize = ev.TotalDownloadedSize + dataBufLength;
+                        ev.TotalDownloadedPackageCount = ev.TotalDownloadedPackageCount + 1;
+                        FireDownloadEvent(ev);
+                    }
+
+                    bSuccess = true;
+                    Thread.Sleep(100);
+                    if (isPrintImageAfterDownload)
+                    {
+                        if (ESC_PROTOCOL == iWhichProtocol)
+                        {
+                            // Printing uses the key bytes actually written into the header,
+                            // including any kcByte override.
+                            PrintImage(cmdLch[10], cmdLch[11], positionByte);
+                        }
+                        else
+                        {
+                            PrintImage(cmdLch[11], cmdLch[12], positionByte);
+                        }
+                    }
+
+                    if (iFileIndex < fileNames.Length - 1)
+                    {
+                        // The wait between files is longer when each image is also printed: 2000
+                        // ms against 200 ms. There is no wait after the last file.
+                        Thread.Sleep(isPrintImageAfterDownload == true ? 2000 : 200);
+                    }
+
+                    if (bSuccess == false)
+                    {
+                        break; /* 图片下载失败，结束循环下载过程 */
+                    }
+                    else
+                    {
+                        iFileIndex++;
+                    }
+                } while (iFileIndex < fileNames.Length && !CancelCommunication);
+            }
+            catch (Exception ex)
+            {
+                // Errors are reported and return false only if not cancelled. Once cancelled, the
+                // exception is swallowed and the method goes on to the final check.
+                if (!CancelCommunication)
+                {
+                    GlobalConst.hased = true;
+                    ev.EventType = DownloadNoticeEventType.Error;
+                    ev.ErrorMessage = ex is ExceptionData ? ((ExceptionData)ex).Message : ex.Message; 
+                    ev.ErrorMessage = (ev.ErrorMessage.Contains("BRITETO.Provide") ? ResourceMine.SendDataErr : ev.ErrorMessage);
+                    ev.OccuredException = ex;
+                    FireDownloadEvent(ev);
+                    return false;
+                }
+            }
+            finally
+            {
+                if (null != currentPort)
+                {
+                    if (!isPortOpen)
+                    {
+                        ev.EventType = DownloadNoticeEventType.ClosePort;
+                        FireDownloadEvent(ev);
+                        currentPort.ClosePort();
+                    }
+                }
+                // The cancel flag is cleared here, so the check below always sees false. It then
+                // reports Success or FailedTimeOut from bSuccess.
+                CancelCommunication = false;
+            }
+
+            if (!CancelCommunication)
+            {
+                ev.EventType = (bSuccess == true) ? DownloadNoticeEventType.Success : DownloadNoticeEventType.FailedTimeOut;
+                // The total reported here is always 0, because totalDownloadSize is never
+                // increased.
+                ev.TotalDownloadedSize = totalDownloadSize;
+                FireDownloadEvent(ev);
+
+                return bSuccess;
+            }
+            else
+            {
+                return false;
+            }
+        }
+        #endregion
+    }
+}

@@ -9,7 +9,7 @@ namespace BRITETO.Printer
     /// Signatures for callbacks handed to the native language-text library. Each fixes StdCall so
     /// the native side can invoke the delegate directly.
     /// </summary>
-    public class GlobalLangVar
+    public partial class GlobalLangVar
     {
         /// <summary>
         /// With CharSet.Unicode each StringBuilder goes over as a UTF-16 buffer. The key buffer

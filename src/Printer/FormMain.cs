@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace BRITETO.Printer
+{
+    /// <summary>
+    /// 主窗口：已保存的打印機連接列表
+    /// </summary>
+    public partial class FormMain : Form
+    {
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+    }
+}

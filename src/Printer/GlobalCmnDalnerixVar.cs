@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace BRITETO.Printer
+{
+    /// <summary>
+    /// 當前打印機的描述與字典函數
+    /// </summary>
+    public static class GlobalCmnDalnerixVar
+    {
+        // ---- issue 3 ----
+
+        // ---- issue 4 ----
+
+        // ---- issue 5 ----
+
+        // ---- issue 6 ----
+
+        // ---- issue 7 ----
+
+        // ---- issue 8 ----
+
+        // ---- issue 9 ----
+
+        // ---- issue 10 ----
+
+    }
+}

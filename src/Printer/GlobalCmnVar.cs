@@ -1,0 +1,37 @@
+using System;
+using System.Windows.Forms;
+
+namespace BRITETO.Printer
+{
+    /// <summary>
+    /// 通用函數
+    /// </summary>
+    public static class GlobalCmnVar
+    {
+        /// <summary>
+        /// 機型是否在機型列表（",A,B,"）中
+        /// </summary>
+        public static bool ContainsBritetoName(string modelName, string modelList)
+        {
+            if (string.IsNullOrEmpty(modelName) || string.IsNullOrEmpty(modelList)) return false;
+            return modelList.Contains("," + modelName + ",");
+        }
+
+        // ---- issue 3 ----
+
+        // ---- issue 4 ----
+
+        // ---- issue 5 ----
+
+        // ---- issue 6 ----
+
+        // ---- issue 7 ----
+
+        // ---- issue 8 ----
+
+        // ---- issue 9 ----
+
+        // ---- issue 10 ----
+
+    }
+}

@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+
+namespace BRITETO.Printer
+{
+    /// <summary>
+    /// 當前打開的打印機
+    /// </summary>
+    public static class GlobalDevBriteto
+    {
+        // ---- issue 3 ----
+
+        // ---- issue 4 ----
+
+        // ---- issue 5 ----
+
+        // ---- issue 6 ----
+
+        // ---- issue 7 ----
+
+        // ---- issue 8 ----
+
+        // ---- issue 9 ----
+
+        // ---- issue 10 ----
+
+    }
+}

@@ -1,0 +1,25 @@
+namespace BRITETO.Printer
+{
+    /// <summary>
+    /// 全局設置
+    /// </summary>
+    public static class GlobalUtilityVar
+    {
+        // ---- issue 3 ----
+
+        // ---- issue 4 ----
+
+        // ---- issue 5 ----
+
+        // ---- issue 6 ----
+
+        // ---- issue 7 ----
+
+        // ---- issue 8 ----
+
+        // ---- issue 9 ----
+
+        // ---- issue 10 ----
+
+    }
+}

@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+
+namespace BRITETO.Printer.PrinterConfigure
+{
+    /// <summary>
+    /// 打印機型號列表
+    /// </summary>
+    public static class PrinterUtility
+    {
+        /// <summary>
+        /// 本程序認識的型號（程序代碼中用到的型號），順序固定
+        /// </summary>
+        private static readonly string[] PrinterModels =
+        {
+            // ---- issue 4 ----
+            "PAT-120",
+
+            // ---- issue 5 ----
+
+            // ---- issue 6 ----
+
+            // ---- issue 7 ----
+
+            // ---- issue 8 ----
+
+            // ---- issue 9 ----
+
+            // ---- issue 10 ----
+
+        };
+
+        /// <summary>
+        /// 把型號列表填入下拉框
+        /// </summary>
+        public static void SetPrinterList(ComboBox cmb)
+        {
+            cmb.Items.Clear();
+            cmb.Items.AddRange(PrinterModels);
+        }
+    }
+}

@@ -14,6 +14,12 @@ namespace BRITETO.Printer
         // ---- issue 6 ----
 
         // ---- issue 7 ----
+        /// <summary>阿拉伯語模式：getval 命令，一字節二進制回覆</summary>
+        public static string FTN_SetArabic_Type01 = ",TP808-H,";
+        /// <summary>阿拉伯語模式：GS ( E 命令</summary>
+        public static string FTN_SetArabic_Type01_PM381 = ",PM271,PM381,";
+        public static string GetVal100ms = ",PM271,";
+        public static string GetVal200ms = ",PM381,";
 
         // ---- issue 8 ----
 

@@ -20,6 +20,7 @@ namespace BRITETO.Printer.PrinterConfigure
             // ---- issue 6 ----
 
             // ---- issue 7 ----
+            "HM-A300", "TP808-H", "PM271", "PM381", "TP805",
 
             // ---- issue 8 ----
 

@@ -14,6 +14,8 @@ namespace BRITETO.Printer
         // ---- issue 4 ----
 
         // ---- issue 5 ----
+        /// <summary>當前 OEM 的設置</summary>
+        public static OemTCInfo OemTC = new OemTCInfo();
 
         // ---- issue 6 ----
 

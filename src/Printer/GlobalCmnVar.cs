@@ -22,6 +22,21 @@ namespace BRITETO.Printer
         // ---- issue 4 ----
 
         // ---- issue 5 ----
+        /// <summary>
+        /// 顯示提示
+        /// </summary>
+        public static void ShowDefMsg(string msg)
+        {
+            MessageBox.Show(msg);
+        }
+
+        /// <summary>
+        /// 按鍵名取界面文字（ResourceMine），沒有時為鍵名
+        /// </summary>
+        public static string GetLangStr(string key)
+        {
+            return BRITETO.Printer.PrinterConfigure.ResourceMine.ResourceManager.GetString(key) ?? key;
+        }
 
         // ---- issue 6 ----
 

@@ -10,6 +10,8 @@ namespace BRITETO.Printer
         // ---- issue 4 ----
 
         // ---- issue 5 ----
+        /// <summary>工廠模式：參數寫入工廠區（0），否則寫入用戶區（1）</summary>
+        public static bool IsFactory = false;
 
         // ---- issue 6 ----
 

@@ -13,6 +13,8 @@ namespace BRITETO.Printer
         // ---- issue 4 ----
 
         // ---- issue 5 ----
+        /// <summary>設置成功提示類型：未知或舊式（只提示保存成功）</summary>
+        public const int DevSetOkTipType_UnKnownOrOld = 0;
 
         // ---- issue 6 ----
 

@@ -12,6 +12,11 @@ namespace BRITETO.Printer
         // ---- issue 4 ----
 
         // ---- issue 5 ----
+        /// <summary>按設備的提示類型提示設置成功（需重啟打印機）</summary>
+        public static void ShowDevSetOkTip()
+        {
+            MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SetOKRestaring);
+        }
 
         // ---- issue 6 ----
 

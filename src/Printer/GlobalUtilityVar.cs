@@ -10,6 +10,8 @@ namespace BRITETO.Printer
         // ---- issue 4 ----
 
         // ---- issue 5 ----
+        /// <summary>調試模式：顯示調試提示</summary>
+        public static bool GIsDebug = false;
 
         // ---- issue 6 ----
 

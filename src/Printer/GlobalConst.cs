@@ -26,6 +26,30 @@ namespace BRITETO.Printer
         // ---- issue 8 ----
 
         // ---- issue 9 ----
+        /// <summary>
+        /// 圖片存儲空間 35KB 的機型
+        /// </summary>
+        public static string ImageSize35KB = ",LOGO-35K,";
+        /// <summary>
+        /// 圖片存儲空間 40KB 的機型
+        /// </summary>
+        public static string ImageSize40KB = ",LOGO-40K,";
+        /// <summary>
+        /// 圖片存儲空間 120KB 的機型
+        /// </summary>
+        public static string ImageSize120KB = ",LOGO-120K,";
+        /// <summary>
+        /// 圖片存儲空間 512KB 的機型
+        /// </summary>
+        public static string ImageSize512KB = ",LOGO-512K,";
+        /// <summary>
+        /// MPT8 系列（圖片最高 3186 點）
+        /// </summary>
+        public static string MPT8_Serial = ",MPT-8,";
+        /// <summary>
+        /// 界面語言的區域名稱（下載線程用）
+        /// </summary>
+        public static string CurCulture = System.Globalization.CultureInfo.CurrentUICulture.Name;
 
         // ---- issue 10 ----
 

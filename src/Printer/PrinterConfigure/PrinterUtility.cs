@@ -25,6 +25,8 @@ namespace BRITETO.Printer.PrinterConfigure
             // ---- issue 8 ----
 
             // ---- issue 9 ----
+            "SMP-M250", "SM-L200", "SM-L204", "MPTEII",
+            "LOGO-35K", "LOGO-40K", "LOGO-120K", "LOGO-512K", "MPT-8",
 
             // ---- issue 10 ----
 

@@ -11,9 +11,6 @@ using System.Drawing;
 
 using BRITETO.ProvideBase;
 using BRITETO.Printer;
-using BRITETO.Disposition;
-using BRITETO.JobBase;
-using BRITETO.Service;
 using BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.Printer.Settings
@@ -506,7 +503,7 @@ namespace BRITETO.Printer.Settings
 			lblStatus.Text = e.StringHelper();
 			lblStatus.Refresh();
 
-			if (e.EventType == DownloadNoticeEventType.Start)
+			if (e.EventType == DownloadNoticeEventType.CountPackets)
 			{
 				// The file sizes are cast to int, so the progress bar's range is limited to int.
 				ProgressBarAction("Maximum", (int)e.TotalFileSize);

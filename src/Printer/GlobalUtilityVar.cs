@@ -18,6 +18,10 @@ namespace BRITETO.Printer
         // ---- issue 7 ----
 
         // ---- issue 8 ----
+        /// <summary>
+        /// IP 設置（FormIPSetting）的搜索與設置 UDP 包發往的地址，取自程序 .config 的 appSettings
+        /// </summary>
+        public static string IPSettingUdpAddress = System.Configuration.ConfigurationManager.AppSettings["IPSettingUdpAddress"];
 
         // ---- issue 9 ----
 

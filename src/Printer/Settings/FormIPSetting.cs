@@ -48,7 +48,7 @@ namespace BRITETO.Printer.Settings
                 if (UDPsend == null)
                     UDPsend = new UdpClient(new IPEndPoint(IPAddress.Any, 3289));
 
-                IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Broadcast, 3289);
+                IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Parse(GlobalUtilityVar.IPSettingUdpAddress), 3289);
                 string rasStr = "getval \"printer_message\"";
                 Byte[] sendByte = Encoding.Default.GetBytes(rasStr);
 
@@ -323,7 +323,7 @@ namespace BRITETO.Printer.Settings
                 if (UDPsend == null)
                     UDPsend = new UdpClient(new IPEndPoint(IPAddress.Any, 3289));
 
-                IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Broadcast, 3289);
+                IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Parse(GlobalUtilityVar.IPSettingUdpAddress), 3289);
                 // Clears any earlier signal so only a reply to this packet can end the wait.
                 sendEnvent.Reset();
                 UDPsend.Send(sendByte, sendByte.Length, sendIpEndpoint);
@@ -398,7 +398,7 @@ namespace BRITETO.Printer.Settings
                 if (UDPsend == null)
                     UDPsend = new UdpClient(new IPEndPoint(IPAddress.Any, 3289));
 
-                IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Broadcast, 3289);
+                IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Parse(GlobalUtilityVar.IPSettingUdpAddress), 3289);
                 sendEnvent.Reset();
                 UDPsend.Send(sendByte, sendByte.Length, sendIpEndpoint);
             }

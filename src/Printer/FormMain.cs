@@ -11,6 +11,7 @@ namespace BRITETO.Printer
         public FormMain()
         {
             InitializeComponent();
+            this.Text = GlobalLangVar.SLang_Pos_00020002_11;
         }
     }
 }

@@ -9,6 +9,23 @@ namespace BRITETO.Printer
         public const string PortTypeCOM = "COM";
 
         // ---- issue 3 ----
+        /// <summary>文化名稱（.NET 的名稱，同 CultureInfo.Name），GlobalLangVar.InitLanguage 以此選語言</summary>
+        public const string Culture_zh_CN = "zh-CN";
+        public const string Culture_zh_TW = "zh-TW";
+        public const string Culture_es_VE = "es-VE";
+        public const string Culture_pt_BR = "pt-BR";
+        public const string Culture_ko_KR = "ko-KR";
+        public const string Culture_ja_JP = "ja-JP";
+        public const string Culture_en_US = "en-US";
+
+        /// <summary>交給語言庫 LangSetLanguageID 的語言 ID（名稱即其值）</summary>
+        public const string CV_LangID_Jtzw = "Jtzw";  //簡體中文
+        public const string CV_LangID_Ftzw = "Ftzw";  //繁體中文
+        public const string CV_LangID_Xbyy = "Xbyy";  //西班牙語
+        public const string CV_LangID_Ptyy = "Ptyy";  //葡萄牙語
+        public const string CV_LangID_Hy = "Hy";      //韓語
+        public const string CV_LangID_Ry = "Ry";      //日語
+        public const string CV_LangID_Yy = "Yy";      //英語
 
         // ---- issue 4 ----
 

@@ -5,6 +5,7 @@ using System.Data.OleDb;
 using System.Net.Sockets;
 
 using System.Runtime;
+using System.Runtime.InteropServices;
 using System.Management;
 
 using Microsoft.VisualBasic;
@@ -48,6 +49,105 @@ namespace BRITETO.Printer
         public static void DoDestory()
         {
             FreeLangDll();
+        }
+
+        [DllImport("kernel32", CharSet = CharSet.Unicode)]
+        private static extern IntPtr LoadLibrary(string lpFileName);
+        [DllImport("kernel32", CharSet = CharSet.Ansi)]
+        private static extern IntPtr GetProcAddress(IntPtr hModule, string lpProcName);
+        [DllImport("kernel32")]
+        private static extern bool FreeLibrary(IntPtr hModule);
+        [DllImport("libdl.so.2")]
+        private static extern IntPtr dlopen(string fileName, int flags);
+        [DllImport("libdl.so.2")]
+        private static extern IntPtr dlsym(IntPtr handle, string symbol);
+        [DllImport("libdl.so.2")]
+        private static extern int dlclose(IntPtr handle);
+
+        private static bool IsUnix
+        {
+            get { return Environment.OSVersion.Platform == PlatformID.Unix || Environment.OSVersion.Platform == PlatformID.MacOSX; }
+        }
+
+        private static IntPtr GetLangDllProc(string name)
+        {
+            return IsUnix ? dlsym(LangDllH, name) : GetProcAddress(LangDllH, name);
+        }
+
+        /// <summary>
+        /// 載入 LangDllFile 所指的語言庫並綁定其函數；LangDllFile 為空或文件不存在時不載入
+        /// </summary>
+        public static void LoadLangDll()
+        {
+            if (LangDllFile == "" || !System.IO.File.Exists(LangDllFile))
+            {
+                return;
+            }
+            LangDllH = IsUnix ? dlopen(LangDllFile, 2) : LoadLibrary(LangDllFile);   //2: RTLD_NOW
+            if (LangDllH == IntPtr.Zero)
+            {
+                return;
+            }
+            The_Delegate_LangInit = (Delegate_LangInit)Marshal.GetDelegateForFunctionPointer(GetLangDllProc("LangInit"), typeof(Delegate_LangInit));
+            The_Delegate_LangSetLanguageID = (Delegate_LangSetLanguageID)Marshal.GetDelegateForFunctionPointer(GetLangDllProc("LangSetLanguageID"), typeof(Delegate_LangSetLanguageID));
+            The_Delegate_LangUnInit = (Delegate_LangUnInit)Marshal.GetDelegateForFunctionPointer(GetLangDllProc("LangUnInit"), typeof(Delegate_LangUnInit));
+            The_Delegate_LangGet = (Delegate_LangGet)Marshal.GetDelegateForFunctionPointer(GetLangDllProc("LangGet"), typeof(Delegate_LangGet));
+            The_Delegate_LangReadIni = (Delegate_LangReadIni)Marshal.GetDelegateForFunctionPointer(GetLangDllProc("LangReadIni"), typeof(Delegate_LangReadIni));
+            The_Delegate_LangInit();
+            LangDllHLoadIs = true;
+        }
+
+        /// <summary>
+        /// 釋放 LoadLangDll 載入的語言庫
+        /// </summary>
+        public static void FreeLangDll()
+        {
+            if (LangDllHLoadIs)
+            {
+                The_Delegate_LangUnInit();
+            }
+            if (LangDllH != IntPtr.Zero)
+            {
+                if (IsUnix) { dlclose(LangDllH); } else { FreeLibrary(LangDllH); }
+            }
+            LangDllH = IntPtr.Zero;
+            LangDllHLoadIs = false;
+        }
+
+        public static void LangSetLanguageID(string tmpfLangId)
+        {
+            if (LangDllHLoadIs)
+            {
+                The_Delegate_LangSetLanguageID(new System.Text.StringBuilder(tmpfLangId));
+            }
+        }
+
+        /// <summary>
+        /// 從語言庫取 key 的文字；語言庫未載入或取不到時為 ""
+        /// </summary>
+        public static string LangGet(string tmpfLangKey)
+        {
+            if (!LangDllHLoadIs)
+            {
+                return "";
+            }
+            System.Text.StringBuilder tmpfLangValue = new System.Text.StringBuilder(1024);
+            if (!The_Delegate_LangGet(new System.Text.StringBuilder(tmpfLangKey), tmpfLangValue, tmpfLangValue.Capacity))
+            {
+                return "";
+            }
+            return tmpfLangValue.ToString();
+        }
+
+        /// <summary>
+        /// 語言庫已載入時，用它的文字覆蓋各字段
+        /// </summary>
+        public static void InitLanguageFromD()
+        {
+            if (LangDllHLoadIs)
+            {
+                InitLanguageFromD_1();
+            }
         }
 
        

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace BRITETO.Printer
@@ -13,7 +14,12 @@ namespace BRITETO.Printer
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            GlobalLangVar.MY_CurCulture = CultureInfo.CurrentUICulture.Name;
+            GlobalLangVar.DoCreate();
+            GlobalLangVar.InitLanguage();
+            GlobalLangVar.InitLanguage_ResourceMine_2();
             Application.Run(new FormMain());
+            GlobalLangVar.DoDestory();
         }
     }
 }

@@ -1,0 +1,239 @@
+namespace BRITETO.Printer
+{
+    public partial class GlobalLangVar
+    {
+        #region 葡萄牙语
+        /// <summary>
+        /// Sets the same fields as InitLanguage_es_VE; InitLanguage runs InitLanguage_en_US first.
+        /// </summary>
+        public static void InitLanguage_pt_BR()
+        {
+            SLang_Pos_00020001_11 = "Utilitário da Impressora -- Versão ";
+            SLang_Pos_00020002_11 = "Utilitário da Impressora";
+            SLang_Pos_00020003_11 = "Versão";
+            SLang_Pos_00020004_11 = "Número de cortes";
+            SLang_Pos_00020005_11 = "Contador de manutenção";
+            SLang_Pos_00020006_11 = "Comprimento de impressão";
+            SLang_Pos_00020007_11 = "Comprimento de impressão:";
+            SLang_Pos_00020008_11 = "Muito baixo";
+            SLang_Pos_00020009_11 = "Baixo";
+            SLang_Pos_00020010_11 = "Padrão";
+            SLang_Pos_00020011_11 = "Alto";
+            SLang_Pos_00020012_11 = "padrão";
+            SLang_Pos_00020013_11 = "SF Express";
+            SLang_Pos_00020014_11 = "Zhongtong";
+            SLang_Pos_00020015_11 = "Yuantong";
+            SLang_Pos_00020016_11 = "STO";
+            SLang_Pos_00020017_11 = "Huitong";
+            SLang_Pos_00020018_11 = "Yunda";
+            SLang_Pos_00020019_11 = "Dia a dia";
+            SLang_Pos_00020020_11 = "Miniaplicativos";
+            SLang_Pos_00020021_11 = "Courier 100";
+            SLang_Pos_00020022_11 = "Encomenda postal";
+            SLang_Pos_00020023_11 = "Quilo";
+            SLang_Pos_00020024_11 = "Pacote novato";
+            SLang_Pos_00020025_11 = "Porta de comunicação:";
+            SLang_Pos_00030001_11 = "m";
+            SLang_Pos_00030002_11 = "Ler";
+            SLang_Pos_00010007_11 = "Pode ser configurado";
+            SLang_Pos_00010008_11 = "0:muito baixo, 1:baixo, 2:padrão, 3:alto";
+            SLang_Pos_00010009_11 = "1:muito baixo, 2:baixo, 3:padrão, 4:alto";
+            SLang_Pos_00010010_11 = "Tipo de campainha";
+            SLang_Pos_00010011_11 = "Campainha interna";
+            SLang_Pos_00010012_11 = "Campainha externa na porta 1 da gaveta";
+            SLang_Pos_00010013_11 = "Campainha externa na porta 2 da gaveta";
+            SLang_Pos_00010014_11 = "{0} milissegundos";
+            SLang_Pos_00010016_11 = "Número de pontos impressos";
+            SLang_Pos_00010017_11 = "Número de aquecimentos da cabeça";
+            SLang_Pos_00010018_11 = "Número de operações do cortador";
+            SLang_Pos_00010018_12 = "Número de operações do cortador:";
+            SLang_Pos_00010019_11 = "Tempo de funcionamento da impressora (minutos)";
+            SLang_Pos_00010020_11 = "Limpar";
+            SLang_Pos_00010021_11 = "Fechar";
+            SLang_Pos_00010022_11 = "A instrução foi enviada com sucesso.";
+            SLang_Pos_00010023_11 = "Distância impressa";
+            SLang_Pos_00010024_11 = "Configurar";
+            SLang_Pos_00010025_11 = "Configurações";
+            SLang_Pos_00010026_11 = "Verifique se o modelo corresponde";
+            SLang_Pos_00010027_11 = "Função de miniaplicativo";
+            SLang_Pos_00010028_11 = "Falha ao obter os parâmetros!";
+            SLang_Pos_00010029_11 = "Entrar no modo OTA";
+            SLang_Pos_00010030_11 = "Os modelos que suportam esta operação são {0}.";
+            SLang_Pos_00010031_11 = "Nome Bluetooth：";
+            SLang_Pos_00010031_12 = "Nome Bluetooth";
+            SLang_Pos_00010032_11 = "Senha Bluetooth：";
+            SLang_Pos_00010032_12 = "Senha Bluetooth";
+            SLang_Pos_00010033_11 = "({0} dígitos)";
+            SLang_Pos_00010034_11 = "Emparelhamento simples";
+            SLang_Pos_00010035_11 = "Ver informações da nota";
+            SLang_Pos_00010036_11 = "Configuração WIFI";
+            SLang_Pos_00010037_11 = "Modo Wifi：";
+            SLang_Pos_00010037_12 = "Modo Wifi";
+            SLang_Pos_00010038_11 = "Interruptor Wifi：";
+            SLang_Pos_00010038_12 = "Interruptor Wifi";
+            SLang_Pos_00010039_11 = "Ligado";
+            SLang_Pos_00010040_11 = "Desligado";
+            SLang_Pos_00010041_11 = "Ativar";
+            SLang_Pos_00010042_11 = "Desativar";
+            SLang_Pos_00010043_11 = "Com o [Interruptor Wifi] ativado, o modo Wifi e outros parâmetros podem ser configurados";
+            SLang_Pos_00010044_11 = "Com o [Interruptor Wifi] desativado, o modo Wifi e outros parâmetros não podem ser configurados";
+            SLang_Pos_00010045_11 = "AP";
+            SLang_Pos_00010046_11 = "STA";
+            SLang_Pos_00010047_11 = "Nome do Wifi：";
+            SLang_Pos_00010047_12 = "Nome do Wifi";
+            SLang_Pos_00010048_11 = "Ler";
+            SLang_Pos_00010049_11 = "Configurar";
+            SLang_Pos_00010050_11 = "ID da impressora";
+            SLang_Pos_00010051_11 = "SN da impressora";
+            SLang_Pos_00010052_11 = "Informações do fabricante";
+            SLang_Pos_00010053_11 = "Nome da impressora";
+            SLang_Pos_00010054_11 = "Modelo";
+            SLang_Pos_00010055_11 = "Endereço MAC";
+            SLang_Pos_00010056_11 = "Falha ao ler [{0}]!";
+            SLang_Pos_00010057_11 = "Com o [Modo Wifi] em [AP], os parâmetros [STA] e outros não podem ser configurados";
+            SLang_Pos_00010058_11 = "Com o [Modo Wifi] em [STA], os parâmetros [AP] e outros não podem ser configurados";
+            SLang_Pos_00010061_11 = "Selecione ou digite [{0}]!";
+            SLang_Pos_00010062_11 = "Falha ao configurar [{0}]!";
+            SLang_Pos_00010063_11 = "[{0}] configurado com sucesso!";
+            SLang_Pos_00010064_11 = "Senha do Wifi：";
+            SLang_Pos_00010064_12 = "Senha do Wifi";
+            SLang_Pos_00010066_11 = "Sim";
+            SLang_Pos_00010067_11 = "Não";
+            SLang_Pos_00010068_11 = "Função de reimpressão";
+            SLang_Pos_00010069_11 = "Tipo de papel：";
+            SLang_Pos_00010069_12 = "Tipo de papel";
+            SLang_Pos_00010070_11 = "Papel contínuo";
+            SLang_Pos_00010071_11 = "Papel com marca preta";
+            SLang_Pos_00010072_11 = "Papel de etiqueta";
+            SLang_Pos_00010073_11 = "Papel com marca de intervalo";
+            SLang_Pos_00010074_11 = "Marca preta de 2 polegadas";
+            SLang_Pos_00010075_11 = "Marca preta de 3 polegadas";
+            SLang_Pos_00010076_11 = "Marca preta de 4 polegadas";
+            SLang_Pos_00010077_11 = "Com [Obter IP automaticamente] em [Sim], o [Endereço IP] e outros parâmetros não podem ser configurados";
+            SLang_Pos_00010078_11 = "Com [Obter IP automaticamente] em [Não], o [Endereço IP] e outros parâmetros podem ser configurados";
+            SLang_Pos_00010079_11 = "Endereço IP：";
+            SLang_Pos_00010079_12 = "Endereço IP";
+            SLang_Pos_00010082_11 = "Endereço MAC：";
+            SLang_Pos_00010082_12 = "Endereço MAC";
+            SLang_Pos_00010083_11 = "Função multiconexão";
+        }
+        #endregion
+
+        #region 韩语
+        /// <summary>
+        /// Sets the same fields as InitLanguage_es_VE; InitLanguage runs InitLanguage_en_US first.
+        /// </summary>
+        public static void InitLanguage_ko_KR()
+        {
+            SLang_Pos_00020001_11 = "프린터 유틸리티 -- 버전 ";
+            SLang_Pos_00020002_11 = "프린터 유틸리티";
+            SLang_Pos_00020003_11 = "버전";
+            SLang_Pos_00020004_11 = "절단 횟수";
+            SLang_Pos_00020005_11 = "유지보수 카운터";
+            SLang_Pos_00020006_11 = "인쇄 길이";
+            SLang_Pos_00020007_11 = "인쇄 길이:";
+            SLang_Pos_00020008_11 = "매우 낮음";
+            SLang_Pos_00020009_11 = "낮음";
+            SLang_Pos_00020010_11 = "표준";
+            SLang_Pos_00020011_11 = "큼";
+            SLang_Pos_00020012_11 = "표준";
+            SLang_Pos_00020013_11 = "SF Express";
+            SLang_Pos_00020014_11 = "Zhongtong";
+            SLang_Pos_00020015_11 = "Yuantong";
+            SLang_Pos_00020016_11 = "STO";
+            SLang_Pos_00020017_11 = "Huitong";
+            SLang_Pos_00020018_11 = "Yunda";
+            SLang_Pos_00020019_11 = "매일";
+            SLang_Pos_00020020_11 = "미니 프로그램";
+            SLang_Pos_00020021_11 = "Courier 100";
+            SLang_Pos_00020022_11 = "우편 소포";
+            SLang_Pos_00020023_11 = "킬로";
+            SLang_Pos_00020024_11 = "루키 랩";
+            SLang_Pos_00020025_11 = "통신 포트:";
+            SLang_Pos_00030001_11 = "m";
+            SLang_Pos_00030002_11 = "읽기";
+            SLang_Pos_00010007_11 = "설정 가능";
+            SLang_Pos_00010008_11 = "0:매우 낮음, 1:낮음, 2:표준, 3:높음";
+            SLang_Pos_00010009_11 = "1:매우 낮음, 2:낮음, 3:표준, 4:높음";
+            SLang_Pos_00010010_11 = "부저 유형";
+            SLang_Pos_00010011_11 = "내장 부저";
+            SLang_Pos_00010012_11 = "금전함 포트 1 외부 부저";
+            SLang_Pos_00010013_11 = "금전함 포트 2 외부 부저";
+            SLang_Pos_00010014_11 = "{0}밀리초";
+            SLang_Pos_00010016_11 = "인쇄된 도트 수";
+            SLang_Pos_00010017_11 = "헤드 가열 횟수";
+            SLang_Pos_00010018_11 = "커터 작동 횟수";
+            SLang_Pos_00010018_12 = "커터 작동 횟수:";
+            SLang_Pos_00010019_11 = "프린터 가동 시간(분)";
+            SLang_Pos_00010020_11 = "지우기";
+            SLang_Pos_00010021_11 = "닫기";
+            SLang_Pos_00010022_11 = "명령이 성공적으로 전송되었습니다.";
+            SLang_Pos_00010023_11 = "인쇄 거리";
+            SLang_Pos_00010024_11 = "설정";
+            SLang_Pos_00010025_11 = "구성 설정";
+            SLang_Pos_00010026_11 = "모델이 일치하는지 확인";
+            SLang_Pos_00010027_11 = "미니 프로그램 기능";
+            SLang_Pos_00010028_11 = "매개변수를 가져오지 못했습니다!";
+            SLang_Pos_00010029_11 = "OTA 모드 진입";
+            SLang_Pos_00010030_11 = "이 작업을 지원하는 모델은 {0}입니다.";
+            SLang_Pos_00010031_11 = "블루투스 이름：";
+            SLang_Pos_00010031_12 = "블루투스 이름";
+            SLang_Pos_00010032_11 = "블루투스 암호：";
+            SLang_Pos_00010032_12 = "블루투스 암호";
+            SLang_Pos_00010033_11 = "({0}자리)";
+            SLang_Pos_00010034_11 = "간편 페어링";
+            SLang_Pos_00010035_11 = "메모 정보 보기";
+            SLang_Pos_00010036_11 = "WIFI 설정";
+            SLang_Pos_00010037_11 = "Wifi 모드：";
+            SLang_Pos_00010037_12 = "Wifi 모드";
+            SLang_Pos_00010038_11 = "Wifi 스위치：";
+            SLang_Pos_00010038_12 = "Wifi 스위치";
+            SLang_Pos_00010039_11 = "켜짐";
+            SLang_Pos_00010040_11 = "꺼짐";
+            SLang_Pos_00010041_11 = "켜기";
+            SLang_Pos_00010042_11 = "끄기";
+            SLang_Pos_00010043_11 = "[Wifi 스위치]가 켜져 있으면 Wifi 모드 등의 매개변수를 설정할 수 있습니다";
+            SLang_Pos_00010044_11 = "[Wifi 스위치]가 꺼져 있으면 Wifi 모드 등의 매개변수를 설정할 수 없습니다";
+            SLang_Pos_00010045_11 = "AP";
+            SLang_Pos_00010046_11 = "STA";
+            SLang_Pos_00010047_11 = "Wifi 이름：";
+            SLang_Pos_00010047_12 = "Wifi 이름";
+            SLang_Pos_00010048_11 = "읽기";
+            SLang_Pos_00010049_11 = "설정";
+            SLang_Pos_00010050_11 = "프린터 ID";
+            SLang_Pos_00010051_11 = "프린터 SN";
+            SLang_Pos_00010052_11 = "제조사 정보";
+            SLang_Pos_00010053_11 = "프린터 이름";
+            SLang_Pos_00010054_11 = "모델";
+            SLang_Pos_00010055_11 = "MAC 주소";
+            SLang_Pos_00010056_11 = "[{0}] 읽기 실패!";
+            SLang_Pos_00010057_11 = "[Wifi 모드]가 [AP]이면 [STA] 등의 매개변수를 설정할 수 없습니다";
+            SLang_Pos_00010058_11 = "[Wifi 모드]가 [STA]이면 [AP] 등의 매개변수를 설정할 수 없습니다";
+            SLang_Pos_00010061_11 = "[{0}]을(를) 선택하거나 입력하십시오!";
+            SLang_Pos_00010062_11 = "[{0}] 설정 실패!";
+            SLang_Pos_00010063_11 = "[{0}] 설정 성공!";
+            SLang_Pos_00010064_11 = "Wifi 비밀번호：";
+            SLang_Pos_00010064_12 = "Wifi 비밀번호";
+            SLang_Pos_00010066_11 = "예";
+            SLang_Pos_00010067_11 = "아니요";
+            SLang_Pos_00010068_11 = "재인쇄 기능 스위치";
+            SLang_Pos_00010069_11 = "용지 유형：";
+            SLang_Pos_00010069_12 = "용지 유형";
+            SLang_Pos_00010070_11 = "연속 용지";
+            SLang_Pos_00010071_11 = "블랙 마크 용지";
+            SLang_Pos_00010072_11 = "라벨 용지";
+            SLang_Pos_00010073_11 = "갭 마크 용지";
+            SLang_Pos_00010074_11 = "2인치 블랙 마크";
+            SLang_Pos_00010075_11 = "3인치 블랙 마크";
+            SLang_Pos_00010076_11 = "4인치 블랙 마크";
+            SLang_Pos_00010077_11 = "[IP 자동 받기]가 [예]이면 [IP 주소] 등의 매개변수를 설정할 수 없습니다";
+            SLang_Pos_00010078_11 = "[IP 자동 받기]가 [아니요]이면 [IP 주소] 등의 매개변수를 설정할 수 있습니다";
+            SLang_Pos_00010079_11 = "IP 주소：";
+            SLang_Pos_00010079_12 = "IP 주소";
+            SLang_Pos_00010082_11 = "MAC 주소：";
+            SLang_Pos_00010082_12 = "MAC 주소";
+            SLang_Pos_00010083_11 = "멀티 링크 기능";
+        }
+        #endregion
+    }
+}

@@ -29,6 +29,7 @@ namespace BRITETO.Printer.PrinterConfigure
             "LOGO-35K", "LOGO-40K", "LOGO-120K", "LOGO-512K", "MPT-8",
 
             // ---- issue 10 ----
+            GlobalPrintConst.GetMNBas_CModelName_1018(),
 
         };
 

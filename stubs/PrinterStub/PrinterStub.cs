@@ -68,7 +68,9 @@ namespace PrinterStub
         public static void Main(string[] args)
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 9100;
-            new PrinterStub().Start(port);
+            PrinterStub stub = new PrinterStub();
+            stub.Start(port);
+            stub.StartUdp(IPAddress.Parse(args.Length > 1 ? args[1] : "127.0.0.2"));
             Thread.Sleep(Timeout.Infinite);
         }
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Runtime.InteropServices;
 
-using CardInfo;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using BRITETO.EntLib.Ports;

@@ -4,11 +4,8 @@ using BRITETO.ProvideBase;
 using BRITETO.EntLib.Ports;
 using BRITETO.Printer.PrinterConfigure;
 using System.IO;
-using BRITETO.Printer.Tools;
-using BRITETO.Entity;
 using System.Windows.Forms;
 using System.Drawing;
-using BRITETO.EntLib.PrinterErrRvByTypePic;
 using BRITETO.EntLib;
 using System.Threading;
 using System.Drawing.Imaging;
@@ -17,6 +14,317 @@ namespace BRITETO.Printer
 {
     public partial class BasePrinter
     {
+        #region 端口
+        public const int ESC_PROTOCOL = 0;
+        public const int STAR_PROTOCOL = 2;
+        /// <summary>
+        /// 圖片命令所用的協議：ESC_PROTOCOL 或 STAR_PROTOCOL
+        /// </summary>
+        public int iWhichProtocol = ESC_PROTOCOL;
+        /// <summary>
+        /// 圖片鍵碼 kc1、kc2 的範圍
+        /// </summary>
+        public const byte minKC = 0x20;
+        public const byte maxKC = 0x7E;
+        /// <summary>
+        /// 置 true 時下載在下一個檢查點停止
+        /// </summary>
+        public bool CancelCommunication = false;
+
+        public string ModelName { get; set; } = "";
+        protected IPort currentPort;
+        private Control downloadInvoker;
+        private DownloadNoticeEvent downloadNotice;
+
+        /// <summary>
+        /// 按保存的連接行建立打印機：型號為 DriverName，端口按 PortType 和 PortSettings
+        /// </summary>
+        public static BasePrinter CreatePrinter(System.Data.DataRow row)
+        {
+            return CreatePrinter(row["DriverName"].ToString(), row["PortType"].ToString(), row["PortSettings"].ToString());
+        }
+
+        /// <summary>
+        /// portType 為連接窗口保存的 "USB"、"TCP/IP"、"COM"、"LPT"
+        /// </summary>
+        public static BasePrinter CreatePrinter(string driverName, string portType, string portSettings)
+        {
+            Standard printer = new Standard();
+            printer.ModelName = driverName;
+            string kind = portType.ToUpper();
+            if (kind.Contains("COM"))
+            {
+                SerialPortSettings settings = new SerialPortSettings();
+                settings.SetByConfigureString(portSettings);
+                printer.currentPort = new SerialPortObject(settings);
+            }
+            else if (kind.Contains("LPT"))
+            {
+                ParallelPortSettings settings = new ParallelPortSettings();
+                settings.SetByConfigureString(portSettings);
+                printer.currentPort = new ParallelPortObject(settings);
+            }
+            else if (kind.Contains("USB"))
+            {
+                USBSettings settings = new USBSettings();
+                settings.SetByConfigureString(portSettings);
+                printer.currentPort = new USBPortObject(settings);
+            }
+            else
+            {
+                TCPIPSettings settings = new TCPIPSettings();
+                settings.SetByConfigureString(portSettings);
+                printer.currentPort = new TCPIPPortObject(settings);
+            }
+            return printer;
+        }
+
+        public string PortType
+        {
+            get { return currentPort.PortType; }
+        }
+
+        public bool IsPortOpen
+        {
+            get { return currentPort != null && currentPort.IsOpen; }
+        }
+
+        public void OpenPort()
+        {
+            currentPort.OpenPort();
+        }
+
+        /// <summary>
+        /// ignoreError 為 true 時打開失敗不拋出異常，由 IsPortOpen 判斷是否已打開
+        /// </summary>
+        public void OpenPort(bool ignoreError)
+        {
+            try
+            {
+                currentPort.OpenPort();
+            }
+            catch
+            {
+                if (!ignoreError) throw;
+            }
+        }
+
+        public void ClosePort()
+        {
+            if (currentPort != null) currentPort.ClosePort();
+        }
+
+        /// <summary>
+        /// 寫入失敗返回 false
+        /// </summary>
+        public bool WriteData(byte[] data, int length)
+        {
+            try
+            {
+                currentPort.WriteData(data, 0, length);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 讀取打印機返回的數據，等待有限時間；返回讀到的字節數
+        /// </summary>
+        public int ReadData(ref byte[] buffer)
+        {
+            return currentPort.ReadData(buffer, 0, buffer.Length);
+        }
+
+        public int ReadData(ref byte[] buffer, int offset, int length)
+        {
+            return currentPort.ReadData(buffer, offset, length);
+        }
+
+        /// <summary>
+        /// retry 為 false 時只讀已收到的數據，不等待
+        /// </summary>
+        public int ReadDataS(ref byte[] buffer, int offset, int length, bool retry)
+        {
+            return currentPort.ReadData(buffer, offset, length, retry);
+        }
+
+        /// <summary>
+        /// 讀到結束字節 eof 或讀滿 length 為止；沒有數據時等 sleep 毫秒再試，最多 retry 次
+        /// </summary>
+        public int ReadDataUtilEOF(byte[] buffer, int offset, byte eof, int length, int retry, int sleep)
+        {
+            int read = 0;
+            for (int i = 0; i < retry && read < length; i++)
+            {
+                int n = currentPort.ReadData(buffer, offset + read, length - read, false);
+                read += n;
+                if (n > 0 && Array.IndexOf(buffer, eof, offset + read - n, n) >= 0) break;
+                if (n == 0) Thread.Sleep(sleep);
+            }
+            return read;
+        }
+
+        /// <summary>
+        /// 丟棄打印機已返回、尚未讀取的數據
+        /// </summary>
+        public void ReadOldData()
+        {
+            byte[] old = new byte[1024];
+            while (currentPort.ReadData(old, 0, old.Length, false) > 0) { }
+        }
+
+        /// <summary>
+        /// 代碼頁名稱（下拉框所列）與 ESC t n 的代碼頁號 n，兩表一一對應
+        /// </summary>
+        public static readonly string[] CodeTables =
+        {
+            "PC437 [USA, Standard Europe]", "Katakana", "PC850 [Multilingual]", "PC860 [Portuguese]",
+            "PC863 [Canadian-French]", "PC865 [Nordic]", "PC857 [Turkish]", "PC737 [Greek]",
+            "ISO8859-7 [Greek]", "WPC1252", "PC866 [Cyrillic #2]", "PC852 [Latin 2]", "PC858 [Euro]",
+            "PC720 [Arabic]", "WPC775 [Baltic Rim]", "PC855 [Cyrillic]", "PC861 [Icelandic]",
+            "PC862 [Hebrew]", "PC864 [Arabic]", "PC869 [Greek]", "ISO8859-2 [Latin 2]",
+            "ISO8859-15 [Latin 9]", "PC1098 [Farsi]", "PC1118 [Lithuanian]", "PC1119 [Lithuanian]",
+            "PC1125 [Ukrainian]", "WPC1250 [Latin 2]", "WPC1251 [Cyrillic]", "WPC1253 [Greek]",
+            "WPC1254 [Turkish]", "WPC1255 [Hebrew]", "WPC1256 [Arabic]", "WPC1257 [Baltic Rim]",
+            "WPC1258 [Vietnamese]", "KZ-1048 [Kazakhstan]"
+        };
+        public static readonly byte[] CodeTableNumbers =
+        {
+            0, 1, 2, 3, 4, 5, 13, 14, 15, 16, 17, 18, 19,
+            32, 33, 34, 35, 36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 46, 47, 48, 49, 50, 51, 52, 53
+        };
+
+        /// <summary>
+        /// (名稱, "") 返回代碼頁號的文字；("", 號) 返回名稱；找不到返回 ""
+        /// </summary>
+        public string GetCodeTableIndex(string codeTableName, string codeTableIndex)
+        {
+            for (int i = 0; i < CodeTables.Length; i++)
+            {
+                if (!string.IsNullOrEmpty(codeTableName))
+                {
+                    if (CodeTables[i] == codeTableName) return CodeTableNumbers[i].ToString();
+                }
+                else if (CodeTableNumbers[i].ToString() == codeTableIndex)
+                {
+                    return CodeTables[i];
+                }
+            }
+            return "";
+        }
+        #endregion
+
+        #region 圖片
+        /// <summary>
+        /// 串口不用流控時返回 0（可用不帶控制的寫入），其他串口返回 1，非串口返回 -1
+        /// </summary>
+        public int GetCOMType()
+        {
+            SerialPortObject com = currentPort as SerialPortObject;
+            if (com == null) return -1;
+            return ((SerialPortSettings)com.PortSettings).Handshake == System.IO.Ports.Handshake.None ? 0 : 1;
+        }
+
+        /// <summary>
+        /// 鍵碼超出 minKC..maxKC 時改為 minKC
+        /// </summary>
+        public void GetUniqueKC(ref byte kc1, ref byte kc2)
+        {
+            if (kc1 < minKC || kc1 > maxKC) kc1 = minKC;
+            if (kc2 < minKC || kc2 > maxKC) kc2 = minKC;
+        }
+
+        /// <summary>
+        /// 打印以 kc1、kc2 保存的圖片：先發位置（對齊）命令，再發 GS ( L fn 69
+        /// </summary>
+        private void PrintImage(byte kc1, byte kc2, byte[] positionByte)
+        {
+            if (currentPort == null) return;
+            bool portOpened = currentPort.IsOpen;
+            try
+            {
+                if (!portOpened) currentPort.OpenPort();
+                currentPort.WriteData(positionByte, 0, positionByte.Length);
+                byte[] printData = { 0x1D, 0x28, 0x4C, 0x06, 0x00, 0x30, 0x45, kc1, kc2, 0x01, 0x01 };
+                if (STAR_PROTOCOL == iWhichProtocol)
+                {
+                    printData = new byte[] { 0x1B, 0x1D, 0x28, 0x4C, 0x06, 0x00, 0x30, 0x45, kc1, kc2, 0x01, 0x01 };
+                }
+                currentPort.WriteData(printData, 0, printData.Length);
+                byte[] newLine = Encoding.ASCII.GetBytes(Environment.NewLine);
+                currentPort.WriteData(newLine, 0, newLine.Length);
+                if (GlobalConst.HaveCuter.Contains("," + ModelName + ","))
+                {
+                    byte[] bb = { 0x1D, 0x56, 0x42, 0x01 };
+                    currentPort.WriteData(bb, 0, 4);
+                }
+            }
+            finally
+            {
+                if (!portOpened && currentPort.IsOpen) currentPort.ClosePort();
+            }
+        }
+
+        /// <summary>
+        /// 下載通知在 invoker 的界面線程上交給 handler
+        /// </summary>
+        public void SetDownloadEvent(Control invoker, DownloadNoticeEvent handler)
+        {
+            downloadInvoker = invoker;
+            downloadNotice = handler;
+        }
+
+        public void FireDownloadEvent(DownloadNoticeEventArgs e)
+        {
+            if (downloadNotice == null) return;
+            if (downloadInvoker != null && downloadInvoker.InvokeRequired)
+                downloadInvoker.Invoke(downloadNotice, e);
+            else
+                downloadNotice(e);
+        }
+
+        public void FireDownloadErrorEvent(DownloadNoticeEventArgs e, ExceptionData ex)
+        {
+            e.EventType = DownloadNoticeEventType.Error;
+            e.ErrorMessage = ex.Message;
+            e.OccuredException = ex;
+            FireDownloadEvent(e);
+        }
+
+        /// <summary>
+        /// 查詢打印機剩餘的圖片空間（GS ( L fn 51），回應為 37H 31H 十進制數字 00H；無回應返回 0
+        /// </summary>
+        public int ImageQuerySpace()
+        {
+            bool portOpened = IsPortOpen;
+            try
+            {
+                if (!portOpened) OpenPort();
+                ReadOldData();
+                byte[] cmd = { 0x1D, 0x28, 0x4C, 0x02, 0x00, 0x30, 0x03 };
+                currentPort.WriteData(cmd, 0, cmd.Length);
+                byte[] answer = new byte[16];
+                int n = ReadDataUtilEOF(answer, 0, 0x00, answer.Length, 40, 50);
+                int space = 0;
+                if (n < 3 || answer[0] != 0x37) return 0;
+                for (int i = 2; i < n && answer[i] >= '0' && answer[i] <= '9'; i++)
+                    space = space * 10 + (answer[i] - '0');
+                return space;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+            finally
+            {
+                if (!portOpened && IsPortOpen) ClosePort();
+            }
+        }
+        #endregion
+
         #region 物件指向
         /// <summary>
         /// 下载图片（放弃设置打印机特性的方式）

@@ -50,6 +50,14 @@ namespace BRITETO.Printer
         /// 界面語言的區域名稱（下載線程用）
         /// </summary>
         public static string CurCulture = System.Globalization.CultureInfo.CurrentUICulture.Name;
+        /// <summary>串口下載圖片時用不帶控制的寫入（GetCOMType() 為 0 時）的機型</summary>
+        public static string Updata_COM_WithoutControl = ",SM-L200,";
+        /// <summary>串口下載圖片時用 WriteTheDataKTP350 的機型</summary>
+        public static string Updata_COM_KTP350 = ",KTP350,";
+        /// <summary>打印圖片後切紙的機型</summary>
+        public static string HaveCuter = ",PAT-120,SM-L200,KTP350,";
+        /// <summary>圖片下載出錯過</summary>
+        public static bool hased = false;
 
         // ---- issue 10 ----
         // 藍牙功能機型列表（ChkFTN_FormSetBTFunction_01 保存同樣的副本）

@@ -27,6 +27,7 @@ namespace BRITETO.Printer.PrinterConfigure
             // ---- issue 9 ----
             "SMP-M250", "SM-L200", "SM-L204", "MPTEII",
             "LOGO-35K", "LOGO-40K", "LOGO-120K", "LOGO-512K", "MPT-8",
+            "KTP350",
 
             // ---- issue 10 ----
             GlobalPrintConst.GetMNBas_CModelName_1018(),

@@ -83,6 +83,18 @@ namespace BRITETO.EntLib.Ports
             WriteData(msg, offset, count);
         }
 
+        /// <summary>
+        /// 等待設備可讀最多 wait 毫秒；被信號打斷（EINTR）時繼續等剩下的時間
+        /// </summary>
+        private static bool Poll(PollFd[] fds, int wait)
+        {
+            System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+            int r;
+            while ((r = poll(fds, 1, Math.Max(0, wait - (int)clock.ElapsedMilliseconds))) < 0
+                && Marshal.GetLastWin32Error() == 4 && clock.ElapsedMilliseconds < wait) { }
+            return r > 0;
+        }
+
         public int ReadData(byte[] buffer, int offset, int length)
         {
             return ReadData(buffer, offset, length, true);
@@ -106,7 +118,7 @@ namespace BRITETO.EntLib.Ports
                     {
                         int fd = stream.SafeFileHandle.DangerousGetHandle().ToInt32();
                         PollFd[] fds = { new PollFd { fd = fd, events = POLLIN } };
-                        if (poll(fds, 1, wait) <= 0) break;
+                        if (!Poll(fds, wait)) break;
                         n = sys_read(fd, tmp, (IntPtr)Math.Min(count - read, tmp.Length)).ToInt32();
                         if (n > 0) Buffer.BlockCopy(tmp, 0, buffer, offset + read, n);
                     }

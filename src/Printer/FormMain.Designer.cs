@@ -16,6 +16,8 @@ namespace BRITETO.Printer
         private void InitializeComponent()
         {
             this.lstPrinters = new System.Windows.Forms.ListBox();
+            this.btnAdd = new System.Windows.Forms.Button();
+            this.btnModify = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lstPrinters
@@ -25,10 +27,32 @@ namespace BRITETO.Printer
             this.lstPrinters.Size = new System.Drawing.Size(360, 238);
             this.lstPrinters.TabIndex = 0;
             // 
+            // btnAdd
+            // 
+            this.btnAdd.Location = new System.Drawing.Point(12, 258);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(75, 25);
+            this.btnAdd.TabIndex = 1;
+            this.btnAdd.Text = "Add";
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnModify
+            // 
+            this.btnModify.Location = new System.Drawing.Point(93, 258);
+            this.btnModify.Name = "btnModify";
+            this.btnModify.Size = new System.Drawing.Size(75, 25);
+            this.btnModify.TabIndex = 2;
+            this.btnModify.Text = "Modify";
+            this.btnModify.UseVisualStyleBackColor = true;
+            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
+            // 
             // FormMain
             // 
-            this.ClientSize = new System.Drawing.Size(384, 262);
+            this.ClientSize = new System.Drawing.Size(384, 295);
             this.Controls.Add(this.lstPrinters);
+            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.btnModify);
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Printer";
@@ -37,5 +61,7 @@ namespace BRITETO.Printer
         }
 
         private System.Windows.Forms.ListBox lstPrinters;
+        private System.Windows.Forms.Button btnAdd;
+        private System.Windows.Forms.Button btnModify;
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.Printer
 {
@@ -8,10 +10,48 @@ namespace BRITETO.Printer
     /// </summary>
     public partial class FormMain : Form
     {
+        /// <summary>
+        /// 打印機連接配置表（列表顯示其 DisplayInfo）
+        /// </summary>
+        private DataTable dtPortsConfigure;
+
         public FormMain()
         {
             InitializeComponent();
             this.Text = GlobalLangVar.SLang_Pos_00020002_11;
+            dtPortsConfigure = PrinterConnectSettings.ReadXML("PrinterConnectSettings");
+            lstPrinters.DisplayMember = "DisplayInfo";
+            lstPrinters.DataSource = dtPortsConfigure;
+        }
+
+        /// <summary>
+        /// 列表中選中的打印機連接；沒有選中時為 null
+        /// </summary>
+        private DataRow SelectedConnection()
+        {
+            DataRowView view = lstPrinters.SelectedItem as DataRowView;
+            return view == null ? null : view.Row;
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            using (FormPrinterConfigure form = new FormPrinterConfigure(true, ref dtPortsConfigure, null))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void btnModify_Click(object sender, EventArgs e)
+        {
+            DataRow row = SelectedConnection();
+            if (row == null)
+            {
+                return;
+            }
+            using (FormPrinterConfigure form = new FormPrinterConfigure(true, ref dtPortsConfigure, row["ID"].ToString()))
+            {
+                form.ShowDialog(this);
+            }
         }
     }
 }

@@ -20,6 +20,13 @@ namespace BRITETO.Printer
         // ---- issue 3 ----
 
         // ---- issue 4 ----
+        /// <summary>
+        /// 替換字符串中所有的 oldValue
+        /// </summary>
+        public static string StringFullReplace(string src, string oldValue, string newValue)
+        {
+            return src.Replace(oldValue, newValue);
+        }
 
         // ---- issue 5 ----
         /// <summary>

@@ -8,6 +8,10 @@ namespace BRITETO.Printer
         // ---- issue 3 ----
 
         // ---- issue 4 ----
+        /// <summary>支持 USB-POS 和 USB-AUTO 設置的機型</summary>
+        public static string FTN_N_UsbAuto_Printer1400 = ",PAT-120,";
+        /// <summary>不需轉換機型名的機型</summary>
+        public static string NotNeedTransformModem = ",";
 
         // ---- issue 5 ----
         /// <summary>工廠模式：參數寫入工廠區（0），否則寫入用戶區（1）</summary>

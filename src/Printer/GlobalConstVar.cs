@@ -28,6 +28,13 @@ namespace BRITETO.Printer
         public const string CV_LangID_Yy = "Yy";      //英語
 
         // ---- issue 4 ----
+        /// <summary>USB-AUTO 未啟用</summary>
+        public const string UsbAutoIsN = "N";
+        /// <summary>連接表中 USB-POS 和 USB-AUTO 的欄名</summary>
+        public const string ColName_PortSettingsPos = "PortSettingsPos";
+        public const string ColName_PortSettingsPosIs = "PortSettingsPosIs";
+        /// <summary>機型名轉換方式 1：取 "|" 之前的型號</summary>
+        public const int CV_TransBritetoNType_001 = 1;
 
         // ---- issue 5 ----
         /// <summary>設置成功提示類型：未知或舊式（只提示保存成功）</summary>

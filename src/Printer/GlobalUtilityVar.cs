@@ -8,6 +8,13 @@ namespace BRITETO.Printer
         // ---- issue 3 ----
 
         // ---- issue 4 ----
+        /// <summary>是否支持 USB-POS 和 USB-AUTO 設置（保存在連接表的兩個欄位中）</summary>
+        public static bool PortSettingsPosIs = false;
+        /// <summary>是否處於調試狀態 F1（可自行添加機型）</summary>
+        public static bool IsDbgF1OfRealIsY()
+        {
+            return GIsDebug;
+        }
 
         // ---- issue 5 ----
         /// <summary>調試模式：顯示調試提示</summary>

@@ -10,5 +10,13 @@ namespace BRITETO.Printer
 
         /// <summary>1：設置參數後不發送重啟</summary>
         public int Dev_IsNotSendRestartWhenSetPara = 0;
+
+        /// <summary>
+        /// 機型的標題：機型類別的簡稱
+        /// </summary>
+        public string GetBritetoTitle_BritetoTypeShortName(string britetoName)
+        {
+            return britetoName;
+        }
     }
 }

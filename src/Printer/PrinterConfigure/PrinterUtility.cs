@@ -12,9 +12,6 @@ namespace BRITETO.Printer.PrinterConfigure
         /// </summary>
         private static readonly string[] PrinterModels =
         {
-            // ---- issue 4 ----
-            "PAT-120",
-
             // ---- issue 5 ----
 
             // ---- issue 6 ----
@@ -31,6 +28,11 @@ namespace BRITETO.Printer.PrinterConfigure
 
             // ---- issue 10 ----
             GlobalPrintConst.GetMNBas_CModelName_1018(),
+
+            // ---- issue 4 ----
+            // Not first: the connection form offers the port kinds of the first model, and
+            // PAT-120 has only USB and COM.
+            "PAT-120",
 
         };
 

@@ -182,8 +182,11 @@ namespace BRITETO.Printer
         public static readonly string[] CodeTables =
         {
             "PC437 [USA, Standard Europe]", "Katakana", "PC850 [Multilingual]", "PC860 [Portuguese]",
-            "PC863 [Canadian-French]", "PC865 [Nordic]", "PC857 [Turkish]", "PC737 [Greek]",
+            "PC863 [Canadian-French]", "PC865 [Nordic]", "PC851 [Greek]", "PC853 [Turkish]",
+            "PC857 [Turkish]", "PC737 [Greek]",
             "ISO8859-7 [Greek]", "WPC1252", "PC866 [Cyrillic #2]", "PC852 [Latin 2]", "PC858 [Euro]",
+            "Thai42", "Thai11", "Thai13", "Thai14", "Thai16", "Thai17", "Thai18",
+            "TCVN-3 [Vietnamese]", "TCVN-3 [Vietnamese capitals]",
             "PC720 [Arabic]", "WPC775 [Baltic Rim]", "PC855 [Cyrillic]", "PC861 [Icelandic]",
             "PC862 [Hebrew]", "PC864 [Arabic]", "PC869 [Greek]", "ISO8859-2 [Latin 2]",
             "ISO8859-15 [Latin 9]", "PC1098 [Farsi]", "PC1118 [Lithuanian]", "PC1119 [Lithuanian]",
@@ -193,7 +196,8 @@ namespace BRITETO.Printer
         };
         public static readonly byte[] CodeTableNumbers =
         {
-            0, 1, 2, 3, 4, 5, 13, 14, 15, 16, 17, 18, 19,
+            0, 1, 2, 3, 4, 5, 11, 12, 13, 14, 15, 16, 17, 18, 19,
+            20, 21, 22, 23, 24, 25, 26, 30, 31,
             32, 33, 34, 35, 36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 46, 47, 48, 49, 50, 51, 52, 53
         };
 

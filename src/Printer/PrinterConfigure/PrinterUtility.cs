@@ -13,6 +13,7 @@ namespace BRITETO.Printer.PrinterConfigure
         private static readonly string[] PrinterModels =
         {
             // ---- issue 5 ----
+            "TP582S", "TP586",
 
             // ---- issue 6 ----
 

@@ -308,7 +308,7 @@ namespace BRITETO.Printer
             {
                 if (!portOpened) OpenPort();
                 ReadOldData();
-                byte[] cmd = { 0x1D, 0x28, 0x4C, 0x02, 0x00, 0x30, 0x03 };
+                byte[] cmd = { 0x1D, 0x28, 0x4C, 0x02, 0x00, 0x30, 0x33 };
                 currentPort.WriteData(cmd, 0, cmd.Length);
                 byte[] answer = new byte[16];
                 int n = ReadDataUtilEOF(answer, 0, 0x00, answer.Length, 40, 50);

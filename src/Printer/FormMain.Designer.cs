@@ -18,6 +18,7 @@ namespace BRITETO.Printer
             this.lstPrinters = new System.Windows.Forms.ListBox();
             this.btnAdd = new System.Windows.Forms.Button();
             this.btnModify = new System.Windows.Forms.Button();
+            this.btnIPSetting = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lstPrinters
@@ -47,12 +48,23 @@ namespace BRITETO.Printer
             this.btnModify.UseVisualStyleBackColor = true;
             this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
             // 
+            // btnIPSetting
+            // 
+            this.btnIPSetting.Location = new System.Drawing.Point(255, 258);
+            this.btnIPSetting.Name = "btnIPSetting";
+            this.btnIPSetting.Size = new System.Drawing.Size(90, 25);
+            this.btnIPSetting.TabIndex = 4;
+            this.btnIPSetting.Text = "IP setting";
+            this.btnIPSetting.UseVisualStyleBackColor = true;
+            this.btnIPSetting.Click += new System.EventHandler(this.btnIPSetting_Click);
+            // 
             // FormMain
             // 
             this.ClientSize = new System.Drawing.Size(384, 295);
             this.Controls.Add(this.lstPrinters);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnModify);
+            this.Controls.Add(this.btnIPSetting);
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Printer";
@@ -63,5 +75,6 @@ namespace BRITETO.Printer
         private System.Windows.Forms.ListBox lstPrinters;
         private System.Windows.Forms.Button btnAdd;
         private System.Windows.Forms.Button btnModify;
+        private System.Windows.Forms.Button btnIPSetting;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BRITETO.Printer.PrinterConfigure;
+using BRITETO.Printer.Settings;
 
 namespace BRITETO.Printer
 {
@@ -49,6 +50,19 @@ namespace BRITETO.Printer
                 return;
             }
             using (FormPrinterConfigure form = new FormPrinterConfigure(true, ref dtPortsConfigure, row["ID"].ToString()))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void btnIPSetting_Click(object sender, EventArgs e)
+        {
+            DataRow row = SelectedConnection();
+            if (row == null)
+            {
+                return;
+            }
+            using (FormIPSetting form = new FormIPSetting(BasePrinter.CreatePrinter(row)))
             {
                 form.ShowDialog(this);
             }

@@ -51,6 +51,10 @@ namespace BRITETO.Printer
         {
             Standard printer = new Standard();
             printer.ModelName = driverName;
+            // 這台打印機成為當前打開的打印機
+            GlobalCmnDalnerixVar.CurrBriteto = new DevBriteto(driverName);
+            GlobalDevBriteto.ModelName = driverName;
+            GlobalDevBriteto.Is_DOSaveParamZone = GlobalCmnVar.ContainsBritetoName(driverName, GlobalConst.FTN_DevDOSaveParamZone);
             string kind = portType.ToUpper();
             if (kind.Contains("COM"))
             {

@@ -96,7 +96,7 @@ namespace BRITETO.Printer
         }
 
         #region 讀
-        /// <summary>讀參數值到 value（長度 length），返回 0 成功，-1 讀不全</summary>
+        /// <summary>讀參數值到 value（長度 length），返回讀到的字節數，-1 讀不全</summary>
         public int GetVal(byte zone, ushort key, ref byte[] value, byte length)
         {
             byte[] frame = KeyFrame("getkey", zone, key, length, null);
@@ -106,14 +106,14 @@ namespace BRITETO.Printer
             if (n < length) return -1;
             if (value == null || value.Length < length) value = new byte[length];
             Array.Copy(buf, value, length);
-            return 0;
+            return length;
         }
 
         public int GetVal(byte zone, ushort key, ref byte value)
         {
             byte[] buf = null;
             int res = GetVal(zone, key, ref buf, 1);
-            if (res == 0) value = buf[0];
+            if (res > 0) value = buf[0];
             return res;
         }
 
@@ -121,7 +121,7 @@ namespace BRITETO.Printer
         {
             byte[] buf = null;
             int res = GetVal(zone, key, ref buf, 2);
-            if (res == 0) value = BitConverter.ToInt16(buf, 0);
+            if (res > 0) value = BitConverter.ToInt16(buf, 0);
             return res;
         }
 
@@ -129,7 +129,7 @@ namespace BRITETO.Printer
         {
             byte[] buf = null;
             int res = GetVal(zone, key, ref buf, 4);
-            if (res == 0) value = BitConverter.ToInt32(buf, 0);
+            if (res > 0) value = BitConverter.ToInt32(buf, 0);
             return res;
         }
         #endregion

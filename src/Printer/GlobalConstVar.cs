@@ -41,6 +41,16 @@ namespace BRITETO.Printer
         public const int DevSetOkTipType_UnKnownOrOld = 0;
 
         // ---- issue 6 ----
+        /// <summary>讀設置鍵應答的狀態：失敗（Command_Key.DevReadSetKeyRes 的初值）</summary>
+        public const int CSKRState_Fail = -1;
+        /// <summary>權限位的值：支持（CurrBriteto.Permission_*）</summary>
+        public const int CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY = 1;
+        public const int CV_PmsRes_0141000001__AdValue_SupportStyle__01_IsY = 1;
+        public const int CV_PmsRes_9902010002__FormSetting_TabBVisible__01_IsY = 1;
+        /// <summary>保存參數區前等待的毫秒數</summary>
+        public const int CWaitTimeBeforeRead02 = 200;
+        /// <summary>TabControl 標籤欄的高度</summary>
+        public const int C_Pagec_TabTitleHeight = 22;
 
         // ---- issue 7 ----
 

@@ -19,6 +19,10 @@ namespace BRITETO.Printer
         }
 
         // ---- issue 6 ----
+        /// <summary>當前打印機的型號</summary>
+        public static string ModelName = "";
+        /// <summary>當前打印機執行保存參數區（FTN_DevDOSaveParamZone）</summary>
+        public static bool Is_DOSaveParamZone = false;
 
         // ---- issue 7 ----
 

@@ -21,6 +21,8 @@ namespace BRITETO.Printer
         public static bool GIsDebug = false;
 
         // ---- issue 6 ----
+        /// <summary>程序所在目錄（以目錄分隔符結尾）</summary>
+        public static string GBasePath = System.AppDomain.CurrentDomain.BaseDirectory;
 
         // ---- issue 7 ----
 

@@ -16,6 +16,8 @@ namespace BRITETO.Printer.PrinterConfigure
             "TP582S", "TP586",
 
             // ---- issue 6 ----
+            "TP80BE", "TP80BL", "TP806L", "POS80K", "TP80K", "TL31", "TP807",
+            "TP80N", "TP80NS", "TP80NPS", "TP900i", "NMAX80N", "NHCUBE", "N31BT",
 
             // ---- issue 7 ----
             "HM-A300", "TP808-H", "PM271", "PM381", "TP805",

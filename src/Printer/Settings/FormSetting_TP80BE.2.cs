@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using BRITETO.Printer;
-using BRITETO.Printer.Encapsulation;
 using GFunc = BRITETO.Printer.GlobalCmnVar;
 using GVar = BRITETO.Printer.GlobalUtilityVar;
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Resources;   // 加载资源用的
 using System.Globalization;   // 使用System.Globalization.CultureInfo.CurrentCulture
 
-using BRITETO.Data;
-using BRITETO.Printer.PrintLib;
 
 
 namespace BRITETO.Printer.Settings

@@ -4,16 +4,8 @@ using System.Windows.Forms;
 using System.Text;
 using System.Threading;
 using System.Drawing;
-using BRITETO.CmnlzName.OwlSender;
-using BRITETO.CmnlzName.ZplSender;
 using System.Management;
-using Lib.ReportWriter;
-using Lib.ReportWriter.cmn;
-using WindowsFormsApp1;
-using LrTrans.Interface;
-using LrTrans.Impl;
 using System.IO.Ports;
-using 打印机通讯;
 
 namespace BRITETO.Printer.Settings
 {

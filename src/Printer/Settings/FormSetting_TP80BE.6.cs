@@ -6,8 +6,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Text.RegularExpressions;
 
-using BRITETO.Printer.Extensions.ExCommon;
-using BRITETO.Printer.Extensions.ExTools;
 using BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.Printer.Settings

@@ -12,7 +12,6 @@ using System.IO.Ports;
 
 
 using BRITETO.Printer;
-using BRITETO.Printer.Util;
 using BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.Printer.Settings
@@ -672,6 +671,11 @@ namespace BRITETO.Printer.Settings
             }
             #endregion
 
+            // The raw threshold frames below need the port open, as in btnGetAdA_Click.
+            if (!printer.IsPortOpen)
+            {
+                printer.OpenPort();
+            }
 
             #region CommonCode
             {

@@ -19,6 +19,7 @@ namespace BRITETO.Printer
             this.btnAdd = new System.Windows.Forms.Button();
             this.btnModify = new System.Windows.Forms.Button();
             this.btnIPSetting = new System.Windows.Forms.Button();
+            this.btnArabic = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lstPrinters
@@ -58,13 +59,24 @@ namespace BRITETO.Printer
             this.btnIPSetting.UseVisualStyleBackColor = true;
             this.btnIPSetting.Click += new System.EventHandler(this.btnIPSetting_Click);
             // 
+            // btnArabic
+            // 
+            this.btnArabic.Location = new System.Drawing.Point(12, 289);
+            this.btnArabic.Name = "btnArabic";
+            this.btnArabic.Size = new System.Drawing.Size(75, 25);
+            this.btnArabic.TabIndex = 5;
+            this.btnArabic.Text = "Arabic";
+            this.btnArabic.UseVisualStyleBackColor = true;
+            this.btnArabic.Click += new System.EventHandler(this.btnArabic_Click);
+            // 
             // FormMain
             // 
-            this.ClientSize = new System.Drawing.Size(384, 295);
+            this.ClientSize = new System.Drawing.Size(384, 326);
             this.Controls.Add(this.lstPrinters);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnModify);
             this.Controls.Add(this.btnIPSetting);
+            this.Controls.Add(this.btnArabic);
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Printer";
@@ -76,5 +88,6 @@ namespace BRITETO.Printer
         private System.Windows.Forms.Button btnAdd;
         private System.Windows.Forms.Button btnModify;
         private System.Windows.Forms.Button btnIPSetting;
+        private System.Windows.Forms.Button btnArabic;
     }
 }

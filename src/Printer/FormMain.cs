@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BRITETO.Printer.PrinterConfigure;
+using BRITETO.PrinterSetting;
 using BRITETO.Printer.Settings;
 
 namespace BRITETO.Printer
@@ -63,6 +64,19 @@ namespace BRITETO.Printer
                 return;
             }
             using (FormIPSetting form = new FormIPSetting(BasePrinter.CreatePrinter(row)))
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void btnArabic_Click(object sender, EventArgs e)
+        {
+            DataRow row = SelectedConnection();
+            if (row == null)
+            {
+                return;
+            }
+            using (FormSetArabic form = new FormSetArabic(BasePrinter.CreatePrinter(row)))
             {
                 form.ShowDialog(this);
             }

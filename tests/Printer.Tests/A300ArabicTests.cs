@@ -55,7 +55,7 @@ namespace Printer.Tests
         [Fact]
         public void A300SettingsWrittenAreKeptAndShownAgain()
         {
-            var stub = new PrinterStub.PrinterStub();
+            var stub = new PrinterStub.PrinterStub { Log = System.IO.TextWriter.Null };
             int port = stub.Start(0);
             try
             {
@@ -88,7 +88,7 @@ namespace Printer.Tests
         [Fact]
         public void A300ThreeDigitPinIsRefused()
         {
-            var stub = new PrinterStub.PrinterStub();
+            var stub = new PrinterStub.PrinterStub { Log = System.IO.TextWriter.Null };
             int port = stub.Start(0);
             try
             {
@@ -111,7 +111,7 @@ namespace Printer.Tests
         [InlineData("TP805", false)]    // PrinterGDS.GetVal
         public void ArabicModeIsReadAndWritten(string model, bool byteAnswer)
         {
-            var stub = new PrinterStub.PrinterStub { ArabicModeAsByte = byteAnswer };
+            var stub = new PrinterStub.PrinterStub { ArabicModeAsByte = byteAnswer, Log = System.IO.TextWriter.Null };
             stub.Vals["arabic_mode"] = "2";
             int port = stub.Start(0);
             try

@@ -97,7 +97,7 @@ namespace BRITETO.Printer
                         partialCount = (bmp.Width + 7) / 8 * ((bmp.Height + 7) / 8) * 8;
                         int packages = (partialCount + (MAX_BUFSIZE - 1)) / MAX_BUFSIZE;
                         packageCount += packages;
-                        totalDataSize += partialCount;
+                        totalDataSize += partialCount + 4;// 發送時每張圖片前還有 4 字節寬高
                         maxSize = Math.Max(maxSize, partialCount);
                         delLen += partialCount;
 

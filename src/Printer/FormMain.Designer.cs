@@ -20,6 +20,7 @@ namespace BRITETO.Printer
             this.btnModify = new System.Windows.Forms.Button();
             this.btnIPSetting = new System.Windows.Forms.Button();
             this.btnArabic = new System.Windows.Forms.Button();
+            this.btnDownloadFiles = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lstPrinters
@@ -69,6 +70,16 @@ namespace BRITETO.Printer
             this.btnArabic.UseVisualStyleBackColor = true;
             this.btnArabic.Click += new System.EventHandler(this.btnArabic_Click);
             // 
+            // btnDownloadFiles
+            // 
+            this.btnDownloadFiles.Location = new System.Drawing.Point(93, 289);
+            this.btnDownloadFiles.Name = "btnDownloadFiles";
+            this.btnDownloadFiles.Size = new System.Drawing.Size(110, 25);
+            this.btnDownloadFiles.TabIndex = 6;
+            this.btnDownloadFiles.Text = "Download images";
+            this.btnDownloadFiles.UseVisualStyleBackColor = true;
+            this.btnDownloadFiles.Click += new System.EventHandler(this.btnDownloadFiles_Click);
+            // 
             // FormMain
             // 
             this.ClientSize = new System.Drawing.Size(384, 326);
@@ -77,6 +88,7 @@ namespace BRITETO.Printer
             this.Controls.Add(this.btnModify);
             this.Controls.Add(this.btnIPSetting);
             this.Controls.Add(this.btnArabic);
+            this.Controls.Add(this.btnDownloadFiles);
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Printer";
@@ -89,5 +101,6 @@ namespace BRITETO.Printer
         private System.Windows.Forms.Button btnModify;
         private System.Windows.Forms.Button btnIPSetting;
         private System.Windows.Forms.Button btnArabic;
+        private System.Windows.Forms.Button btnDownloadFiles;
     }
 }

@@ -81,5 +81,18 @@ namespace BRITETO.Printer
                 form.ShowDialog(this);
             }
         }
+
+        private void btnDownloadFiles_Click(object sender, EventArgs e)
+        {
+            DataRow row = SelectedConnection();
+            if (row == null)
+            {
+                return;
+            }
+            using (FormDownloadFiles form = new FormDownloadFiles(BasePrinter.CreatePrinter(row)))
+            {
+                form.ShowDialog(this);
+            }
+        }
     }
 }

@@ -21,6 +21,7 @@ namespace BRITETO.Printer
             this.btnIPSetting = new System.Windows.Forms.Button();
             this.btnArabic = new System.Windows.Forms.Button();
             this.btnDownloadFiles = new System.Windows.Forms.Button();
+            this.btnSettings = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lstPrinters
@@ -80,6 +81,16 @@ namespace BRITETO.Printer
             this.btnDownloadFiles.UseVisualStyleBackColor = true;
             this.btnDownloadFiles.Click += new System.EventHandler(this.btnDownloadFiles_Click);
             // 
+            // btnSettings
+            // 
+            this.btnSettings.Location = new System.Drawing.Point(174, 258);
+            this.btnSettings.Name = "btnSettings";
+            this.btnSettings.Size = new System.Drawing.Size(75, 25);
+            this.btnSettings.TabIndex = 3;
+            this.btnSettings.Text = "Settings";
+            this.btnSettings.UseVisualStyleBackColor = true;
+            this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
+            // 
             // FormMain
             // 
             this.ClientSize = new System.Drawing.Size(384, 326);
@@ -89,6 +100,7 @@ namespace BRITETO.Printer
             this.Controls.Add(this.btnIPSetting);
             this.Controls.Add(this.btnArabic);
             this.Controls.Add(this.btnDownloadFiles);
+            this.Controls.Add(this.btnSettings);
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Printer";
@@ -102,5 +114,6 @@ namespace BRITETO.Printer
         private System.Windows.Forms.Button btnIPSetting;
         private System.Windows.Forms.Button btnArabic;
         private System.Windows.Forms.Button btnDownloadFiles;
+        private System.Windows.Forms.Button btnSettings;
     }
 }

@@ -94,5 +94,30 @@ namespace BRITETO.Printer
                 form.ShowDialog(this);
             }
         }
+
+        /// <summary>
+        /// 為選中的連接建立打印機，打開其型號的參數設置窗口
+        /// </summary>
+        private void btnSettings_Click(object sender, EventArgs e)
+        {
+            DataRow row = SelectedConnection();
+            if (row == null)
+            {
+                return;
+            }
+            BasePrinter printer = BasePrinter.CreatePrinter(row);
+            Form form = null;
+            if (printer.ModelName.Contains("TP582S") || printer.ModelName.Contains("TP586"))
+            {
+                form = new FormSetting_TP582S(printer);
+            }
+            if (form != null)
+            {
+                using (form)
+                {
+                    form.ShowDialog(this);
+                }
+            }
+        }
     }
 }

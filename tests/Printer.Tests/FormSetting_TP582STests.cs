@@ -1,7 +1,10 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
 using BRITETO.Printer.Settings;
 using Xunit;
 
@@ -9,19 +12,18 @@ namespace Printer.Tests
 {
     public class FormSetting_TP582STests
     {
-        // Closes every message box the form pops and keeps their titles.
-        private static Timer CloseMessageBoxes(Form form, System.Collections.Generic.List<string> shown)
+        static readonly string SavedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConnectSettings.xml");
+
+        // Runs act, at each tick (also inside modal loops), on every open form but owner. Under Mono the
+        // timer does not tick while act runs, so act must not open a modal box itself (BeginInvoke it).
+        private static Timer OnEachTick(Form owner, Action<Form> act)
         {
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f != form)
-                    {
-                        shown.Add(f.Text);
-                        f.Close();
-                    }
+                    if (f != owner) act(f);
                 }
             };
             t.Start();
@@ -39,7 +41,7 @@ namespace Printer.Tests
         }
 
         [Fact]
-        public void ReadsOnOpenAndOkWritesToThePrinter()
+        public void SettingsOpensTheFormWithThePrinterValuesAndOkWritesThem()
         {
             var stub = new PrinterStub.PrinterStub { Log = System.IO.TextWriter.Null };
             int port = stub.Start(0);
@@ -49,23 +51,35 @@ namespace Printer.Tests
                 stub.SetKey(1, Command_Key.PARA_buzzer_volum, new byte[] { 3 });
                 stub.SetKey(1, Command_Key.PARA_print_density, new byte[] { 2 });
                 stub.SetKey(1, Command_Key.PARA_print_width, BitConverter.GetBytes((short)384));
+                File.Delete(SavedFile);
+                DataTable table = PrinterConnectSettings.ReadXML("PrinterConnectSettings");
+                PrinterConnectSettings.AddNewRow(table, "TP582S", "TCP/IP", "127.0.0.1," + port, "", "", "");
+                PrinterConnectSettings.WriteXML(table, "PrinterConnectSettings");
+                string read = null;
                 var shown = new System.Collections.Generic.List<string>();
-                using (var form = new FormSetting_TP582S(Printer("TP582S", port)))
-                using (CloseMessageBoxes(form, shown))
+                using (var main = new FormMain())
+                using (OnEachTick(main, f =>
                 {
-                    form.Show();
-                    Application.DoEvents();
-                    Assert.Equal(BasePrinter.CodeTables[Array.IndexOf(BasePrinter.CodeTableNumbers, (byte)16)], Ctl<ComboBox>(form, "cmbCodepage").Text);
-                    Assert.Equal(2, Ctl<ComboBox>(form, "cbxBuzzerVolume").SelectedIndex);
-                    Assert.Equal("2", Ctl<ComboBox>(form, "cbxPrintDensity").Text);
-                    Assert.Equal("58mm(384dot)", Ctl<ComboBox>(form, "cmbPaperWidth").Text);
-
-                    Ctl<ComboBox>(form, "cbxPrintDensity").SelectedIndex = 3;
-                    Ctl<ComboBox>(form, "cmbPaperWidth").SelectedIndex = 1;
-                    Ctl<CheckBox>(form, "cbxBuzzerEnable").Checked = true;
-                    Ctl<Button>(form, "btnOK").PerformClick();
-                    Assert.True(form.IsDisposed || !form.Visible);
+                    if (!(f is FormSetting_TP582S))
+                    {
+                        shown.Add(f.Text);
+                        f.Close();
+                    }
+                    else if (read == null)
+                    {
+                        read = Ctl<ComboBox>(f, "cmbCodepage").Text + "|" + Ctl<ComboBox>(f, "cbxBuzzerVolume").SelectedIndex + "|"
+                            + Ctl<ComboBox>(f, "cbxPrintDensity").Text + "|" + Ctl<ComboBox>(f, "cmbPaperWidth").Text;
+                        Ctl<ComboBox>(f, "cbxPrintDensity").SelectedIndex = 3;
+                        Ctl<ComboBox>(f, "cmbPaperWidth").SelectedIndex = 1;
+                        Ctl<CheckBox>(f, "cbxBuzzerEnable").Checked = true;
+                        f.BeginInvoke((Action)(() => Ctl<Button>(f, "btnOK").PerformClick()));
+                    }
+                }))
+                {
+                    main.Show();
+                    Ctl<Button>(main, "btnSettings").PerformClick();
                 }
+                Assert.Equal("WPC1252|2|2|58mm(384dot)", read);
                 Assert.Single(shown);
                 Assert.Equal(new byte[] { 4 }, stub.GetKey(1, Command_Key.PARA_print_density, 1));
                 Assert.Equal(576, BitConverter.ToInt16(stub.GetKey(1, Command_Key.PARA_print_width, 2), 0));
@@ -75,8 +89,10 @@ namespace Printer.Tests
             finally
             {
                 stub.Stop();
+                File.Delete(SavedFile);
             }
         }
+
         [Fact]
         public void Tp586ReadsOnlyCodePageAndDensity()
         {
@@ -110,7 +126,7 @@ namespace Printer.Tests
             var shown = new System.Collections.Generic.List<string>();
             var started = DateTime.Now;
             using (var form = new FormSetting_TP582S(Printer("TP582S", port)))
-            using (CloseMessageBoxes(form, shown))
+            using (OnEachTick(form, f => { shown.Add(f.Text); f.Close(); }))
             {
                 form.Show();
                 Application.DoEvents();

@@ -111,6 +111,12 @@ namespace BRITETO.Printer
             {
                 form = new FormSetting_TP582S(printer);
             }
+            if (printer.ModelName == "HM-A300")
+            {
+                FormSetting_A300 formA300 = new FormSetting_A300();
+                formA300.SetPrinter(printer);
+                form = formA300;
+            }
             if (form != null)
             {
                 using (form)

@@ -1,7 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
 using BRITETO.PrinterSetting;
 using Xunit;
 
@@ -21,62 +27,82 @@ namespace Printer.Tests
                 .GetProperty(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
         }
 
-        /// <summary>Clicks the button; returns the text of the message box it shows, which is closed.</summary>
-        private static string ClickAndCloseMessage(Button button)
+        /// <summary>
+        /// Clicks the button on main. At each tick (also inside modal loops) Mono's message boxes are
+        /// closed, their texts kept, and any other form but main is handed to step, closed once step
+        /// returns true. Returns the texts.
+        /// </summary>
+        private static List<string> Click(Form main, string button, Func<Form, List<string>, bool> step)
         {
-            string text = null;
-            var timer = new Timer { Interval = 100 };
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (fi == null) continue;
-                    text = (string)fi.GetValue(f);
-                    timer.Stop();
-                    f.Close();
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
+                    {
+                        shown.Add((string)text.GetValue(f));
+                        f.Close();
+                    }
+                    else if (f != main && step(f, shown))
+                    {
+                        f.Close();
+                    }
                 }
             };
             timer.Start();
-            button.PerformClick();
-            timer.Stop();
-            return text;
+            Get<Button>(main, button).PerformClick();
+            timer.Dispose();
+            return shown;
         }
 
-        private static FormSetting_A300 OpenA300(BasePrinter printer)
+        private static FormMain MainWithConnection(string model, int port)
         {
-            var form = new FormSetting_A300();
-            form.SetPrinter(printer);
-            form.Show();
-            Application.DoEvents();
-            return form;
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConnectSettings.xml"));
+            DataTable table = PrinterConnectSettings.ReadXML("PrinterConnectSettings");
+            PrinterConnectSettings.AddNewRow(table, model, "TCP/IP", "127.0.0.1," + port, "", "", "");
+            PrinterConnectSettings.WriteXML(table, "PrinterConnectSettings");
+            var main = new FormMain();
+            main.Show();
+            return main;
         }
 
         [Fact]
         public void A300SettingsWrittenAreKeptAndShownAgain()
         {
-            var stub = new PrinterStub.PrinterStub { Log = System.IO.TextWriter.Null };
+            var stub = new PrinterStub.PrinterStub { Log = TextWriter.Null };
             int port = stub.Start(0);
             try
             {
-                BasePrinter printer = BasePrinter.CreatePrinter("HM-A300", "TCP/IP", "127.0.0.1," + port);
-                using (var form = OpenA300(printer))
+                using (var main = MainWithConnection("HM-A300", port))
                 {
-                    Assert.Equal("A300-BT", Get<TextBox>(form, "txtBluetoothName").Text.TrimEnd('\0'));
-                    Get<TextBox>(form, "txtBluetoothName").Text = "Shop-1";
-                    Get<TextBox>(form, "txtPassword").Text = "4321";
-                    Get<ComboBox>(form, "cmbPrintDensity").SelectedIndex = 2;
-                    Assert.Equal(Res("SettingsSuccess"), ClickAndCloseMessage(Get<Button>(form, "btnWrite")));
-                }
-                byte[] block = stub.A300Block;
-                Assert.Equal("Shop-1\0", Encoding.ASCII.GetString(block, 10, 7));
-                Assert.Equal("4321", Encoding.ASCII.GetString(block, 28, 4));
-                Assert.Equal(2, block[42]);
-                using (var form = OpenA300(printer))
-                {
-                    Assert.Equal("Shop-1", Get<TextBox>(form, "txtBluetoothName").Text.TrimEnd('\0'));
-                    Assert.Equal("4321", Get<TextBox>(form, "txtPassword").Text);
-                    Assert.Equal(2, Get<ComboBox>(form, "cmbPrintDensity").SelectedIndex);
+                    string read = null;
+                    var shown = Click(main, "btnSettings", (f, texts) =>
+                    {
+                        if (read != null) return texts.Count > 0;
+                        read = Get<TextBox>(f, "txtBluetoothName").Text.TrimEnd('\0');
+                        Get<TextBox>(f, "txtBluetoothName").Text = "Shop-1";
+                        Get<TextBox>(f, "txtPassword").Text = "4321";
+                        Get<ComboBox>(f, "cmbPrintDensity").SelectedIndex = 2;
+                        f.BeginInvoke((Action)(() => Get<Button>(f, "btnWrite").PerformClick()));
+                        return false;
+                    });
+                    Assert.Equal("A300-BT", read);
+                    Assert.Equal(new[] { Res("SettingsSuccess") }, shown);
+                    byte[] block = stub.A300Block;
+                    Assert.Equal("Shop-1\0", Encoding.ASCII.GetString(block, 10, 7));
+                    Assert.Equal("4321", Encoding.ASCII.GetString(block, 28, 4));
+                    Assert.Equal(2, block[42]);
+
+                    Click(main, "btnSettings", (f, texts) =>
+                    {
+                        read = Get<TextBox>(f, "txtBluetoothName").Text.TrimEnd('\0') + "|" + Get<TextBox>(f, "txtPassword").Text
+                            + "|" + Get<ComboBox>(f, "cmbPrintDensity").SelectedIndex;
+                        return true;
+                    });
+                    Assert.Equal("Shop-1|4321|2", read);
                 }
             }
             finally
@@ -88,14 +114,16 @@ namespace Printer.Tests
         [Fact]
         public void A300ThreeDigitPinIsRefused()
         {
-            var stub = new PrinterStub.PrinterStub { Log = System.IO.TextWriter.Null };
+            var stub = new PrinterStub.PrinterStub { Log = TextWriter.Null };
             int port = stub.Start(0);
             try
             {
-                using (var form = OpenA300(BasePrinter.CreatePrinter("HM-A300", "TCP/IP", "127.0.0.1," + port)))
+                using (var form = new FormSetting_A300())
                 {
+                    form.SetPrinter(BasePrinter.CreatePrinter("HM-A300", "TCP/IP", "127.0.0.1," + port));
+                    form.Show();
                     Get<TextBox>(form, "txtPassword").Text = "123";
-                    Assert.Equal(Res("BTPWD4Len"), ClickAndCloseMessage(Get<Button>(form, "btnWrite")));
+                    Assert.Equal(new[] { Res("BTPWD4Len") }, Click(form, "btnWrite", (f, texts) => false));
                 }
                 Assert.Equal("0000", Encoding.ASCII.GetString(stub.A300Block, 28, 4));
             }
@@ -111,18 +139,24 @@ namespace Printer.Tests
         [InlineData("TP805", false)]    // PrinterGDS.GetVal
         public void ArabicModeIsReadAndWritten(string model, bool byteAnswer)
         {
-            var stub = new PrinterStub.PrinterStub { ArabicModeAsByte = byteAnswer, Log = System.IO.TextWriter.Null };
+            var stub = new PrinterStub.PrinterStub { ArabicModeAsByte = byteAnswer, Log = TextWriter.Null };
             stub.Vals["arabic_mode"] = "2";
             int port = stub.Start(0);
             try
             {
-                using (var form = new FormSetArabic(BasePrinter.CreatePrinter(model, "TCP/IP", "127.0.0.1," + port)))
+                using (var main = MainWithConnection(model, port))
                 {
-                    form.Show();
-                    Application.DoEvents();
-                    Assert.True(Get<RadioButton>(form, "radioButton1").Checked);
-                    Get<RadioButton>(form, "radioButton2").Checked = true;
-                    Assert.Equal(Res("SavingSettingOK"), ClickAndCloseMessage(Get<Button>(form, "btnWrite")));
+                    bool? read = null;
+                    var shown = Click(main, "btnArabic", (f, texts) =>
+                    {
+                        if (read != null) return texts.Count > 0;
+                        read = Get<RadioButton>(f, "radioButton1").Checked;
+                        Get<RadioButton>(f, "radioButton2").Checked = true;
+                        f.BeginInvoke((Action)(() => Get<Button>(f, "btnWrite").PerformClick()));
+                        return false;
+                    });
+                    Assert.True(read);
+                    Assert.Equal(new[] { Res("SavingSettingOK") }, shown);
                 }
                 Assert.Equal("3", stub.GetVal("arabic_mode"));
             }

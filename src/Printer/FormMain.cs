@@ -117,6 +117,10 @@ namespace BRITETO.Printer
                 formA300.SetPrinter(printer);
                 form = formA300;
             }
+            else if (form == null)
+            {
+                form = new FormSetting_TP80BE(printer);
+            }
             if (form != null)
             {
                 using (form)

@@ -122,6 +122,36 @@ namespace Printer.Tests
             }
         }
 
+        [Fact]
+        public void SettingsOnTheMainWindowOpensThisFormForTheConnection()
+        {
+            string saved = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConnectSettings.xml");
+            File.Delete(saved);
+            var table = BRITETO.Printer.PrinterConfigure.PrinterConnectSettings.ReadXML("PrinterConnectSettings");
+            BRITETO.Printer.PrinterConfigure.PrinterConnectSettings.AddNewRow(table, "TP80BE", "TCP/IP", "127.0.0.1," + port, "", "", "");
+            BRITETO.Printer.PrinterConfigure.PrinterConnectSettings.WriteXML(table, "PrinterConnectSettings");
+            stub.SetKey(1, Command_Key.PARA_print_density, new byte[] { 2 });
+            string density = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<FormSetting_TP80BE>().ToList())
+                {
+                    density = Ctl<ComboBox>(f, "comboBox1").Text;
+                    f.Close();
+                }
+            };
+            using (var main = new FormMain())
+            {
+                main.Show();
+                timer.Start();
+                Ctl<Button>(main, "btnSettings").PerformClick();
+                timer.Stop();
+            }
+            File.Delete(saved);
+            Assert.Equal("2", density);
+        }
+
         [Theory]
         [InlineData("POS80K")]
         [InlineData("TP80BL")]

@@ -9,15 +9,9 @@ namespace BRITETO.Printer
     /// </summary>
     public static class GlobalCmnDalnerixVar
     {
-        // ---- issue 3 ----
-
-        // ---- issue 4 ----
-
-        // ---- issue 5 ----
         /// <summary>當前 OEM 的設置</summary>
         public static OemTCInfo OemTC = new OemTCInfo();
 
-        // ---- issue 6 ----
         /// <summary>當前打開的打印機（BasePrinter.CreatePrinter 設置）</summary>
         public static DevBriteto CurrBriteto = new DevBriteto("");
 
@@ -65,14 +59,5 @@ namespace BRITETO.Printer
             int index = cmb.FindStringExact(text);
             if (index >= 0) cmb.SelectedIndex = index;
         }
-
-        // ---- issue 7 ----
-
-        // ---- issue 8 ----
-
-        // ---- issue 9 ----
-
-        // ---- issue 10 ----
-
     }
 }

@@ -17,9 +17,6 @@ namespace BRITETO.Printer
             return modelList.Contains("," + modelName + ",");
         }
 
-        // ---- issue 3 ----
-
-        // ---- issue 4 ----
         /// <summary>
         /// 替換字符串中所有的 oldValue
         /// </summary>
@@ -28,7 +25,6 @@ namespace BRITETO.Printer
             return src.Replace(oldValue, newValue);
         }
 
-        // ---- issue 5 ----
         /// <summary>
         /// 顯示提示
         /// </summary>
@@ -45,7 +41,6 @@ namespace BRITETO.Printer
             return BRITETO.Printer.PrinterConfigure.ResourceMine.ResourceManager.GetString(key) ?? key;
         }
 
-        // ---- issue 6 ----
         /// <summary>提示文字中的換行</summary>
         public static string MyNewLine = "\r\n";
 
@@ -116,14 +111,5 @@ namespace BRITETO.Printer
         {
             ctl.Cursor = Cursor_OfTemp_OfOld_UseIsY ? Cursor_OfTemp_OfOld_Value : Cursors.Default;
         }
-
-        // ---- issue 7 ----
-
-        // ---- issue 8 ----
-
-        // ---- issue 9 ----
-
-        // ---- issue 10 ----
-
     }
 }

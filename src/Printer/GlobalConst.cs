@@ -5,19 +5,14 @@ namespace BRITETO.Printer
     /// </summary>
     public static class GlobalConst
     {
-        // ---- issue 3 ----
-
-        // ---- issue 4 ----
         /// <summary>支持 USB-POS 和 USB-AUTO 設置的機型</summary>
         public static string FTN_N_UsbAuto_Printer1400 = ",PAT-120,";
         /// <summary>不需轉換機型名的機型</summary>
         public static string NotNeedTransformModem = ",";
 
-        // ---- issue 5 ----
         /// <summary>工廠模式：參數寫入工廠區（0），否則寫入用戶區（1）</summary>
         public static bool IsFactory = false;
 
-        // ---- issue 6 ----
         /// <summary>有 UTF-8 輸入模式（getval/setval "decode"）的機型</summary>
         public static string FormConfigurationPrinting_TP80BE = ",TP80BE,";
         /// <summary>AD 頁：getval "paper_ad" 與鍵 E5 讀寫紙張 AD 值和門限</summary>
@@ -173,7 +168,6 @@ namespace BRITETO.Printer
         /// <summary>設置成功提示"設置成功"</summary>
         public static string FTN_SetOkTip_Type2 = ",TP80BL,";
 
-        // ---- issue 7 ----
         /// <summary>阿拉伯語模式：getval 命令，一字節二進制回覆</summary>
         public static string FTN_SetArabic_Type01 = ",TP808-H,";
         /// <summary>阿拉伯語模式：GS ( E 命令</summary>
@@ -181,9 +175,6 @@ namespace BRITETO.Printer
         public static string GetVal100ms = ",PM271,";
         public static string GetVal200ms = ",PM381,";
 
-        // ---- issue 8 ----
-
-        // ---- issue 9 ----
         /// <summary>
         /// 圖片存儲空間 35KB 的機型
         /// </summary>
@@ -217,7 +208,6 @@ namespace BRITETO.Printer
         /// <summary>圖片下載出錯過</summary>
         public static bool hased = false;
 
-        // ---- issue 10 ----
         // 藍牙功能機型列表（ChkFTN_FormSetBTFunction_01 保存同樣的副本）
         public static string FTN_Bt_TipWhenSetSucc__PleaseToRestartBriteto =
                 "," + GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
@@ -292,6 +282,5 @@ namespace BRITETO.Printer
                 + "," + GlobalPrintConst.GetBas__CModelName_HM_A400__MachineCode3()
                 + "," + GlobalPrintConst.GetMNBas_CModelName_1018()
                 + ",";
-
     }
 }

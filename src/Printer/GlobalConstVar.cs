@@ -8,7 +8,6 @@ namespace BRITETO.Printer
         /// <summary>串口的端口類型，同 SerialPortObject.PortType</summary>
         public const string PortTypeCOM = "COM";
 
-        // ---- issue 3 ----
         /// <summary>文化名稱（.NET 的名稱，同 CultureInfo.Name），GlobalLangVar.InitLanguage 以此選語言</summary>
         public const string Culture_zh_CN = "zh-CN";
         public const string Culture_zh_TW = "zh-TW";
@@ -27,7 +26,6 @@ namespace BRITETO.Printer
         public const string CV_LangID_Ry = "Ry";      //日語
         public const string CV_LangID_Yy = "Yy";      //英語
 
-        // ---- issue 4 ----
         /// <summary>USB-AUTO 未啟用</summary>
         public const string UsbAutoIsN = "N";
         /// <summary>連接表中 USB-POS 和 USB-AUTO 的欄名</summary>
@@ -36,11 +34,9 @@ namespace BRITETO.Printer
         /// <summary>機型名轉換方式 1：取 "|" 之前的型號</summary>
         public const int CV_TransBritetoNType_001 = 1;
 
-        // ---- issue 5 ----
         /// <summary>設置成功提示類型：未知或舊式（只提示保存成功）</summary>
         public const int DevSetOkTipType_UnKnownOrOld = 0;
 
-        // ---- issue 6 ----
         /// <summary>讀設置鍵應答的狀態：失敗（Command_Key.DevReadSetKeyRes 的初值）</summary>
         public const int CSKRState_Fail = -1;
         /// <summary>權限位的值：支持（CurrBriteto.Permission_*）</summary>
@@ -51,14 +47,5 @@ namespace BRITETO.Printer
         public const int CWaitTimeBeforeRead02 = 200;
         /// <summary>TabControl 標籤欄的高度</summary>
         public const int C_Pagec_TabTitleHeight = 22;
-
-        // ---- issue 7 ----
-
-        // ---- issue 8 ----
-
-        // ---- issue 9 ----
-
-        // ---- issue 10 ----
-
     }
 }

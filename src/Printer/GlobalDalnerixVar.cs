@@ -8,13 +8,6 @@ namespace BRITETO.Printer
     /// </summary>
     public static class GlobalDalnerixVar
     {
-        // ---- issue 3 ----
-
-        // ---- issue 4 ----
-
-        // ---- issue 5 ----
-
-        // ---- issue 6 ----
         /// <summary>紙張類型所在的參數區</summary>
         public static int Area = (int)PARA_ZONE.PARA_ZONE_USER;
 
@@ -61,14 +54,5 @@ namespace BRITETO.Printer
             }
             return title;
         }
-
-        // ---- issue 7 ----
-
-        // ---- issue 8 ----
-
-        // ---- issue 9 ----
-
-        // ---- issue 10 ----
-
     }
 }

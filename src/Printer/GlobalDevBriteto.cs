@@ -7,30 +7,15 @@ namespace BRITETO.Printer
     /// </summary>
     public static class GlobalDevBriteto
     {
-        // ---- issue 3 ----
-
-        // ---- issue 4 ----
-
-        // ---- issue 5 ----
         /// <summary>按設備的提示類型提示設置成功（需重啟打印機）</summary>
         public static void ShowDevSetOkTip()
         {
             MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SetOKRestaring);
         }
 
-        // ---- issue 6 ----
         /// <summary>當前打印機的型號</summary>
         public static string ModelName = "";
         /// <summary>當前打印機執行保存參數區（FTN_DevDOSaveParamZone）</summary>
         public static bool Is_DOSaveParamZone = false;
-
-        // ---- issue 7 ----
-
-        // ---- issue 8 ----
-
-        // ---- issue 9 ----
-
-        // ---- issue 10 ----
-
     }
 }

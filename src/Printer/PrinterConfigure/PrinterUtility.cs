@@ -12,31 +12,22 @@ namespace BRITETO.Printer.PrinterConfigure
         /// </summary>
         private static readonly string[] PrinterModels =
         {
-            // ---- issue 5 ----
             "TP582S", "TP586",
 
-            // ---- issue 6 ----
             "TP80BE", "TP80BL", "TP806L", "POS80K", "TP80K", "TL31", "TP807",
             "TP80N", "TP80NS", "TP80NPS", "TP900i", "NMAX80N", "NHCUBE", "N31BT",
 
-            // ---- issue 7 ----
             "HM-A300", "TP808-H", "PM271", "PM381", "TP805",
 
-            // ---- issue 8 ----
-
-            // ---- issue 9 ----
             "SMP-M250", "SM-L200", "SM-L204", "MPTEII",
             "LOGO-35K", "LOGO-40K", "LOGO-120K", "LOGO-512K", "MPT-8",
             "KTP350",
 
-            // ---- issue 10 ----
             GlobalPrintConst.GetMNBas_CModelName_1018(),
 
-            // ---- issue 4 ----
             // Not first: the connection form offers the port kinds of the first model, and
             // PAT-120 has only USB and COM.
             "PAT-120",
-
         };
 
         /// <summary>

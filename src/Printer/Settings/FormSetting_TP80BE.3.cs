@@ -227,7 +227,7 @@ namespace BRITETO.Printer.Settings
                             if (tmpfIsDevReadSetKeyRes)
                             {
 								tmpfDevReadSetKeyRes = kicd.DevReadSetKeyRes(
-									Command_Key.PARA_print_width, 
+									Command_Key.PARA_AdThreshold, 
 									tmpfIsToRaiseExp, ref tmpfSKRState);
 							}
 						}

@@ -56,78 +56,58 @@ namespace BRITETO.Printer
             }
         }
 
-        private void btnIPSetting_Click(object sender, EventArgs e)
+        /// <summary>
+        /// 為選中的連接建立打印機，以 create 給出的窗口打開；沒有選中時不做任何事
+        /// </summary>
+        private void ShowForSelectedPrinter(Func<BasePrinter, Form> create)
         {
             DataRow row = SelectedConnection();
             if (row == null)
             {
                 return;
             }
-            using (FormIPSetting form = new FormIPSetting(BasePrinter.CreatePrinter(row)))
+            using (Form form = create(BasePrinter.CreatePrinter(row)))
             {
                 form.ShowDialog(this);
             }
+        }
+
+        private void btnIPSetting_Click(object sender, EventArgs e)
+        {
+            ShowForSelectedPrinter(printer => new FormIPSetting(printer));
         }
 
         private void btnArabic_Click(object sender, EventArgs e)
         {
-            DataRow row = SelectedConnection();
-            if (row == null)
-            {
-                return;
-            }
-            using (FormSetArabic form = new FormSetArabic(BasePrinter.CreatePrinter(row)))
-            {
-                form.ShowDialog(this);
-            }
+            ShowForSelectedPrinter(printer => new FormSetArabic(printer));
         }
 
         private void btnDownloadFiles_Click(object sender, EventArgs e)
         {
-            DataRow row = SelectedConnection();
-            if (row == null)
-            {
-                return;
-            }
-            using (FormDownloadFiles form = new FormDownloadFiles(BasePrinter.CreatePrinter(row)))
-            {
-                form.ShowDialog(this);
-            }
+            ShowForSelectedPrinter(printer => new FormDownloadFiles(printer));
         }
 
         /// <summary>
-        /// 為選中的連接建立打印機，打開其型號的參數設置窗口
+        /// 打開選中連接的型號的參數設置窗口
         /// </summary>
         private void btnSettings_Click(object sender, EventArgs e)
         {
-            DataRow row = SelectedConnection();
-            if (row == null)
-            {
-                return;
-            }
-            BasePrinter printer = BasePrinter.CreatePrinter(row);
-            Form form = null;
+            ShowForSelectedPrinter(CreateSettingsForm);
+        }
+
+        private static Form CreateSettingsForm(BasePrinter printer)
+        {
             if (printer.ModelName.Contains("TP582S") || printer.ModelName.Contains("TP586"))
             {
-                form = new FormSetting_TP582S(printer);
+                return new FormSetting_TP582S(printer);
             }
             if (printer.ModelName == "HM-A300")
             {
                 FormSetting_A300 formA300 = new FormSetting_A300();
                 formA300.SetPrinter(printer);
-                form = formA300;
+                return formA300;
             }
-            else if (form == null)
-            {
-                form = new FormSetting_TP80BE(printer);
-            }
-            if (form != null)
-            {
-                using (form)
-                {
-                    form.ShowDialog(this);
-                }
-            }
+            return new FormSetting_TP80BE(printer);
         }
     }
 }

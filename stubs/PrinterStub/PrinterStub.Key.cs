@@ -49,7 +49,8 @@ namespace PrinterStub
         {
             int h = StartsWith(buf, count, GetKeyHead);
             int len = GetKeyHead.Length + 4;
-            if (h <= 0 || count < len) return h;
+            if (h <= 0) return h;
+            if (count < len) return 0;
             int p = GetKeyHead.Length;
             ushort key = (ushort)(buf[p + 1] | buf[p + 2] << 8);
             byte[] value = GetKey(buf[p], key, buf[p + 3]);
@@ -63,7 +64,8 @@ namespace PrinterStub
         {
             int h = StartsWith(buf, count, SetKeyHead);
             int p = SetKeyHead.Length;
-            if (h <= 0 || count < p + 4 || count < p + 4 + buf[p + 3]) return h;
+            if (h <= 0) return h;
+            if (count < p + 4 || count < p + 4 + buf[p + 3]) return 0;
             ushort key = (ushort)(buf[p + 1] | buf[p + 2] << 8);
             byte[] value = new byte[buf[p + 3]];
             Array.Copy(buf, p + 4, value, 0, value.Length);

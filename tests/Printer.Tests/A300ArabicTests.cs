@@ -15,11 +15,6 @@ namespace Printer.Tests
 {
     public class A300ArabicTests
     {
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static string Res(string name)
         {
             // ResourceMine is internal to the program
@@ -40,10 +35,10 @@ namespace Printer.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    string text = Ui.MessageBoxText(f);
                     if (text != null)
                     {
-                        shown.Add((string)text.GetValue(f));
+                        shown.Add(text);
                         f.Close();
                     }
                     else if (f != main && step(f, shown))
@@ -53,17 +48,14 @@ namespace Printer.Tests
                 }
             };
             timer.Start();
-            Get<Button>(main, button).PerformClick();
+            Ui.Find<Button>(main, button).PerformClick();
             timer.Dispose();
             return shown;
         }
 
         private static FormMain MainWithConnection(string model, int port)
         {
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConnectSettings.xml"));
-            DataTable table = PrinterConnectSettings.ReadXML("PrinterConnectSettings");
-            PrinterConnectSettings.AddNewRow(table, model, "TCP/IP", "127.0.0.1," + port, "", "", "");
-            PrinterConnectSettings.WriteXML(table, "PrinterConnectSettings");
+            Ui.SaveOneConnection(model, port);
             var main = new FormMain();
             main.Show();
             return main;
@@ -82,15 +74,16 @@ namespace Printer.Tests
                     var shown = Click(main, "btnSettings", (f, texts) =>
                     {
                         if (read != null) return texts.Count > 0;
-                        read = Get<TextBox>(f, "txtBluetoothName").Text.TrimEnd('\0');
-                        Get<TextBox>(f, "txtBluetoothName").Text = "Shop-1";
-                        Get<TextBox>(f, "txtPassword").Text = "4321";
-                        Get<ComboBox>(f, "cmbPrintDensity").SelectedIndex = 2;
-                        f.BeginInvoke((Action)(() => Get<Button>(f, "btnWrite").PerformClick()));
+                        read = Ui.Find<TextBox>(f, "txtBluetoothName").Text.TrimEnd('\0');
+                        Ui.Find<TextBox>(f, "txtBluetoothName").Text = "Shop-1";
+                        Ui.Find<TextBox>(f, "txtPassword").Text = "4321";
+                        Ui.Find<ComboBox>(f, "cmbPrintDensity").SelectedIndex = 2;
+                        f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "btnWrite").PerformClick()));
                         return false;
                     });
                     Assert.Equal("A300-BT", read);
                     Assert.Equal(new[] { Res("SettingsSuccess") }, shown);
+                    Ui.WaitFor(() => stub.A300Block[42] == 2);
                     byte[] block = stub.A300Block;
                     Assert.Equal("Shop-1\0", Encoding.ASCII.GetString(block, 10, 7));
                     Assert.Equal("4321", Encoding.ASCII.GetString(block, 28, 4));
@@ -98,8 +91,8 @@ namespace Printer.Tests
 
                     Click(main, "btnSettings", (f, texts) =>
                     {
-                        read = Get<TextBox>(f, "txtBluetoothName").Text.TrimEnd('\0') + "|" + Get<TextBox>(f, "txtPassword").Text
-                            + "|" + Get<ComboBox>(f, "cmbPrintDensity").SelectedIndex;
+                        read = Ui.Find<TextBox>(f, "txtBluetoothName").Text.TrimEnd('\0') + "|" + Ui.Find<TextBox>(f, "txtPassword").Text
+                            + "|" + Ui.Find<ComboBox>(f, "cmbPrintDensity").SelectedIndex;
                         return true;
                     });
                     Assert.Equal("Shop-1|4321|2", read);
@@ -122,7 +115,7 @@ namespace Printer.Tests
                 {
                     form.SetPrinter(BasePrinter.CreatePrinter("HM-A300", "TCP/IP", "127.0.0.1," + port));
                     form.Show();
-                    Get<TextBox>(form, "txtPassword").Text = "123";
+                    Ui.Find<TextBox>(form, "txtPassword").Text = "123";
                     Assert.Equal(new[] { Res("BTPWD4Len") }, Click(form, "btnWrite", (f, texts) => false));
                 }
                 Assert.Equal("0000", Encoding.ASCII.GetString(stub.A300Block, 28, 4));
@@ -150,14 +143,15 @@ namespace Printer.Tests
                     var shown = Click(main, "btnArabic", (f, texts) =>
                     {
                         if (read != null) return texts.Count > 0;
-                        read = Get<RadioButton>(f, "radioButton1").Checked;
-                        Get<RadioButton>(f, "radioButton2").Checked = true;
-                        f.BeginInvoke((Action)(() => Get<Button>(f, "btnWrite").PerformClick()));
+                        read = Ui.Find<RadioButton>(f, "radioButton1").Checked;
+                        Ui.Find<RadioButton>(f, "radioButton2").Checked = true;
+                        f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "btnWrite").PerformClick()));
                         return false;
                     });
                     Assert.True(read);
                     Assert.Equal(new[] { Res("SavingSettingOK") }, shown);
                 }
+                Ui.WaitFor(() => stub.GetVal("arabic_mode") == "3");
                 Assert.Equal("3", stub.GetVal("arabic_mode"));
             }
             finally

@@ -12,13 +12,6 @@ namespace Printer.Tests
 {
     public class ConnectionTests
     {
-        static readonly string SavedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConnectSettings.xml");
-
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true)[0];
-        }
-
         static FormPrinterConfigure Open(DataTable table, string id)
         {
             var form = new FormPrinterConfigure(true, ref table, id);
@@ -39,14 +32,14 @@ namespace Printer.Tests
         [Fact]
         public void AddedConnectionIsSavedAndListedAtNextStart()
         {
-            File.Delete(SavedFile);
+            File.Delete(Ui.SavedFile);
             DataTable table = PrinterConnectSettings.ReadXML("PrinterConnectSettings");
             using (var form = Open(table, null))
             {
-                Find<ComboBox>(form, "cmbPortKind").SelectedItem = "TCP/IP";
-                Find<TextBox>(form, "txtIPAddress").Text = "127.0.0.1";
-                Find<TextBox>(form, "txtNotes").Text = "front desk";
-                Find<Button>(form, "btnOK").PerformClick();
+                Ui.Find<ComboBox>(form, "cmbPortKind").SelectedItem = "TCP/IP";
+                Ui.Find<TextBox>(form, "txtIPAddress").Text = "127.0.0.1";
+                Ui.Find<TextBox>(form, "txtNotes").Text = "front desk";
+                Ui.Find<Button>(form, "btnOK").PerformClick();
                 Assert.Equal(DialogResult.Yes, form.DialogResult);
             }
             DataRow row = table.Rows.Cast<DataRow>().Single();
@@ -55,10 +48,10 @@ namespace Printer.Tests
 
             using (var main = new FormMain())
             {
-                ListBox list = Find<ListBox>(main, "lstPrinters");
+                ListBox list = Ui.Find<ListBox>(main, "lstPrinters");
                 Assert.Equal(row["DisplayInfo"], list.GetItemText(list.Items[0]));
             }
-            File.Delete(SavedFile);
+            File.Delete(Ui.SavedFile);
         }
 
         [Fact]
@@ -72,13 +65,13 @@ namespace Printer.Tests
             using (WhenDialogOpens(dialog =>
             {
                 Assert.IsType<FormPortConfigure_Serial>(dialog);
-                Find<ComboBox>(dialog, "cmbBaudRate").SelectedItem = "9600";
-                Find<Button>(dialog, "btnOK").PerformClick();
+                Ui.Find<ComboBox>(dialog, "cmbBaudRate").SelectedItem = "9600";
+                Ui.Find<Button>(dialog, "btnOK").PerformClick();
             }))
             {
-                Find<Button>(form, "btnSerialSettings").PerformClick();
+                Ui.Find<Button>(form, "btnSerialSettings").PerformClick();
             }
-            Find<Button>(form, "btnOK").PerformClick();
+            Ui.Find<Button>(form, "btnOK").PerformClick();
             Assert.Equal("COM1,BaudRate_9600,EightBits,One,None,None", row["PortSettings"]);
             Assert.Contains("BaudRate_9600", row["DisplayInfo"].ToString());
             form.Dispose();
@@ -90,11 +83,11 @@ namespace Printer.Tests
             DataTable table = PrinterConnectSettings.ReadXML("no-such-file");
             var form = new FormPrinterConfigure(false, ref table, null);
             form.Show();
-            Find<TextBox>(form, "txtNotes").Text = new string('x', 80);
+            Ui.Find<TextBox>(form, "txtNotes").Text = new string('x', 80);
             string shown = null;
             using (WhenDialogOpens(box => { shown = box.GetType().Name; box.Close(); }))
             {
-                Find<Button>(form, "btnOK").PerformClick();
+                Ui.Find<Button>(form, "btnOK").PerformClick();
             }
             Assert.Equal("MessageBoxForm", shown);
             Assert.Equal(0, table.Rows.Count);

@@ -53,7 +53,7 @@ namespace Printer.Tests
                 }
                 else if (f.GetType().Name == "MessageBoxForm")
                 {
-                    messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    messages.Add(Ui.MessageBoxText(f));
                     f.Close();
                 }
             }
@@ -66,11 +66,6 @@ namespace Printer.Tests
                 if (k is T) yield return (T)k;
                 foreach (T t in All<T>(k)) yield return t;
             }
-        }
-
-        private static T Get<T>(Control c, string name) where T : Control
-        {
-            return (T)c.Controls.Find(name, true)[0];
         }
 
         /// <summary>A bitmap whose left `black` columns are black, the rest white.</summary>
@@ -94,7 +89,7 @@ namespace Printer.Tests
             timer = new Timer { Interval = 300 };
             timer.Tick += AnswerDialogs;
             timer.Start();
-            Get<ComboBox>(form, "cmbMode").SelectedIndex = fMode ? 1 : 0;
+            Ui.Find<ComboBox>(form, "cmbMode").SelectedIndex = fMode ? 1 : 0;
             form.Show();
             Application.DoEvents();
             return All<uscDownloadFiles>(form).Single();
@@ -103,12 +98,12 @@ namespace Printer.Tests
         private void Select(uscDownloadFiles panel, params string[] files)
         {
             pick = string.Join(" ", files.Select(f => "\"" + f + "\""));
-            Get<Button>(panel, "btnSelectFile").PerformClick();
+            Ui.Find<Button>(panel, "btnSelectFile").PerformClick();
         }
 
         private void Store(uscDownloadFiles panel, string button)
         {
-            Get<Button>(panel, button).PerformClick();
+            Ui.Find<Button>(panel, button).PerformClick();
             Stopwatch w = Stopwatch.StartNew();
             while (messages.Count == 0 && w.ElapsedMilliseconds < 60000)
             {
@@ -130,9 +125,9 @@ namespace Printer.Tests
             {
                 uscDownloadFiles panel = OpenPanel(form, false);
                 Select(panel, Bmp("a.bmp", 40, 16, 16), Bmp("b.bmp", 24, 24, 8));
-                Get<CheckBox>(panel, "chkPrintImageAfterDownload").Checked = false;
+                Ui.Find<CheckBox>(panel, "chkPrintImageAfterDownload").Checked = false;
                 Store(panel, "btnDownloadG");
-                Assert.Equal(152, Get<ProgressBar>(panel, "pbDownload").Maximum);
+                Assert.Equal(152, Ui.Find<ProgressBar>(panel, "pbDownload").Maximum);
             }
             Assert.Equal(new[] { "00 40x16", "01 24x24" }, stub.KeyImages.Select(i => i.Key + " " + i.Width + "x" + i.Height));
             Assert.Equal(Enumerable.Range(0, 16).SelectMany(r => new byte[] { 0xFF, 0xFF, 0, 0, 0 }), stub.KeyImages[0].Data);
@@ -168,9 +163,9 @@ namespace Printer.Tests
                     pal.Save(Path.Combine(dir, "pal.bmp"), ImageFormat.Bmp);
                 Select(panel, Path.Combine(dir, "pal.bmp"));
                 Select(panel, Bmp("big.bmp", 64, 64, 8));
-                Assert.Empty(Get<ListBox>(panel, "lstFileNames").Items);
+                Assert.Empty(Ui.Find<ListBox>(panel, "lstFileNames").Items);
                 Select(panel, bmp);
-                Assert.Single(Get<ListBox>(panel, "lstFileNames").Items);
+                Assert.Single(Ui.Find<ListBox>(panel, "lstFileNames").Items);
             }
             Assert.Equal(new[] {
                 "The file type png is not a valid image file.",

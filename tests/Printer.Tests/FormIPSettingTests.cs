@@ -31,15 +31,10 @@ namespace Printer.Tests
             stub.StopUdp();
         }
 
-        private T Ctl<T>(string name) where T : Control
-        {
-            return (T)form.Controls[name];
-        }
-
         private DataGridView Search()
         {
-            DataGridView grid = Ctl<DataGridView>("dataGridIP");
-            Ctl<Button>("btnSearch").PerformClick();
+            DataGridView grid = Ui.Find<DataGridView>(form, "dataGridIP");
+            Ui.Find<Button>(form, "btnSearch").PerformClick();
             for (int i = 0; i < 100 && grid.Rows.Cast<DataGridViewRow>().All(r => r.IsNewRow); i++)
             {
                 Application.DoEvents();
@@ -58,14 +53,14 @@ namespace Printer.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     // Mono's message box, and only one this thread shows
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    string text = Ui.MessageBoxText(f);
                     if (text == null || f.InvokeRequired) continue;
-                    shown = (string)text.GetValue(f);
+                    shown = text;
                     f.Close();
                 }
             };
             timer.Start();
-            Ctl<Button>("btnSetting").PerformClick();
+            Ui.Find<Button>(form, "btnSetting").PerformClick();
             timer.Dispose();
             return shown;
         }
@@ -76,30 +71,30 @@ namespace Printer.Tests
             DataGridView grid = Search();
             Assert.Equal(stub.Sn, grid.Rows[0].Cells[0].Value);
             Assert.Equal(stub.Mac, grid.Rows[0].Cells[1].Value);
-            Assert.Equal("127.0.0.2", Ctl<TextBox>("tbxIP").Text);
-            Assert.Equal("255.0.0.0", Ctl<TextBox>("tbxMask").Text);
-            Assert.Equal("127.0.0.1", Ctl<TextBox>("tbxGateway").Text);
+            Assert.Equal("127.0.0.2", Ui.Find<TextBox>(form, "tbxIP").Text);
+            Assert.Equal("255.0.0.0", Ui.Find<TextBox>(form, "tbxMask").Text);
+            Assert.Equal("127.0.0.1", Ui.Find<TextBox>(form, "tbxGateway").Text);
 
-            Ctl<TextBox>("tbxIP").Text = "127.0.0.3";
-            Ctl<TextBox>("tbxMask").Text = "255.255.255.0";
-            Ctl<TextBox>("tbxGateway").Text = "127.0.0.4";
+            Ui.Find<TextBox>(form, "tbxIP").Text = "127.0.0.3";
+            Ui.Find<TextBox>(form, "tbxMask").Text = "255.255.255.0";
+            Ui.Find<TextBox>(form, "tbxGateway").Text = "127.0.0.4";
             Assert.Equal(GlobalLangVar.SLang_All_00210099_55, Set());
 
             Search();
-            Assert.Equal("127.0.0.3", Ctl<TextBox>("tbxIP").Text);
-            Assert.Equal("255.255.255.0", Ctl<TextBox>("tbxMask").Text);
-            Assert.Equal("127.0.0.4", Ctl<TextBox>("tbxGateway").Text);
+            Assert.Equal("127.0.0.3", Ui.Find<TextBox>(form, "tbxIP").Text);
+            Assert.Equal("255.255.255.0", Ui.Find<TextBox>(form, "tbxMask").Text);
+            Assert.Equal("127.0.0.4", Ui.Find<TextBox>(form, "tbxGateway").Text);
         }
 
         [Fact]
         public void DhcpOnIsKept()
         {
             Search();
-            Ctl<CheckBox>("cbxDHCP").Checked = true;
+            Ui.Find<CheckBox>(form, "cbxDHCP").Checked = true;
             Set();
-            Ctl<CheckBox>("cbxDHCP").Checked = false;
+            Ui.Find<CheckBox>(form, "cbxDHCP").Checked = false;
             Search();
-            Assert.True(Ctl<CheckBox>("cbxDHCP").Checked);
+            Assert.True(Ui.Find<CheckBox>(form, "cbxDHCP").Checked);
         }
 
         [Fact]
@@ -108,9 +103,9 @@ namespace Printer.Tests
             StringWriter log = new StringWriter();
             stub.Log = log;
             Assert.Single(Search().Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
-            Ctl<TextBox>("tbxIP").Text = "127.0.3";
+            Ui.Find<TextBox>(form, "tbxIP").Text = "127.0.3";
             // the IP check's message: the language's "enter the correct " + the IP label
-            Assert.EndsWith(Ctl<Label>("label1").Text, Set());
+            Assert.EndsWith(Ui.Find<Label>(form, "label1").Text, Set());
             Thread.Sleep(200);
             Assert.DoesNotContain("cfg", log.ToString());
         }

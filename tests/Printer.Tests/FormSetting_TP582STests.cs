@@ -12,8 +12,6 @@ namespace Printer.Tests
 {
     public class FormSetting_TP582STests
     {
-        static readonly string SavedFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConnectSettings.xml");
-
         // Runs act, at each tick (also inside modal loops), on every open form but owner. Under Mono the
         // timer does not tick while act runs, so act must not open a modal box itself (BeginInvoke it).
         private static Timer OnEachTick(Form owner, Action<Form> act)
@@ -28,11 +26,6 @@ namespace Printer.Tests
             };
             t.Start();
             return t;
-        }
-
-        private static T Ctl<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
 
         private static BasePrinter Printer(string model, int port)
@@ -51,10 +44,7 @@ namespace Printer.Tests
                 stub.SetKey(1, Command_Key.PARA_buzzer_volum, new byte[] { 3 });
                 stub.SetKey(1, Command_Key.PARA_print_density, new byte[] { 2 });
                 stub.SetKey(1, Command_Key.PARA_print_width, BitConverter.GetBytes((short)384));
-                File.Delete(SavedFile);
-                DataTable table = PrinterConnectSettings.ReadXML("PrinterConnectSettings");
-                PrinterConnectSettings.AddNewRow(table, "TP582S", "TCP/IP", "127.0.0.1," + port, "", "", "");
-                PrinterConnectSettings.WriteXML(table, "PrinterConnectSettings");
+                Ui.SaveOneConnection("TP582S", port);
                 string read = null;
                 var shown = new System.Collections.Generic.List<string>();
                 using (var main = new FormMain())
@@ -67,17 +57,17 @@ namespace Printer.Tests
                     }
                     else if (read == null)
                     {
-                        read = Ctl<ComboBox>(f, "cmbCodepage").Text + "|" + Ctl<ComboBox>(f, "cbxBuzzerVolume").SelectedIndex + "|"
-                            + Ctl<ComboBox>(f, "cbxPrintDensity").Text + "|" + Ctl<ComboBox>(f, "cmbPaperWidth").Text;
-                        Ctl<ComboBox>(f, "cbxPrintDensity").SelectedIndex = 3;
-                        Ctl<ComboBox>(f, "cmbPaperWidth").SelectedIndex = 1;
-                        Ctl<CheckBox>(f, "cbxBuzzerEnable").Checked = true;
-                        f.BeginInvoke((Action)(() => Ctl<Button>(f, "btnOK").PerformClick()));
+                        read = Ui.Find<ComboBox>(f, "cmbCodepage").Text + "|" + Ui.Find<ComboBox>(f, "cbxBuzzerVolume").SelectedIndex + "|"
+                            + Ui.Find<ComboBox>(f, "cbxPrintDensity").Text + "|" + Ui.Find<ComboBox>(f, "cmbPaperWidth").Text;
+                        Ui.Find<ComboBox>(f, "cbxPrintDensity").SelectedIndex = 3;
+                        Ui.Find<ComboBox>(f, "cmbPaperWidth").SelectedIndex = 1;
+                        Ui.Find<CheckBox>(f, "cbxBuzzerEnable").Checked = true;
+                        f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "btnOK").PerformClick()));
                     }
                 }))
                 {
                     main.Show();
-                    Ctl<Button>(main, "btnSettings").PerformClick();
+                    Ui.Find<Button>(main, "btnSettings").PerformClick();
                 }
                 Assert.Equal("WPC1252|2|2|58mm(384dot)", read);
                 Assert.Single(shown);
@@ -89,7 +79,7 @@ namespace Printer.Tests
             finally
             {
                 stub.Stop();
-                File.Delete(SavedFile);
+                File.Delete(Ui.SavedFile);
             }
         }
 
@@ -105,9 +95,9 @@ namespace Printer.Tests
                 {
                     form.Show();
                     Application.DoEvents();
-                    Assert.Equal("3", Ctl<ComboBox>(form, "cbxPrintDensity").Text);
-                    Assert.False(Ctl<ComboBox>(form, "cmbPaperWidth").Visible);
-                    Assert.False(Ctl<ComboBox>(form, "cbxLanguageMode").Visible);
+                    Assert.Equal("3", Ui.Find<ComboBox>(form, "cbxPrintDensity").Text);
+                    Assert.False(Ui.Find<ComboBox>(form, "cmbPaperWidth").Visible);
+                    Assert.False(Ui.Find<ComboBox>(form, "cbxLanguageMode").Visible);
                     form.Close();
                 }
             }

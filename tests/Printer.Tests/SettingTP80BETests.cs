@@ -34,16 +34,11 @@ namespace Printer.Tests
             return form;
         }
 
-        private static T Ctl<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         /// <summary>Clicks the button and returns the texts of the message boxes it shows (closing them).</summary>
         private static string Click(Form form, string button)
         {
             string shown = "";
-            Control tab = Ctl<Button>(form, button);
+            Control tab = Ui.Find<Button>(form, button);
             while (!(tab is TabPage) && tab != form) tab = tab.Parent;
             if (tab is TabPage) ((TabControl)tab.Parent).SelectedTab = (TabPage)tab;
             var timer = new Timer { Interval = 200 };
@@ -51,13 +46,12 @@ namespace Printer.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
                 {
-                    var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                    shown += (text == null ? box.Text : (string)text.GetValue(box)) + "|";
+                    shown += (Ui.MessageBoxText(box) ?? box.Text) + "|";
                     box.Close();
                 }
             };
             timer.Start();
-            Ctl<Button>(form, button).PerformClick();
+            Ui.Find<Button>(form, button).PerformClick();
             timer.Stop();
             return shown;
         }
@@ -76,23 +70,24 @@ namespace Printer.Tests
             stub.SetKey(1, Command_Key.PARA_AdThreshold, BitConverter.GetBytes(1500));
             using (var form = Open("TP80BE"))
             {
-                Assert.Equal("3", Ctl<ComboBox>(form, "comboBox1").Text);
-                Assert.Equal("80mm(576dot)", Ctl<ComboBox>(form, "cmbPaperWidth").Text);
-                Assert.Equal("1500", Ctl<TextBox>(form, "txtAdThreshold").Text);
-                Assert.True(Ctl<Button>(form, "btnSet").Enabled);
+                Assert.Equal("3", Ui.Find<ComboBox>(form, "comboBox1").Text);
+                Assert.Equal("80mm(576dot)", Ui.Find<ComboBox>(form, "cmbPaperWidth").Text);
+                Assert.Equal("1500", Ui.Find<TextBox>(form, "txtAdThreshold").Text);
+                Assert.True(Ui.Find<Button>(form, "btnSet").Enabled);
 
-                Ctl<ComboBox>(form, "cmbBaudRate").Text = "115200";
-                Ctl<TextBox>(form, "txtAdThreshold").Text = "2000";
-                Ctl<ComboBox>(form, "comboBox1").Text = "4";
-                Ctl<ComboBox>(form, "comboBox4").SelectedIndex = 0;
-                Ctl<ComboBox>(form, "cmbCodepage").Text = "PC850 [Multilingual]";
-                Ctl<CheckBox>(form, "checkBox1").Checked = true;
-                Ctl<TextBox>(form, "txtBuzzerOutBuzzerBeepTimes").Text = "7";
+                Ui.Find<ComboBox>(form, "cmbBaudRate").Text = "115200";
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "2000";
+                Ui.Find<ComboBox>(form, "comboBox1").Text = "4";
+                Ui.Find<ComboBox>(form, "comboBox4").SelectedIndex = 0;
+                Ui.Find<ComboBox>(form, "cmbCodepage").Text = "PC850 [Multilingual]";
+                Ui.Find<CheckBox>(form, "checkBox1").Checked = true;
+                Ui.Find<TextBox>(form, "txtBuzzerOutBuzzerBeepTimes").Text = "7";
                 string shown = Click(form, "btnSet");
-                string tip = Ctl<StatusStrip>(form, "statusStripA").Items[0].Text;
+                string tip = Ui.Find<StatusStrip>(form, "statusStripA").Items[0].Text;
                 Assert.NotEqual("", tip);
                 Assert.Equal(tip + " |", shown);
             }
+            Ui.WaitFor(() => stub.GetVal("decode") == "1");
             Assert.Equal(115200, Key(Command_Key.PARA_uart_baudrate));
             Assert.Equal(2000, Key(Command_Key.PARA_AdThreshold));
             Assert.Equal(4, Key(Command_Key.PARA_print_density));
@@ -103,20 +98,20 @@ namespace Printer.Tests
 
             using (var form = Open("TP80BE"))
             {
-                Assert.Equal("115200", Ctl<ComboBox>(form, "cmbBaudRate").Text);
-                Assert.Equal("2000", Ctl<TextBox>(form, "txtAdThreshold").Text);
-                Assert.Equal("4", Ctl<ComboBox>(form, "comboBox1").Text);
-                Assert.Equal(0, Ctl<ComboBox>(form, "comboBox4").SelectedIndex);
-                Assert.Equal("PC850 [Multilingual]", Ctl<ComboBox>(form, "cmbCodepage").Text);
-                Assert.True(Ctl<CheckBox>(form, "checkBox1").Checked);
-                Assert.Equal("7", Ctl<TextBox>(form, "txtBuzzerOutBuzzerBeepTimes").Text);
+                Assert.Equal("115200", Ui.Find<ComboBox>(form, "cmbBaudRate").Text);
+                Assert.Equal("2000", Ui.Find<TextBox>(form, "txtAdThreshold").Text);
+                Assert.Equal("4", Ui.Find<ComboBox>(form, "comboBox1").Text);
+                Assert.Equal(0, Ui.Find<ComboBox>(form, "comboBox4").SelectedIndex);
+                Assert.Equal("PC850 [Multilingual]", Ui.Find<ComboBox>(form, "cmbCodepage").Text);
+                Assert.True(Ui.Find<CheckBox>(form, "checkBox1").Checked);
+                Assert.Equal("7", Ui.Find<TextBox>(form, "txtBuzzerOutBuzzerBeepTimes").Text);
 
                 // a letter typed into a buzzer field is refused, a digit goes through
                 var onKeyPress = typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 var letter = new KeyPressEventArgs('a');
                 var digit = new KeyPressEventArgs('5');
-                onKeyPress.Invoke(Ctl<TextBox>(form, "txtBuzzerInBuzzerBeepTimes"), new object[] { letter });
-                onKeyPress.Invoke(Ctl<TextBox>(form, "txtBuzzerInBuzzerBeepTimes"), new object[] { digit });
+                onKeyPress.Invoke(Ui.Find<TextBox>(form, "txtBuzzerInBuzzerBeepTimes"), new object[] { letter });
+                onKeyPress.Invoke(Ui.Find<TextBox>(form, "txtBuzzerInBuzzerBeepTimes"), new object[] { digit });
                 Assert.True(letter.Handled);
                 Assert.False(digit.Handled);
             }
@@ -125,11 +120,7 @@ namespace Printer.Tests
         [Fact]
         public void SettingsOnTheMainWindowOpensThisFormForTheConnection()
         {
-            string saved = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConnectSettings.xml");
-            File.Delete(saved);
-            var table = BRITETO.Printer.PrinterConfigure.PrinterConnectSettings.ReadXML("PrinterConnectSettings");
-            BRITETO.Printer.PrinterConfigure.PrinterConnectSettings.AddNewRow(table, "TP80BE", "TCP/IP", "127.0.0.1," + port, "", "", "");
-            BRITETO.Printer.PrinterConfigure.PrinterConnectSettings.WriteXML(table, "PrinterConnectSettings");
+            Ui.SaveOneConnection("TP80BE", port);
             stub.SetKey(1, Command_Key.PARA_print_density, new byte[] { 2 });
             string density = null;
             var timer = new Timer { Interval = 100 };
@@ -137,7 +128,7 @@ namespace Printer.Tests
             {
                 foreach (var f in Application.OpenForms.OfType<FormSetting_TP80BE>().ToList())
                 {
-                    density = Ctl<ComboBox>(f, "comboBox1").Text;
+                    density = Ui.Find<ComboBox>(f, "comboBox1").Text;
                     f.Close();
                 }
             };
@@ -145,10 +136,10 @@ namespace Printer.Tests
             {
                 main.Show();
                 timer.Start();
-                Ctl<Button>(main, "btnSettings").PerformClick();
+                Ui.Find<Button>(main, "btnSettings").PerformClick();
                 timer.Stop();
             }
-            File.Delete(saved);
+            File.Delete(Ui.SavedFile);
             Assert.Equal("2", density);
         }
 
@@ -160,11 +151,11 @@ namespace Printer.Tests
         {
             using (var form = Open(model))
             {
-                Ctl<TextBox>(form, "txtAdThreshold").Text = "2500";
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "2500";
                 Click(form, "btnSetAdA");
-                Ctl<TextBox>(form, "txtAdThreshold").Text = "";
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "";
                 Click(form, "btnGetAdA");
-                Assert.Equal("2500", Ctl<TextBox>(form, "txtAdThreshold").Text);
+                Assert.Equal("2500", Ui.Find<TextBox>(form, "txtAdThreshold").Text);
             }
         }
 
@@ -174,13 +165,14 @@ namespace Printer.Tests
             stub.SetKey(1, Command_Key.PARA_AdThreshold, BitConverter.GetBytes(1200));
             using (var form = Open("POS80K"))
             {
-                Assert.Equal("1200", Ctl<TextBox>(form, "txtAdThreshold").Text);
+                Assert.Equal("1200", Ui.Find<TextBox>(form, "txtAdThreshold").Text);
                 // the refusal's text comes from the language library alone: without it no box is shown
-                Ctl<TextBox>(form, "txtAdThreshold").Text = "3701";
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "3701";
                 Assert.Equal("", Click(form, "btnSetAdA"));
                 Assert.Equal(1200, Key(Command_Key.PARA_AdThreshold));
-                Ctl<TextBox>(form, "txtAdThreshold").Text = "3700";
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "3700";
                 Assert.NotEqual("", Click(form, "btnSetAdA"));
+                Ui.WaitFor(() => Key(Command_Key.PARA_AdThreshold) == 3700);
                 Assert.Equal(3700, Key(Command_Key.PARA_AdThreshold));
             }
         }

@@ -43,11 +43,23 @@ namespace PrinterStub
         public class Session
         {
             internal Stream Stream;
+            internal PrinterStub Stub;
 
+            /// <summary>
+            /// An answer the client can no longer take (it closed or reset the connection) is dropped,
+            /// and the commands already received are still handled, as a printer does.
+            /// </summary>
             public void Send(byte[] data)
             {
-                Stream.Write(data, 0, data.Length);
-                Stream.Flush();
+                try
+                {
+                    Stream.Write(data, 0, data.Length);
+                    Stream.Flush();
+                }
+                catch (IOException)
+                {
+                    Stub.Print("answer dropped: " + Hex(data));
+                }
             }
         }
 
@@ -140,7 +152,7 @@ namespace PrinterStub
         /// <summary>Reads commands from a stream (a socket, or a pseudo-terminal) and answers them.</summary>
         public void Serve(Stream stream)
         {
-            Session s = new Session { Stream = stream };
+            Session s = new Session { Stream = stream, Stub = this };
             byte[] buf = new byte[65536];
             int count = 0;
             int n;

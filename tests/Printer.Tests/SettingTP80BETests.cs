@@ -160,6 +160,31 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void SetAfterTheAdTabsGetStoresEverySetting()
+        {
+            var log = new StringWriter();
+            stub.Log = log;
+            stub.SetKey(1, Command_Key.PARA_print_density, new byte[] { 3 });
+            using (var form = Open("TP806L"))
+            {
+                Click(form, "btnGetAdA");
+                Ui.Find<ComboBox>(form, "comboBox1").Text = "1";
+                Ui.Find<ComboBox>(form, "comboBox7").SelectedIndex = 1;
+                Ui.Find<ComboBox>(form, "comboBox11").SelectedIndex = 1;
+                Click(form, "btnSet");
+            }
+            Ui.WaitFor(() => Key(Command_Key.PARA_vietnamese) == 1);
+            foreach (ushort key in new[] { Command_Key.PARA_print_density, Command_Key.PARA_auto_line_feed, Command_Key.PARA_vietnamese })
+                Assert.Contains("setkey zone 1 key 0x" + key.ToString("X4"), log.ToString());
+            using (var form = Open("TP806L"))
+            {
+                Assert.Equal("1", Ui.Find<ComboBox>(form, "comboBox1").Text);
+                Assert.Equal(1, Ui.Find<ComboBox>(form, "comboBox7").SelectedIndex);
+                Assert.Equal(1, Ui.Find<ComboBox>(form, "comboBox11").SelectedIndex);
+            }
+        }
+
+        [Fact]
         public void AdThresholdOutside300To3700IsRefused()
         {
             stub.SetKey(1, Command_Key.PARA_AdThreshold, BitConverter.GetBytes(1200));

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Threading;
+using BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.Printer
 {
@@ -40,8 +41,13 @@ namespace BRITETO.Printer
 
         private void Send(string frame)
         {
-            byte[] data = Encoding.ASCII.GetBytes(frame);
-            printer.WriteData(data, data.Length);
+            Send(Encoding.ASCII.GetBytes(frame));
+        }
+
+        /// <summary>寫入失敗時拋出異常，由調用者的 catch 顯示</summary>
+        private void Send(byte[] data)
+        {
+            if (!printer.WriteData(data, data.Length)) throw new Exception(ResourceMine.SendDataErr);
         }
 
         /// <summary>getval 命令串</summary>
@@ -72,8 +78,7 @@ namespace BRITETO.Printer
 
         public void DoActive(string action)
         {
-            byte[] data = DoActiveByte(action);
-            printer.WriteData(data, data.Length);
+            Send(DoActiveByte(action));
         }
 
         /// <summary>讀保存參數區的應答 "OK"，最多 3 次；tryNum 得到所用次數</summary>

@@ -159,5 +159,25 @@ namespace Printer.Tests
                 stub.Stop();
             }
         }
+
+        [Fact]
+        public void ArabicWriteToAStoppedPrinterShowsTheSendError()
+        {
+            var stub = new PrinterStub.PrinterStub { Log = TextWriter.Null };
+            using (var main = MainWithConnection("TP805", stub.Start(0)))
+            {
+                bool written = false;
+                var shown = Click(main, "btnArabic", (f, texts) =>
+                {
+                    if (written) return texts.Count > 0;
+                    written = true;
+                    stub.Stop();
+                    Ui.Find<RadioButton>(f, "radioButton2").Checked = true;
+                    f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "btnWrite").PerformClick()));
+                    return false;
+                });
+                Assert.Equal(new[] { Res("SendDataErr") }, shown);
+            }
+        }
     }
 }

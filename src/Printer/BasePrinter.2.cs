@@ -57,6 +57,7 @@ namespace BRITETO.Printer
             //计算分包数量和数据总长度
             int maxSize = 0;
             bool resultDownloaded = false;
+            bool cancelled = false;
             bool portOpened = currentPort.IsOpen;
             Bitmap bmp = null;
             int delLen = 0;
@@ -68,6 +69,7 @@ namespace BRITETO.Printer
             do
             {
                 filename = fileNames[fileCount];
+                partialCount = 0;
                 if (!string.IsNullOrEmpty(filename) && File.Exists(filename))
                 {
                     try
@@ -103,7 +105,7 @@ namespace BRITETO.Printer
 
                         nowLen += ((bmp.Width + 7) / 8) * ((bmp.Height + 7) / 8) * 8;
                         //bmp.Width 要对应横打图片宽 bmp.Height要对应横打图片高
-                        HimgWid[fileCount++] = partialCount;
+                        HimgWid[fileCount] = partialCount;
                     }
                     catch (Exception ex)
                     {
@@ -116,6 +118,7 @@ namespace BRITETO.Printer
                     }
 
                 }
+                fileCount++;
                 // With under 10 bytes left, the upload is refused before the port is opened.
                 RemainingSpace = RemainingSpace - partialCount;
                 if (RemainingSpace < 10)
@@ -293,10 +296,10 @@ namespace BRITETO.Printer
                             {
                                 count = (count / newWidth + 1) * newWidth;
                             }
-                            // Folds the pixel's three bytes into one grey level. The cursor
-                            // advances 3 bytes per pixel in total.
-                            sor[i] = 0xFF & (byte)(imgData[count] * 0.29891 + imgData[count++] * 0.58661 + imgData[count++] * 0.11448);
-                            count++;
+                            // Folds the pixel's three bytes (blue, green, red) into one grey level.
+                            // The cursor advances 3 bytes per pixel.
+                            sor[i] = 0xFF & (byte)(imgData[count + 2] * 0.29891 + imgData[count + 1] * 0.58661 + imgData[count] * 0.11448);
+                            count += 3;
 
                         }
 
@@ -329,7 +332,7 @@ namespace BRITETO.Printer
                                 }
                                 if (i < bmpBytesHeight - 1)
                                 {
-                                    if (j > 1)
+                                    if (j > 0)
                                     {
                                         sor[index + bmpBytesWidth - 1] += (int)(0.1875 * count);
                                     }
@@ -391,6 +394,8 @@ namespace BRITETO.Printer
                 int total_packets = (int)Math.Ceiling((double)total_size / (double)MAX_BUFSIZE);
                 int pastSize = MAX_BUFSIZE;
                 int pastLen = 0;
+                // A cancel during the passes above sends not even the header.
+                if (CancelCommunication) return false;
                 currentPort.WriteData(prefixData, 0, prefixData.Length);
                 for (int n = 0; n < total_packets; n++)
                 {
@@ -432,6 +437,7 @@ namespace BRITETO.Printer
                     e.CurrentFilePackageNo = n;
                     e.CurrentDownloadSize += pastSize;
                     e.TotalDownloadedSize += pastSize;
+                    totalDownloadSize += pastSize;
                     e.TotalDownloadedPackageCount += 1;
                     FireDownloadEvent(e);
                 }
@@ -477,10 +483,12 @@ namespace BRITETO.Printer
                     }
                 }
                 // The cancel flag is cleared in the finally block, so the next call starts
-                // uncancelled.
+                // uncancelled; a cancelled upload reports nothing more.
+                if (bmp != null) bmp.Dispose();
+                cancelled = CancelCommunication;
                 CancelCommunication = false;
             }
-            if (!CancelCommunication)
+            if (!cancelled)
             {
                 e.EventType = resultDownloaded ? DownloadNoticeEventType.Completed : DownloadNoticeEventType.Error;
                 e.TotalDownloadedSize = totalDownloadSize;
@@ -660,8 +668,8 @@ namespace BRITETO.Printer
 
                 for (j = 0; j < bytWidth/ 2; j++)
                 {
-                    dataBuffer[j * 2] = 0x0f;
-                    dataBuffer[j * 2 + 1] = 0xf0;
+                    dataBuffer[i * bytWidth + j * 2] = 0x0f;
+                    dataBuffer[i * bytWidth + j * 2 + 1] = 0xf0;
                 }
             }
         }

@@ -370,6 +370,7 @@ namespace BRITETO.Printer
             long totalDownloadSize = 0;
 
             bool bSuccess = false;
+            bool cancelled = false;
 
             bool isPortOpen = currentPort.IsOpen;
 
@@ -379,9 +380,10 @@ namespace BRITETO.Printer
             int fileindexSize = 0;
             do
             {
-                // Null, empty and missing names are skipped in this pass but are not removed from
-                // fileNames. The send loop later opens every entry.
+                // Null, empty and missing names are skipped in this pass and in the send loop; they
+                // take no space.
                 filename = fileNames[iFileIndex++];
+                fileindexSize = 0;
                 if (!string.IsNullOrEmpty(filename))
                 {
                     if (!System.IO.File.Exists(filename))
@@ -509,6 +511,11 @@ namespace BRITETO.Printer
                 {
                     if (CancelCommunication) break;
                     filename = fileNames[iFileIndex];
+                    if (string.IsNullOrEmpty(filename) || !System.IO.File.Exists(filename))
+                    {
+                        iFileIndex++;
+                        continue;
+                    }
                     try
                     {
                         try { if (img != null) { img.Dispose(); } }
@@ -581,7 +588,7 @@ namespace BRITETO.Printer
                     }
                     else if (STAR_PROTOCOL == iWhichProtocol)
                     {
-                        ByteArrayUtility.Int32ToByteArray(12 + newHeight * padedWidth, cmdLch, 4);
+                        ByteArrayUtility.Int32ToByteArray(11 + newHeight * padedWidth, cmdLch, 4);
                     }
 
                     byte byte_kc1 = minKC;
@@ -701,8 +708,8 @@ namespace BRITETO.Printer
                             }
                             // Converts each 24bpp pixel to a 0–255 gray value with weights summing
                             // to about 1. The source bytes are in blue, green, red order, so the
-                            // 0.29891 weight falls on blue rather than red.
-                            iTarImageArrayOneD[iIndex] = (byte)(255 & ((byte)(sendData[p] * 0.29891 + sendData[p + 1] * 0.58661 + sendData[p + 2] * 0.11448)));
+                            // 0.29891 weight falls on red, the third byte.
+                            iTarImageArrayOneD[iIndex] = (byte)(255 & ((byte)(sendData[p + 2] * 0.29891 + sendData[p + 1] * 0.58661 + sendData[p] * 0.11448)));
                             p = p + 3;
                         }
 
@@ -732,10 +739,8 @@ namespace BRITETO.Printer
                                 if (imgW < m - 1) iTarImageArrayOneD[pipp + 1] = iTarImageArrayOneD[pipp + 1] + (int)(7.0 / 16.0 * negOne);
                                 if (imgH < n - 1)
                                 {
-                                    // The below-left neighbour only receives error when imgW > 1,
-                                    // so column 1 never pushes error into column 0 of the next
-                                    // row.
-                                    if (imgW > 1) iTarImageArrayOneD[pipp + m - 1] = iTarImageArrayOneD[pipp + m - 1] + (int)(3.0 / 16.0 * negOne);
+                                    // The below-left neighbour exists from column 1 on.
+                                    if (imgW > 0) iTarImageArrayOneD[pipp + m - 1] = iTarImageArrayOneD[pipp + m - 1] + (int)(3.0 / 16.0 * negOne);
                                     iTarImageArrayOneD[pipp + m] = iTarImageArrayOneD[pipp + m] + (int)(5.0 / 16.0 * negOne);
                                     if (imgW < m - 1) iTarImageArrayOneD[pipp + m + 1] = iTarImageArrayOneD[pipp + m + 1] + (int)(1.0 / 16.0 * negOne);
                                 }
@@ -837,6 +842,7 @@ namespace BRITETO.Printer
                         ev.CurrentFilePackageNo = currpackageIndex;
                         ev.CurrentDownloadSize += dataBufLength;
                         ev.TotalDownloadedSize = ev.TotalDownloadedSize + dataBufLength;
+                        totalDownloadSize += dataBufLength;
                         ev.TotalDownloadedPackageCount = ev.TotalDownloadedPackageCount + 1;
                         FireDownloadEvent(ev);
                     }
@@ -900,16 +906,16 @@ namespace BRITETO.Printer
                         currentPort.ClosePort();
                     }
                 }
-                // The cancel flag is cleared here, so the check below always sees false. It then
-                // reports Success or FailedTimeOut from bSuccess.
+                // The cancel flag is cleared here for the next call; a cancelled download reports
+                // no Success or FailedTimeOut.
+                if (img != null) img.Dispose();
+                cancelled = CancelCommunication;
                 CancelCommunication = false;
             }
 
-            if (!CancelCommunication)
+            if (!cancelled)
             {
                 ev.EventType = (bSuccess == true) ? DownloadNoticeEventType.Success : DownloadNoticeEventType.FailedTimeOut;
-                // The total reported here is always 0, because totalDownloadSize is never
-                // increased.
                 ev.TotalDownloadedSize = totalDownloadSize;
                 FireDownloadEvent(ev);
 

@@ -6,6 +6,7 @@
 //   GS ( L 02 00 30 30                                     answers the whole image memory: 37 30 digits 00
 //   GS ( L 06 00 30 45 kc1 kc2 x y  /  FS p n m            prints a kept image (counted in ImagePrints)
 //   GS ( E 02 00 06 03                                     answers the print width in dots: 37 27 03 1F digits 00
+//                                                          (no answer while PrintWidthDots is 0)
 //   ESC @, ESC a n, GS V m [n], text lines                around the prints: printed only
 // Free memory = ImageMemory less the data bytes of the images kept.
 using System.Collections.Generic;
@@ -113,6 +114,7 @@ namespace PrinterStub
             int r = StartsWith(buf, count, new byte[] { 0x1D, 0x28, 0x45, 0x02, 0x00, 0x06, 0x03 });
             if (r <= 0) return r;
             Print("print width? -> " + PrintWidthDots);
+            if (PrintWidthDots == 0) return 7;
             List<byte> a = new List<byte> { 0x37, 0x27, 0x03, 0x1F };
             a.AddRange(Encoding.ASCII.GetBytes(PrintWidthDots.ToString()));
             a.Add(0);

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.Printer.Settings;
+using BRITETO.ProvideBase;
 using Xunit;
 
 namespace Printer.Tests
@@ -101,7 +102,7 @@ namespace Printer.Tests
             Ui.Find<Button>(panel, "btnSelectFile").PerformClick();
         }
 
-        private void Store(uscDownloadFiles panel, string button)
+        private void Store(uscDownloadFiles panel, string button, string message = "The images were stored in the printer.")
         {
             Ui.Find<Button>(panel, button).PerformClick();
             Stopwatch w = Stopwatch.StartNew();
@@ -110,7 +111,7 @@ namespace Printer.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
-            Assert.Equal(new[] { "The images were stored in the printer." }, messages);
+            Assert.Equal(new[] { message }, messages);
         }
 
         private BasePrinter NewPrinter()
@@ -166,11 +167,91 @@ namespace Printer.Tests
                 Assert.Empty(Ui.Find<ListBox>(panel, "lstFileNames").Items);
                 Select(panel, bmp);
                 Assert.Single(Ui.Find<ListBox>(panel, "lstFileNames").Items);
+                // 32 images at most: the 33rd of one selection is refused and not listed
+                Select(panel, Enumerable.Range(0, 33).Select(n => Bmp(n + ".bmp", 8, 8, 8)).ToArray());
+                Assert.Equal(33, Ui.Find<ListBox>(panel, "lstFileNames").Items.Count);
             }
             Assert.Equal(new[] {
                 "The file type png is not a valid image file.",
                 "Only bitmap (BMP) files can be stored in the printer.",
+                "There is not enough free image memory in the printer.",
                 "There is not enough free image memory in the printer." }, messages);
+        }
+
+        [Fact]
+        public void AFileRemovedAfterItWasChosen()
+        {
+            // G mode stores the others; F mode, one upload for all, fails without storing any
+            string gone = Bmp("a.bmp", 8, 8, 8);
+            using (FormDownloadFiles form = new FormDownloadFiles(NewPrinter()))
+            {
+                uscDownloadFiles panel = OpenPanel(form, false);
+                Select(panel, gone, Bmp("b.bmp", 16, 8, 8));
+                Ui.Find<CheckBox>(panel, "chkPrintImageAfterDownload").Checked = false;
+                File.Delete(gone);
+                Store(panel, "btnDownloadG");
+            }
+            Assert.Equal(new[] { "01 16x8" }, stub.KeyImages.Select(i => i.Key + " " + i.Width + "x" + i.Height));
+            timer.Dispose();
+            messages.Clear();
+            using (FormDownloadFiles form = new FormDownloadFiles(NewPrinter()))
+            {
+                uscDownloadFiles panel = OpenPanel(form, true);
+                Select(panel, Bmp("a.bmp", 8, 8, 8), Bmp("c.bmp", 8, 8, 8));
+                File.Delete(gone);
+                Store(panel, "btnDownloadF", "Storing the images in the printer failed.");
+            }
+            Assert.Empty(stub.NumberedImages);
+        }
+
+        [Fact]
+        public void GModeCancelledAfterTheFirstImageIsNoSuccess()
+        {
+            BasePrinter printer = NewPrinter();
+            List<DownloadNoticeEventType> notices = new List<DownloadNoticeEventType>();
+            printer.SetDownloadEvent(null, e =>
+            {
+                notices.Add(e.EventType);
+                if (e.EventType == DownloadNoticeEventType.CompleteOnePacket) printer.CancelCommunication = true;
+            });
+            int space = 65536;
+            Assert.False(printer.DownloadImagesGMode(new[] { Bmp("a.bmp", 8, 8, 8), Bmp("b.bmp", 8, 8, 8) }, false, false, null, new byte[2], 0, ref space));
+            Assert.DoesNotContain(DownloadNoticeEventType.Success, notices);
+            Ui.WaitFor(() => stub.KeyImages.Count > 0);
+            Assert.Single(stub.KeyImages);
+        }
+
+        [Fact]
+        public void FModeWeighsRedGreenAndBlue()
+        {
+            // grey 0.299 R + 0.587 G + 0.114 B = 88 of 255: a black dot
+            string path = Path.Combine(dir, "c.bmp");
+            using (Bitmap b = new Bitmap(1, 1))
+            {
+                b.SetPixel(0, 0, Color.FromArgb(0, 100, 255));
+                b.Save(path, ImageFormat.Bmp);
+            }
+            using (FormDownloadFiles form = new FormDownloadFiles(NewPrinter()))
+            {
+                uscDownloadFiles panel = OpenPanel(form, true);
+                Select(panel, path);
+                Store(panel, "btnDownloadF");
+            }
+            Assert.Equal(0x80, stub.NumberedImages[0].Data[0]);
+        }
+
+        [Fact]
+        public void StoresWhenThePrinterDoesNotAnswerTheWidthQuery()
+        {
+            stub.PrintWidthDots = 0;
+            using (FormDownloadFiles form = new FormDownloadFiles(NewPrinter()))
+            {
+                uscDownloadFiles panel = OpenPanel(form, false);
+                Select(panel, Bmp("a.bmp", 8, 8, 8));
+                Ui.Find<CheckBox>(panel, "chkPrintImageAfterDownload").Checked = false;
+                Store(panel, "btnDownloadG");
+            }
+            Assert.Single(stub.KeyImages);
         }
     }
 }

@@ -273,6 +273,7 @@ namespace BRITETO.Printer.Settings
 								MessageBox.Show(string.Format(PrinterConfigure.ResourceMine.InvalidImageFile, type7));
 								// A rejected file aborts the rest of the selection. Files already
 								// added to the list stay there.
+								bm.Dispose();
 								return;
 							}
 						}
@@ -296,12 +297,14 @@ namespace BRITETO.Printer.Settings
 						if (imagesize > RemainingSpace)
 						{
 							MessageBox.Show(PrinterConfigure.ResourceMine.ImageErrror_NoEnoughSpace);
+							bm.Dispose();
 							return;
 						}
 						// 4-bit and 8-bit indexed bitmaps are refused.
 						if (bm.PixelFormat == PixelFormat.Format4bppIndexed || bm.PixelFormat == PixelFormat.Format8bppIndexed)
 						{
 							MessageBox.Show(PrinterConfigure.ResourceMine.bitmap);
+							bm.Dispose();
 							return;
 						}
 						// The height limit applies only to the MPT8 series models. YMax is 3186
@@ -311,15 +314,10 @@ namespace BRITETO.Printer.Settings
 							if (bm.Height > YMax)
 							{
 								MessageBox.Show(string.Format(PrinterConfigure.ResourceMine.ImageError_TooHigh, tmpPath, YMax.ToString().Trim()));
+								bm.Dispose();
 								return;
 							}
 						}
-
-						// The file is listed before the total-size and count checks below, so a
-						// file that fails those checks still stays in the list.
-						lstFileNames.Items.Add(tmpPath);
-
-						btnDownloadF.Enabled = true;
 
 						if (bm != null)
 						{
@@ -336,9 +334,9 @@ namespace BRITETO.Printer.Settings
 							}
 						}
 
-						// Because i starts at 0, a limit of 32 first rejects the 34th file in one
-						// selection (i = 33).
-						if (i > DownLoad_TOTAL_IMAGE_FORMAL_GMODE)
+						// Because i starts at 0, a limit of 32 first rejects the 33rd file in one
+						// selection (i = 32).
+						if (i >= DownLoad_TOTAL_IMAGE_FORMAL_GMODE)
 						{
 							MessageBox.Show(new ExceptionData(PrinterConfigure.ResourceMine.ImageErrror_NoEnoughSpace, ExceptionAction.Prompt).ToString());
 							return;
@@ -352,6 +350,11 @@ namespace BRITETO.Printer.Settings
 								return;
 							}
 						}
+
+						// The file is listed once it passed every check above.
+						lstFileNames.Items.Add(tmpPath);
+
+						btnDownloadF.Enabled = true;
 					}
 				}
 				lstFileNames.Refresh();
@@ -475,7 +478,7 @@ namespace BRITETO.Printer.Settings
 			keyEvent.GetVal(1, Command_Key.PARA_print_width, ref mm);
 			// When the key lookup returns 0, the width is asked from the printer directly. The 100
 			// ms pause gives the printer time to reply. Reply bytes 4 to 6 are parsed as ASCII
-			// decimal digits, and any other reply makes short.Parse throw on this worker thread.
+			// decimal digits; with no or any other reply the width stays 0 and nothing is scaled.
 			if (mm == 0)
 			{
 				byte[] orderData = { 0x1D, 0x28, 0x45, 0x02, 0x00, 0x06, 0x03 };
@@ -483,7 +486,7 @@ namespace BRITETO.Printer.Settings
 				byte[] rCommand = new byte[8];
 				System.Threading.Thread.Sleep(100);
 				this.printer.ReadData(ref rCommand, 0, rCommand.Length);
-				mm = short.Parse(Encoding.ASCII.GetString(new byte[] { rCommand[4], rCommand[5], rCommand[6] }));
+				short.TryParse(Encoding.ASCII.GetString(new byte[] { rCommand[4], rCommand[5], rCommand[6] }), out mm);
 			}
 			#endregion
 
@@ -514,6 +517,7 @@ namespace BRITETO.Printer.Settings
 			}
 			else if (e.EventType == DownloadNoticeEventType.Error)
 			{
+				ok = false;
 				downloadCompleted(this, e);
 			}
 		}
@@ -558,9 +562,10 @@ namespace BRITETO.Printer.Settings
 		/// <param name="e"></param>
 		private void downloadCompleted(object sender, EventArgs e)
 		{
-			// No result message is shown when the cancel button is the sender. The controls are
+			// No result message is shown when the cancel button is the sender, or when the download
+			// was cancelled or already completed (the cancel button is hidden). The controls are
 			// reset in every case.
-			if (sender != btnCancel)
+			if (sender != btnCancel && btnCancel.Visible)
 			{
 				// On success the bar is filled completely, even if the last packet notice reported
 				// less than the maximum.
@@ -597,9 +602,16 @@ namespace BRITETO.Printer.Settings
 		/// <param name="e"></param>
 		private void button1_Click(object sender, EventArgs e)
 		{
+			// The image chosen in the list is inverted; the results are saved beside it.
+			if (lstFileNames.SelectedItem == null)
+			{
+				ShowMessage(PrinterConfigure.ResourceMine.ImageErrror_NotSelectFile);
+				return;
+			}
+			string path = lstFileNames.SelectedItem.ToString();
+			string folder = Path.GetDirectoryName(path);
 
-
-			Bitmap bmp = new Bitmap(@"D:\010BRITETO_LableSoft\C#Code\BRITETOPrinterSetting\DOC\DownloadFiles\yd.bmp");
+			Bitmap bmp = new Bitmap(path);
 
 			Bitmap bmp1 = new Bitmap(bmp.Width, bmp.Height, System.Drawing.Imaging.PixelFormat.Format1bppIndexed);
 
@@ -617,7 +629,7 @@ namespace BRITETO.Printer.Settings
 				BasePrinter.GetPix2(data1, iHeight1, stride1, bmp.Width, bmp);
 
 				Marshal.Copy(data1, 0, scan0_1, nLength1);
-				bmp1.Save(@"D:\010BRITETO_LableSoft\C#Code\BRITETOPrinterSetting\DOC\DownloadFiles\ydddd.bmp");
+				bmp1.Save(Path.Combine(folder, "ydddd.bmp"));
 
 				//可读写模式加载图片
 				bmData = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), ImageLockMode.ReadWrite, PixelFormat.Format1bppIndexed);
@@ -628,7 +640,7 @@ namespace BRITETO.Printer.Settings
 				Marshal.Copy(data1, 0, scan0_1, nLength1);
 
 
-				bmp1.Save(@"D:\010BRITETO_LableSoft\C#Code\BRITETOPrinterSetting\DOC\DownloadFiles\ydddd2.bmp");
+				bmp1.Save(Path.Combine(folder, "ydddd2.bmp"));
 			}
 			catch (Exception ex)
 			{
@@ -639,6 +651,8 @@ namespace BRITETO.Printer.Settings
 				bmp1.UnlockBits(bmData1);
 				if (bmData != null)
 					bmp.UnlockBits(bmData);
+				bmp1.Dispose();
+				bmp.Dispose();
 			}
 		}
 
@@ -695,6 +709,8 @@ namespace BRITETO.Printer.Settings
 					GraphicsUnit.Pixel);
 				g.Dispose();
 
+				newBitmap.Save(reSizePicPath, format);
+				picBox.ImageLocation = reSizePicPath;
 				newBitmap.Dispose();
 				pb.Dispose();
 			}
@@ -724,6 +740,9 @@ namespace BRITETO.Printer.Settings
 
 		private void Down(object sender, EventArgs e)
 		{
+			// A cancelled download still winding down keeps the printer until it ends.
+			if (downloadThread != null && downloadThread.IsAlive)
+				return;
 			if (lstFileNames.Items.Count == 0)
 			{
 				MessageBox.Show(PrinterConfigure.ResourceMine.ImageErrror_NotSelectFile);

@@ -362,8 +362,8 @@ namespace BRITETO.Printer
             #region account 0001 00010087 11開啟乙太網路警報
             SLang_Pos_00010087_11 = "開啟乙太網路警報";
             #endregion
-            #region account 0001 00010087 11關閉乙太網路警報
-            SLang_Pos_00010087_11 = "關閉乙太網路警報";
+            #region account 0001 00010088 11關閉乙太網路警報
+            SLang_Pos_00010088_11 = "關閉乙太網路警報";
             #endregion
 
             SLang_Pos_Ip = "IP形式が不正です(192.168.1.1 ~ 192.168.254.254)";

@@ -405,7 +405,7 @@ namespace BRITETO.Printer
             SLang_All_00210138_11 = LangGet("Lang_All_00210138_11");
             SLang_All_00210139_11 = LangGet("Lang_All_00210139_11");
             SLang_All_00210139_12 = LangGet("Lang_All_00210139_12");
-            SLang_All_00210140_11 = LangGet("Lang_All_00210139_12");
+            SLang_All_00210140_11 = LangGet("Lang_All_00210140_11");
             SLang_All_00210141_11 = LangGet("Lang_All_00210141_11");
             SLang_All_00210142_11 = LangGet("Lang_All_00210142_11");
             SLang_All_00210143_11 = LangGet("Lang_All_00210143_11");

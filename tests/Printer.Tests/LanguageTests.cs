@@ -52,5 +52,39 @@ namespace Printer.Tests
             }
             finally { Init("en-US"); }
         }
+
+        [Fact]
+        public void JapaneseKeepsEnableAndDisableEthernetAlarmApart()
+        {
+            try
+            {
+                Init("ja-JP");
+                Assert.Equal("開啟乙太網路警報", GlobalLangVar.SLang_Pos_00010087_11);
+                Assert.Equal("關閉乙太網路警報", GlobalLangVar.SLang_Pos_00010088_11);
+            }
+            finally { Init("en-US"); }
+        }
+
+        [Fact]
+        public void LanguageLibraryTextGoesToItsOwnField()
+        {
+            // a language library that answers each key with the key itself
+            GlobalLangVar.The_Delegate_LangGet = (key, value, size) => { value.Append(key); return true; };
+            GlobalLangVar.LangDllHLoadIs = true;
+            try
+            {
+                GlobalLangVar.InitLanguageFromD();
+                Assert.Equal("Lang_All_00210139_12", GlobalLangVar.SLang_All_00210139_12);
+                Assert.Equal("Lang_All_00210140_11", GlobalLangVar.SLang_All_00210140_11);
+            }
+            finally
+            {
+                // no library: its fields become empty again, as at start
+                GlobalLangVar.LangDllHLoadIs = false;
+                GlobalLangVar.The_Delegate_LangGet = null;
+                GlobalLangVar.InitLanguageFromD_1();
+                Init("en-US");
+            }
+        }
     }
 }

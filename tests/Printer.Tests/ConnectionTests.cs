@@ -78,6 +78,27 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void BaudRateNotInTheListIsKeptOnOK()
+        {
+            DataTable table = PrinterConnectSettings.ReadXML("no-such-file");
+            DataRow row = PrinterConnectSettings.AddNewRow(table, "HM-A300", "COM",
+                "COM1,256000,EightBits,One,None,None", "", "", GlobalConstVar.UsbAutoIsN);
+            var form = new FormPrinterConfigure(false, ref table, row["ID"].ToString());
+            form.Show();
+            using (WhenDialogOpens(dialog =>
+            {
+                Assert.Null(Ui.Find<ComboBox>(dialog, "cmbBaudRate").SelectedItem);
+                Ui.Find<Button>(dialog, "btnOK").PerformClick();
+            }))
+            {
+                Ui.Find<Button>(form, "btnSerialSettings").PerformClick();
+            }
+            Ui.Find<Button>(form, "btnOK").PerformClick();
+            Assert.Equal("COM1,256000,EightBits,One,None,None", row["PortSettings"]);
+            form.Dispose();
+        }
+
+        [Fact]
         public void NotesOf80CharactersAreRefused()
         {
             DataTable table = PrinterConnectSettings.ReadXML("no-such-file");

@@ -57,11 +57,12 @@ namespace BRITETO.Printer.Common
         private void btnOK_Click(object sender, EventArgs e)
         {
             // The rate is written only on OK. Cancel leaves the settings object untouched.
-            // SelectedItem must be non-null here, and its text has to parse as a
-            // SerialPortBaudRates value.
+            // With nothing selected (a saved rate that is not in the list) the settings keep
+            // their rate.
             this.DialogResult = DialogResult.OK;
-            serialPortSettings.BaudRate =
-                (SerialPortBaudRates)Enum.Parse(typeof(SerialPortBaudRates), cmbBaudRate.SelectedItem.ToString());
+            if (cmbBaudRate.SelectedItem != null)
+                serialPortSettings.BaudRate =
+                    (SerialPortBaudRates)Enum.Parse(typeof(SerialPortBaudRates), cmbBaudRate.SelectedItem.ToString());
         }
         /// <summary>
         /// 取消 事件方法

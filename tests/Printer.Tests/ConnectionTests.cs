@@ -55,6 +55,22 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void PartOfADriverNameSelectsThatDriver()
+        {
+            DataTable table = PrinterConnectSettings.ReadXML("no-such-file");
+            using (var form = Open(table, null))
+            {
+                // the list is filtered down to the one driver that contains it
+                Ui.Find<ComboBox>(form, "cmbPrinterDrivers").Text = "A300";
+                Ui.Find<ComboBox>(form, "cmbPortKind").SelectedItem = "TCP/IP";
+                Ui.Find<TextBox>(form, "txtIPAddress").Text = "127.0.0.1";
+                Ui.Find<Button>(form, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.Yes, form.DialogResult);
+            }
+            Assert.Equal("HM-A300", table.Rows.Cast<DataRow>().Single()["DriverName"]);
+        }
+
+        [Fact]
         public void EditSetsBaudRateThroughSerialForm()
         {
             DataTable table = PrinterConnectSettings.ReadXML("no-such-file");

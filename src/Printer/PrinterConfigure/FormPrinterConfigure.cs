@@ -595,14 +595,14 @@ namespace BRITETO.Printer.PrinterConfigure
                 {
                     // 使用模糊匹配查找最接近的匹配項
                     string searchText = cmbPrinterDrivers.Text.ToLower();
-                    // i indexes allPrinterDrivers but is used as the combo box index, which
-                    // assumes Items holds the full list in the same order.
+                    // i indexes allPrinterDrivers. Items may hold only the filtered drivers, so
+                    // the match is selected by its own place in Items.
                     for (int i = 0; i < allPrinterDrivers.Count; i++)
                     {
                         if (IsMatch(allPrinterDrivers[i], searchText))
                         {
                             cmbPrinterDrivers.Text = allPrinterDrivers[i];
-                            cmbPrinterDrivers.SelectedIndex = i;
+                            cmbPrinterDrivers.SelectedIndex = cmbPrinterDrivers.Items.IndexOf(allPrinterDrivers[i]);
                             result = true;
                             break;
                         }
@@ -722,12 +722,12 @@ namespace BRITETO.Printer.PrinterConfigure
                      
                 }
 
-                row["DriverName"] = cmbPrinterDrivers.SelectedItem;
+                row["DriverName"] = model;
                 row["PortType"] = cmbPortKind.SelectedItem;
                 row["PortSettings"] = currentPortControl.PortSettings.GenConfigureString();
 
                 row["DisplayInfo"] =
-                           PrinterConnectSettings.GetDisplayInfo(cmbPrinterDrivers.SelectedItem.ToString(),
+                           PrinterConnectSettings.GetDisplayInfo(model,
                                 cmbPortKind.SelectedItem.ToString(), PrinterConnectSettings.GenPortSettingConfigureString(portSettings),
                             txtNotes.Text, portSettingsPos, portSettingsPosIs);
                 row["Notes"] = txtNotes.Text;
@@ -857,6 +857,9 @@ namespace BRITETO.Printer.PrinterConfigure
             if (!cmbPrinterDrivers.Focused)
             {
                 cmbPrinterDrivers.Focus();
+            }
+            if (cmbPrinterDrivers.Focused)
+            {
                 cmbPrinterDrivers.SelectAll();
                 tmSetFocus.Enabled = false;
             }

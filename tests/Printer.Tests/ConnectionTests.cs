@@ -58,8 +58,9 @@ namespace Printer.Tests
         public void PartOfADriverNameSelectsThatDriver()
         {
             DataTable table = PrinterConnectSettings.ReadXML("no-such-file");
-            using (var form = Open(table, null))
+            using (var form = new FormPrinterConfigure(false, ref table, null))
             {
+                form.Show();
                 // the list is filtered down to the one driver that contains it
                 Ui.Find<ComboBox>(form, "cmbPrinterDrivers").Text = "A300";
                 Ui.Find<ComboBox>(form, "cmbPortKind").SelectedItem = "TCP/IP";

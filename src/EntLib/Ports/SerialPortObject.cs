@@ -33,7 +33,7 @@ namespace BRITETO.EntLib.Ports
             public int cbSize;
             public Guid ClassGuid;
             public int DevInst;
-            public ulong Reserved;
+            public IntPtr Reserved;
             public SP_DEVINFO_DATA() { }
         }
         [DllImport("setupapi.dll")]
@@ -64,6 +64,7 @@ namespace BRITETO.EntLib.Ports
                     receiveDataAsync = value;
                     if (receiveDataAsync)
                     {
+                        comPort.DataReceived -= new SerialDataReceivedEventHandler(comPort_DataReceived);
                         comPort.DataReceived += new SerialDataReceivedEventHandler(comPort_DataReceived);
                     }
                     else
@@ -923,7 +924,7 @@ namespace BRITETO.EntLib.Ports
             for (int i = 0; i < count; i++)
             {
                 infoSet = SetupDiGetClassDevsA(ref guidDevs[i], 0, IntPtr.Zero, DIGCF_PRESENT);
-                if (infoSet.ToInt32() == -1 && !result)
+                if (infoSet == new IntPtr(-1))
                 {
                     string[] ports = (string[])deviceList.ToArray(typeof(string));
                     return ports;
@@ -933,10 +934,10 @@ namespace BRITETO.EntLib.Ports
                 {
                     // cbSize and the other fields are set again before every enumeration call,
                     // because the API checks cbSize.
-                    devdata.cbSize = 28;
+                    devdata.cbSize = Marshal.SizeOf(typeof(SP_DEVINFO_DATA));
                     devdata.DevInst = 0;
                     devdata.ClassGuid = Guid.Empty;
-                    devdata.Reserved = 0;
+                    devdata.Reserved = IntPtr.Zero;
                     result = SetupDiEnumDeviceInfo(infoSet, count1, devdata);
                     if (!result)
                     {

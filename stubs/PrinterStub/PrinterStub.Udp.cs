@@ -2,7 +2,7 @@
 // so the program keeps 127.0.0.1:3289 for the answers):
 //   getval "printer_message"   answers 13 lines (\n): 0 IP, 3 SN, 4 MAC, 8 link type, 9 DHCP or
 //                              STATIC, 10 mask, 11 gateway (the others empty), from the user zone's
-//                              keys of the link type
+//                              keys of the link type; SearchAnswers times
 //   cfg"<SN>" n <command> c    for its own SN: c = (sum of the bytes before it % 256) >> 1; the
 //                              command bytes are handled as on TCP (same Keys/Vals, answers
 //                              dropped), then it answers n followed by the SN
@@ -22,6 +22,8 @@ namespace PrinterStub
         public string Mac = "00:11:22:33:44:55";
         /// <summary>"WIFI" for the Wi-Fi keys, otherwise the Ethernet ones.</summary>
         public string LinkType = "ETHERNET";
+        /// <summary>How often each search is answered: 2 for a printer found over two networks.</summary>
+        public int SearchAnswers = 1;
         private UdpClient udp;
 
         /// <summary>User-zone keys of Ethernet and Wi-Fi: address, mask, gateway, DHCP.</summary>
@@ -78,6 +80,7 @@ namespace PrinterStub
                         lines[11] = Ip(k[2]);
                         Print("UDP " + text + " -> " + string.Join(" | ", lines));
                         answer = Encoding.ASCII.GetBytes(string.Join("\n", lines.Select(l => l ?? "")));
+                        for (int i = 1; i < SearchAnswers; i++) udp.Send(answer, answer.Length, from);
                     }
                     else if (text.StartsWith("cfg\"" + Sn + "\"") && p.Length > Sn.Length + 7)
                     {

@@ -98,6 +98,34 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void SearchAgainAndAPrinterAnsweringTwiceAreListedOnceAndSet()
+        {
+            stub.SearchAnswers = 2;
+            Search();
+            DataGridView grid = Search();
+            Thread.Sleep(200);
+            Application.DoEvents();
+            Assert.Equal(stub.Sn, Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow).Cells[0].Value);
+            Assert.Equal(GlobalLangVar.SLang_All_00210099_55, Set());
+        }
+
+        [Theory]
+        [InlineData("tbxIP", "127.0.0.300", "label1")]
+        [InlineData("tbxMask", "255.x.0.0", "label2")]
+        [InlineData("tbxPort", "70000", "label4")]
+        [InlineData("tbxPort", "port", "label4")]
+        public void WrongNumberIsRefusedAndNothingSent(string box, string text, string label)
+        {
+            StringWriter log = new StringWriter();
+            stub.Log = log;
+            Search();
+            Ui.Find<TextBox>(form, box).Text = text;
+            Assert.EndsWith(Ui.Find<Label>(form, label).Text, Set());
+            Thread.Sleep(200);
+            Assert.DoesNotContain("cfg", log.ToString());
+        }
+
+        [Fact]
         public void IpOfThreePartsIsRefusedAndNothingSent()
         {
             StringWriter log = new StringWriter();

@@ -10,6 +10,13 @@ namespace BRITETO.Printer.Settings
             {
                 components.Dispose();
             }
+            // The search socket closes with the window, which ends its receive loop.
+            if (disposing && UDPsend != null)
+            {
+                UDPsend.Close();
+                UDPsend = null;
+                receThread = null;
+            }
             base.Dispose(disposing);
         }
 

@@ -52,23 +52,22 @@ namespace BRITETO.Printer.Settings
                 string rasStr = "getval \"printer_message\"";
                 Byte[] sendByte = Encoding.Default.GetBytes(rasStr);
 
-                // Only one receive loop may read the shared socket, so the previous one is stopped
-                // first.
-                if (receThread != null)
+                // Only one receive loop may read the shared socket, so one that is still running
+                // serves this search too. (An abort would take effect only after its blocked
+                // receive returns, and the reply it took would be lost.)
+                if (receThread == null || !receThread.IsAlive)
                 {
-                    receThread.Abort();
+                    receThread = new Thread(new ThreadStart(RecvThread));
+                    receThread.IsBackground = true;
+                    receThread.Start();
                 }
-
-                receThread = new Thread(new ThreadStart(RecvThread));
-                receThread.IsBackground = true;
-                receThread.Start();
 
                 UDPsend.Send(sendByte, sendByte.Length, sendIpEndpoint);
                 Thread.Sleep(1000);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -88,6 +87,10 @@ namespace BRITETO.Printer.Settings
                     {
                         Action<bool> a = delegate
                         {
+                            // A printer that answers twice (e.g. over two networks) is listed
+                            // once.
+                            if (dicPrinterInfo.ContainsKey(printerInfo[4].Trim()))
+                                return;
                             int index = dataGridIP.Rows.Add();
                             dataGridIP.Rows[index].Cells[0].Value = printerInfo[3].Trim();
                             dataGridIP.Rows[index].Cells[1].Value = printerInfo[4].Trim();
@@ -180,13 +183,11 @@ namespace BRITETO.Printer.Settings
                 byte[] gatewaybyte = new byte[4];
                 //校验IP是否正确
                 ips = tbxIP.Text.Split('.');
-                if (ips.Length != 4)
+                if (ips.Length != 4 || !ips.All(p => byte.TryParse(p, out _)))
                 {
                     MessageBox.Show(GlobalLangVar.SLang_All_00241109_03 + label1.Text);
                     return;
                 }
-                // A part that is not a number from 0 to 255 throws, and the catch below ends the
-                // handler without a message.
                 ipbyte[0] = byte.Parse(ips[0]);
                 ipbyte[1] = byte.Parse(ips[1]);
                 ipbyte[2] = byte.Parse(ips[2]);
@@ -196,7 +197,7 @@ namespace BRITETO.Printer.Settings
 
                 //子网掩码
                 ips = tbxMask.Text.Split('.');
-                if (ips.Length != 4)
+                if (ips.Length != 4 || !ips.All(p => byte.TryParse(p, out _)))
                 {
                     MessageBox.Show(GlobalLangVar.SLang_All_00241109_03 + label2.Text);
                     return;
@@ -208,7 +209,7 @@ namespace BRITETO.Printer.Settings
 
                 //网关
                 ips = tbxGateway.Text.Split('.');
-                if (ips.Length != 4)
+                if (ips.Length != 4 || !ips.All(p => byte.TryParse(p, out _)))
                 {
                     MessageBox.Show(GlobalLangVar.SLang_All_00241109_03 + label3.Text);
                     return;
@@ -217,6 +218,15 @@ namespace BRITETO.Printer.Settings
                 gatewaybyte[1] = byte.Parse(ips[1]);
                 gatewaybyte[2] = byte.Parse(ips[2]);
                 gatewaybyte[3] = byte.Parse(ips[3]);
+
+                // The port is checked before the unlock packet, so a wrong one leaves the printer
+                // locked.
+                ushort portST = 0;
+                if (!string.IsNullOrEmpty(tbxPort.Text) && !ushort.TryParse(tbxPort.Text, out portST))
+                {
+                    MessageBox.Show(GlobalLangVar.SLang_All_00241109_03 + label4.Text);
+                    return;
+                }
 
                 bool isSucess = true;
                 //解锁参数区
@@ -227,7 +237,6 @@ namespace BRITETO.Printer.Settings
                 if (isSucess && !string.IsNullOrEmpty(tbxPort.Text))
                 {
                     //设置端口
-                    ushort portST = ushort.Parse(tbxPort.Text);
                     byte[] portBytes = new byte[2];
                     // Low byte first. Example: 9100 = 0x238C gives {0x8C, 0x23}.
                     portBytes[0] = (byte)(portST & 0xFF);

@@ -55,6 +55,23 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void PartOfADriverNameSelectsThatDriver()
+        {
+            DataTable table = PrinterConnectSettings.ReadXML("no-such-file");
+            using (var form = new FormPrinterConfigure(false, ref table, null))
+            {
+                form.Show();
+                // the list is filtered down to the one driver that contains it
+                Ui.Find<ComboBox>(form, "cmbPrinterDrivers").Text = "A300";
+                Ui.Find<ComboBox>(form, "cmbPortKind").SelectedItem = "TCP/IP";
+                Ui.Find<TextBox>(form, "txtIPAddress").Text = "127.0.0.1";
+                Ui.Find<Button>(form, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.Yes, form.DialogResult);
+            }
+            Assert.Equal("HM-A300", table.Rows.Cast<DataRow>().Single()["DriverName"]);
+        }
+
+        [Fact]
         public void EditSetsBaudRateThroughSerialForm()
         {
             DataTable table = PrinterConnectSettings.ReadXML("no-such-file");
@@ -74,6 +91,27 @@ namespace Printer.Tests
             Ui.Find<Button>(form, "btnOK").PerformClick();
             Assert.Equal("COM1,BaudRate_9600,EightBits,One,None,None", row["PortSettings"]);
             Assert.Contains("BaudRate_9600", row["DisplayInfo"].ToString());
+            form.Dispose();
+        }
+
+        [Fact]
+        public void BaudRateNotInTheListIsKeptOnOK()
+        {
+            DataTable table = PrinterConnectSettings.ReadXML("no-such-file");
+            DataRow row = PrinterConnectSettings.AddNewRow(table, "HM-A300", "COM",
+                "COM1,256000,EightBits,One,None,None", "", "", GlobalConstVar.UsbAutoIsN);
+            var form = new FormPrinterConfigure(false, ref table, row["ID"].ToString());
+            form.Show();
+            using (WhenDialogOpens(dialog =>
+            {
+                Assert.Null(Ui.Find<ComboBox>(dialog, "cmbBaudRate").SelectedItem);
+                Ui.Find<Button>(dialog, "btnOK").PerformClick();
+            }))
+            {
+                Ui.Find<Button>(form, "btnSerialSettings").PerformClick();
+            }
+            Ui.Find<Button>(form, "btnOK").PerformClick();
+            Assert.Equal("COM1,256000,EightBits,One,None,None", row["PortSettings"]);
             form.Dispose();
         }
 

@@ -324,9 +324,9 @@ namespace BRITETO.PrinterSetting
             }
 
             byte[] btPWDBytes = Encoding.Default.GetBytes(txtPassword.Text);
-            // Writes bytes 28–33: the four password bytes, which the length check guarantees,
-            // followed by two zeros. Byte 34 is the standby field, set below.
-            for (int i = 0; i < 6; i++)
+            // Writes bytes 28–31: the four password bytes, which the length check guarantees.
+            // Byte 34 is the standby field, set below.
+            for (int i = 0; i < 4; i++)
             {
                 if (i < btPWDBytes.Length)
                 {
@@ -338,8 +338,10 @@ namespace BRITETO.PrinterSetting
                 }
             }
             dataReceived[78] = (byte)cmbPaperType.SelectedIndex;
-            // The standby entries must be numeric text. The value is stored as a single byte.
-            dataReceived[0x22] = (byte)Convert.ToInt32(cmbStandBy.Text);
+            // The standby entries must be numeric text. The value is stored as a single byte; a
+            // value the list does not hold shows no entry and is kept as read.
+            if (cmbStandBy.SelectedIndex >= 0)
+                dataReceived[0x22] = (byte)Convert.ToInt32(cmbStandBy.Text);
             dataReceived[42] = (byte)cmbPrintDensity.SelectedIndex;
             dataReceived[161] = (byte)cmbPhotoelectric.SelectedIndex;
             // Inverse of the read: 10 becomes 240, giving 240 and 0. The largest allowed value,

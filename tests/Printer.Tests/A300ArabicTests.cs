@@ -105,6 +105,38 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void A300SaveKeepsTheBytesNotShownAndAStandbyOutsideTheList()
+        {
+            var stub = new PrinterStub.PrinterStub { Log = TextWriter.Null };
+            byte[] block = stub.A300Block;
+            block[32] = 0x11;
+            block[33] = 0x22;
+            block[0x22] = 7;    // the list holds 0, 5, 10, 15, 20, 30 and 60 minutes
+            int sum = 0;
+            for (int i = 0; i < 254; i++) sum += block[i];
+            block[254] = (byte)(sum % 256);
+            block[255] = (byte)(sum / 256);
+            int port = stub.Start(0);
+            try
+            {
+                using (var form = new FormSetting_A300())
+                {
+                    form.SetPrinter(BasePrinter.CreatePrinter("HM-A300", "TCP/IP", "127.0.0.1," + port));
+                    form.Show();
+                    Ui.Find<TextBox>(form, "txtPassword").Text = "4321";
+                    Assert.Equal(new[] { Res("SettingsSuccess") }, Click(form, "btnWrite", (f, texts) => false));
+                }
+                Ui.WaitFor(() => stub.A300Block[28] == (byte)'4');
+                Assert.Equal("4321", Encoding.ASCII.GetString(stub.A300Block, 28, 4));
+                Assert.Equal(new byte[] { 0x11, 0x22, 7 }, stub.A300Block.Skip(32).Take(3).ToArray());
+            }
+            finally
+            {
+                stub.Stop();
+            }
+        }
+
+        [Fact]
         public void A300ThreeDigitPinIsRefused()
         {
             var stub = new PrinterStub.PrinterStub { Log = TextWriter.Null };

@@ -160,6 +160,18 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void SetOnATp80blWritesTheAdThresholdToItsOwnKey()
+        {
+            using (var form = Open("TP80BL"))
+            {
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "2500";
+                Click(form, "btnSet");
+            }
+            Ui.WaitFor(() => Key(0xE2) == 2500);
+            Assert.Equal(2500, Key(0xE2));
+        }
+
+        [Fact]
         public void SetAfterTheAdTabsGetStoresEverySetting()
         {
             var log = new StringWriter();

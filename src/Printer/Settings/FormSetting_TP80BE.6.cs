@@ -1004,7 +1004,7 @@ namespace BRITETO.Printer.Settings
                         byte[] bytesToBeSend = new byte[bytes.Length + bytesAd.Length];
                         bytes.CopyTo(bytesToBeSend, 0);
                         bytesAd.CopyTo(bytesToBeSend, bytes.Length);
-                       
+                        printer.WriteData(bytesToBeSend, bytesToBeSend.Length);
                     }
                     else
                     {

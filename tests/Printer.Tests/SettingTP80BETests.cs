@@ -172,6 +172,19 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void GetAgainOnATp80kReadsTheSecondCodePageKey()
+        {
+            stub.SetKey(1, Command_Key.PARA_cut_enable, new byte[] { 1 });
+            stub.SetKey(1, Command_Key.PARA_character_code_page_2, new byte[] { 2 });
+            using (var form = Open("TP80K"))
+            {
+                Assert.Equal("PC850 [Multilingual]", Ui.Find<ComboBox>(form, "cmbCodepage").Text);
+                Click(form, "btnGet");
+                Assert.Equal("PC850 [Multilingual]", Ui.Find<ComboBox>(form, "cmbCodepage").Text);
+            }
+        }
+
+        [Fact]
         public void SetAfterTheAdTabsGetStoresEverySetting()
         {
             var log = new StringWriter();

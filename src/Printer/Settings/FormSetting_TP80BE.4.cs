@@ -279,11 +279,9 @@ namespace BRITETO.Printer.Settings
                     int reData_2 = printer.ReadData(ref key_2057);
                     // When neither query returns any bytes, the cutter is marked as initialised.
                     // That selects the normal code page key below and skips the cutter-mode probe
-                    // further down.
-                    if(reData_1 == 0 && reData_2 == 0)
-                    {
-                        isInitCutter = true;
-                    }
+                    // further down. Each read sets it afresh, so an answer selects the second key
+                    // again even after the cutter-mode probe of an earlier read set it.
+                    isInitCutter = reData_1 == 0 && reData_2 == 0;
                 }
                 // Models in CodePageKey_322 always read the second code page key.
                 if (GlobalConst.CodePageKey_322.Contains("," + printer.ModelName + ","))
@@ -293,8 +291,7 @@ namespace BRITETO.Printer.Settings
                 else
                 {
                     // TP80K models that answered the probe also use the second code page key, and
-                    // they hide four cutter radio buttons. isInitCutter is a field, so its value
-                    // carries over from earlier clicks.
+                    // they hide four cutter radio buttons.
                     if(!isInitCutter && printer.ModelName.Contains("TP80K"))
                     {
                         kicd.GetVal(kdw8l, Command_Key.PARA_character_code_page_2, ref valbyte);
@@ -350,7 +347,8 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            // This probe runs once, because isInitCutter is set whether the read
+                            // This probe runs once (for TP80K models that answered the probe
+                            // above, once per read), because isInitCutter is set whether the read
                             // succeeds, fails or throws. A positive return from GetVal switches
                             // the form to the new cutter mode.
                             int flag = kicd.GetVal(kdw8l, Command_Key.PARA_act_after_cover_in, ref valbyte);

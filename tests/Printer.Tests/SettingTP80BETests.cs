@@ -185,6 +185,25 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void SetAClosesThePortItOpenedAndShowsAPrinterThatCannotBeReached()
+        {
+            BasePrinter printer = BasePrinter.CreatePrinter("POS80K", "TCP/IP", "127.0.0.1," + port);
+            using (var form = new FormSetting_TP80BE(printer))
+            {
+                form.Show();
+                Application.DoEvents();
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "2500";
+                Assert.NotEqual("", Click(form, "btnSetAdA"));
+                Assert.False(printer.IsPortOpen);
+                Ui.WaitFor(() => Key(Command_Key.PARA_AdThreshold) == 2500);
+                Assert.Equal(2500, Key(Command_Key.PARA_AdThreshold));
+
+                stub.Stop();
+                Assert.NotEqual("", Click(form, "btnSetAdA"));
+            }
+        }
+
+        [Fact]
         public void SetAfterTheAdTabsGetStoresEverySetting()
         {
             var log = new StringWriter();

@@ -671,101 +671,6 @@ namespace BRITETO.Printer.Settings
             }
             #endregion
 
-            // The raw threshold frames below need the port open, as in btnGetAdA_Click.
-            if (!printer.IsPortOpen)
-            {
-                printer.OpenPort();
-            }
-
-            #region CommonCode
-            {
-                string tmpModelNameTrim = "," + printer.ModelName + ",";
-
-                #region FormConfigurationPrinting_AD_POS80K
-                if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains(tmpModelNameTrim))
-                {
-                    // The pattern allows digits only, so a sign, a space or a decimal point makes
-                    // the text fail before Convert.ToInt32 is reached.
-                    Regex tmpRegex = new Regex(@"^\d+$");
-                    if (tmpRegex.IsMatch(this.txtAdThreshold.Text))
-                    {
-                        int tmpvADValue = System.Convert.ToInt32(this.txtAdThreshold.Text);
-                        //设置Ad阈值
-                        byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE5, 0x00, 0x04 };
-                        byte[] tmpvADValueByte = intToByte(tmpvADValue);
-                        // The sent frame is the header followed by the converted value bytes.
-                        byte[] tmpvAryByte2 = new byte[tmpvAryByte1.Length + tmpvADValueByte.Length];
-
-                        tmpvAryByte1.CopyTo(tmpvAryByte2, 0);
-                        tmpvADValueByte.CopyTo(tmpvAryByte2, tmpvAryByte1.Length);
-                        printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
-
-                        P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                    }
-                    else
-                    {
-                        MessageBox.Show("请输入正确Ad阈值参数");
-                        return;
-                    }
-                }
-                #endregion
-
-                #region FormConfigurationPrinting_AD_TP80BL
-                if (GlobalConst.FormConfigurationPrinting_AD_TP80BL.Contains(tmpModelNameTrim))
-                {
-                    Regex tmpRegex = new Regex(@"^\d+$");
-                    if (tmpRegex.IsMatch(this.txtAdThreshold.Text))
-                    {
-                        int tmpvADValue = System.Convert.ToInt32(this.txtAdThreshold.Text);
-                        //设置Ad阈值
-                        byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE2, 0x00, 0x04 };
-                        byte[] tmpvADValueByte = intToByte(tmpvADValue);
-                        byte[] tmpvAryByte2 = new byte[tmpvAryByte1.Length + tmpvADValueByte.Length];
-
-                        tmpvAryByte1.CopyTo(tmpvAryByte2, 0);
-                        tmpvADValueByte.CopyTo(tmpvAryByte2, tmpvAryByte1.Length);
-                        printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
-
-                        P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                    }
-                    else
-                    {
-                        MessageBox.Show("请输入正确Ad阈值参数");
-                        return;
-                    }
-                }
-                #endregion
-
-                #region FormConfigurationPrinting_AD_TP806L
-                if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
-                {
-                    Regex tmpRegex = new Regex(@"^\d+$");
-                    if (tmpRegex.IsMatch(this.txtAdThreshold.Text))
-                    {
-                        int tmpvADValue = System.Convert.ToInt32(this.txtAdThreshold.Text);
-                        //设置Ad阈值
-                        byte[] tmpvAryByte1 = { 0x1D, 0x49, 0x4C };
-                        // This model converts the value with Int2Byte, not the intToByte used by
-                        // the other two models.
-                        byte[] tmpvADValueByte = Int2Byte(tmpvADValue);
-                        byte[] tmpvAryByte2 = new byte[tmpvAryByte1.Length + tmpvADValueByte.Length];
-
-                        tmpvAryByte1.CopyTo(tmpvAryByte2, 0);
-                        tmpvADValueByte.CopyTo(tmpvAryByte2, tmpvAryByte1.Length);
-                        printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
-
-                        P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                    }
-                    else
-                    {
-                        MessageBox.Show("请输入正确Ad阈值参数");
-                        return;
-                    }
-                }
-                #endregion
-            }
-            #endregion
-
 
             #region CommonCode
             {
@@ -792,6 +697,90 @@ namespace BRITETO.Printer.Settings
                             P_GDS.DoActive(PrinterGDS.PARA_unlock_para);
                         }
                     }
+
+                    #region CommonCode
+                    {
+                        string tmpModelNameTrim = "," + printer.ModelName + ",";
+
+                        #region FormConfigurationPrinting_AD_POS80K
+                        if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains(tmpModelNameTrim))
+                        {
+                            // The pattern allows digits only, so a sign, a space or a decimal point
+                            // makes the text fail before Convert.ToInt32 is reached.
+                            Regex tmpRegex = new Regex(@"^\d+$");
+                            if (tmpRegex.IsMatch(this.txtAdThreshold.Text))
+                            {
+                                int tmpvADValue = System.Convert.ToInt32(this.txtAdThreshold.Text);
+                                //设置Ad阈值
+                                byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE5, 0x00, 0x04 };
+                                byte[] tmpvADValueByte = intToByte(tmpvADValue);
+                                // The sent frame is the header followed by the converted value
+                                // bytes.
+                                byte[] tmpvAryByte2 = new byte[tmpvAryByte1.Length + tmpvADValueByte.Length];
+
+                                tmpvAryByte1.CopyTo(tmpvAryByte2, 0);
+                                tmpvADValueByte.CopyTo(tmpvAryByte2, tmpvAryByte1.Length);
+                                printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
+                            }
+                            else
+                            {
+                                MessageBox.Show("请输入正确Ad阈值参数");
+                                return;
+                            }
+                        }
+                        #endregion
+
+                        #region FormConfigurationPrinting_AD_TP80BL
+                        if (GlobalConst.FormConfigurationPrinting_AD_TP80BL.Contains(tmpModelNameTrim))
+                        {
+                            Regex tmpRegex = new Regex(@"^\d+$");
+                            if (tmpRegex.IsMatch(this.txtAdThreshold.Text))
+                            {
+                                int tmpvADValue = System.Convert.ToInt32(this.txtAdThreshold.Text);
+                                //设置Ad阈值
+                                byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE2, 0x00, 0x04 };
+                                byte[] tmpvADValueByte = intToByte(tmpvADValue);
+                                byte[] tmpvAryByte2 = new byte[tmpvAryByte1.Length + tmpvADValueByte.Length];
+
+                                tmpvAryByte1.CopyTo(tmpvAryByte2, 0);
+                                tmpvADValueByte.CopyTo(tmpvAryByte2, tmpvAryByte1.Length);
+                                printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
+                            }
+                            else
+                            {
+                                MessageBox.Show("请输入正确Ad阈值参数");
+                                return;
+                            }
+                        }
+                        #endregion
+
+                        #region FormConfigurationPrinting_AD_TP806L
+                        if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
+                        {
+                            Regex tmpRegex = new Regex(@"^\d+$");
+                            if (tmpRegex.IsMatch(this.txtAdThreshold.Text))
+                            {
+                                int tmpvADValue = System.Convert.ToInt32(this.txtAdThreshold.Text);
+                                //设置Ad阈值
+                                byte[] tmpvAryByte1 = { 0x1D, 0x49, 0x4C };
+                                // This model converts the value with Int2Byte, not the intToByte
+                                // used by the other two models.
+                                byte[] tmpvADValueByte = Int2Byte(tmpvADValue);
+                                byte[] tmpvAryByte2 = new byte[tmpvAryByte1.Length + tmpvADValueByte.Length];
+
+                                tmpvAryByte1.CopyTo(tmpvAryByte2, 0);
+                                tmpvADValueByte.CopyTo(tmpvAryByte2, tmpvAryByte1.Length);
+                                printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
+                            }
+                            else
+                            {
+                                MessageBox.Show("请输入正确Ad阈值参数");
+                                return;
+                            }
+                        }
+                        #endregion
+                    }
+                    #endregion
 
 
                     // A device reply to the set-key command is expected if the model is listed or

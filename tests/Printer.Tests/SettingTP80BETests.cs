@@ -185,7 +185,7 @@ namespace Printer.Tests
         }
 
         [Fact]
-        public void SetAClosesThePortItOpenedAndShowsAPrinterThatCannotBeReached()
+        public void SetAClosesThePortItOpenedAndSetAOrGetAShowAPrinterThatCannotBeReached()
         {
             BasePrinter printer = BasePrinter.CreatePrinter("POS80K", "TCP/IP", "127.0.0.1," + port);
             using (var form = new FormSetting_TP80BE(printer))
@@ -200,6 +200,7 @@ namespace Printer.Tests
 
                 stub.Stop();
                 Assert.NotEqual("", Click(form, "btnSetAdA"));
+                Assert.NotEqual("", Click(form, "btnGetAdA"));
             }
         }
 

@@ -440,169 +440,6 @@ namespace BRITETO.Printer.Settings
         //获取部分设置  [获取A]
         private void btnGetAdA_Click(object sender, EventArgs e)
         {
-            if (!printer.IsPortOpen)
-            {
-                printer.OpenPort();
-            }
-
-            string tmpModelNameTrim = "," + printer.ModelName + ",";
-
-            #region FormConfigurationPrinting_AD_POS80K
-            if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(tmpModelNameTrim), GlobalConst.FormConfigurationPrinting_AD_POS80K))
-            {
-                byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x76, 0x61, 0x6C, 0x20, 0x22, 0x70, 0x61, 0x70, 0x65, 0x72, 0x5F, 0x61, 0x64, 0x22, 0x0D, 0x0A };
-                printer.WriteData(tmpvAryByte1, tmpvAryByte1.Length);
-                // The pause gives the device time to answer before reading. The threshold query
-                // below waits only 30 ms.
-                System.Threading.Thread.Sleep(150);
-                int tmpvLen1 = 256;
-                int tmpvReadLen1 = 0;
-                byte[] tmpvReadBytes1 = null;
-                // This makes at most four read attempts, asking for 256, 192, 128 and then 64
-                // bytes, and stops at the first read that returns data. The 1024 cap never applies
-                // because the count starts at 256.
-                while (tmpvLen1 > 0)
-                {
-                    tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
-                    tmpvReadBytes1 = new byte[tmpvLen1];
-                    tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
-                    if (tmpvReadLen1 > 0)
-                    {
-                        break;
-                    }
-                    tmpvLen1 -= 64;
-                }
-                if (tmpvReadLen1 > 0)
-                {
-                    // The whole buffer is decoded, not just the tmpvReadLen1 bytes that were
-                    // received. Any unused trailing zero bytes therefore end up in the text as NUL
-                    // characters.
-                    this.txtAdValue.Text = Encoding.Default.GetString(tmpvReadBytes1);
-                }
-                this.txtSupport_AdValue.Text = "";
-
-                //读取Ad阈值
-                byte[] tmpvAryByte3 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE5, 0x00, 0x04 };
-                printer.WriteData(tmpvAryByte3, tmpvAryByte3.Length);
-                System.Threading.Thread.Sleep(30);
-                tmpvLen1 = 256;
-                while (tmpvLen1 > 0)
-                {
-                    tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
-                    tmpvReadBytes1 = new byte[tmpvLen1];
-                    tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
-                    if (tmpvReadLen1 > 0)
-                    {
-                        break;
-                    }
-                    tmpvLen1 -= 64;
-                }
-                if (tmpvReadLen1 > 0)
-                {
-                    // BitConverter.ToInt32 takes the first four bytes of the buffer in machine
-                    // byte order, which is little-endian on Windows x86/x64. For example, the
-                    // bytes B8 0B 00 00 give 3000. The buffer is never shorter than 64 bytes, so a
-                    // reply shorter than four bytes does not throw; the bytes that did not arrive
-                    // are still zero.
-                    this.txtAdThreshold.Text = System.BitConverter.ToInt32(tmpvReadBytes1, 0).ToString();
-                }
-                this.txtSupport_AdThreshold.Text = "";
-            }
-            #endregion
-
-            #region FormConfigurationPrinting_AD_TP80BL
-            if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(tmpModelNameTrim), GlobalConst.FormConfigurationPrinting_AD_TP80BL))
-            {
-                byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x76, 0x61, 0x6C, 0x20, 0x22, 0x70, 0x61, 0x70, 0x65, 0x72, 0x22, 0x0D, 0x0A };
-                printer.WriteData(tmpvAryByte1, tmpvAryByte1.Length);
-                System.Threading.Thread.Sleep(30);
-                int tmpvLen1 = 256;
-                int tmpvReadLen1 = 0;
-                byte[] tmpvReadBytes1 = null;
-                while (tmpvLen1 > 0)
-                {
-                    // Here every attempt asks for a fixed 1024 bytes, and tmpvLen1 only counts the
-                    // attempts, four at most.
-                    tmpvReadBytes1 = new byte[1024];
-                    tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, 1024, true);
-                    if (tmpvReadLen1 > 0)
-                    {
-                        break;
-                    }
-                    tmpvLen1 -= 64;
-                }
-                if (tmpvReadLen1 > 0)
-                {
-                    this.txtAdValue.Text = Encoding.Default.GetString(tmpvReadBytes1);
-                }
-                this.txtSupport_AdValue.Text = "";
-
-                byte[] tmpvAryByte3 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE2, 0x00, 0x04 };
-                printer.WriteData(tmpvAryByte3, tmpvAryByte3.Length);
-                System.Threading.Thread.Sleep(30);
-                tmpvLen1 = 256;
-                while (tmpvLen1 > 0)
-                {
-                    tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
-                    tmpvReadBytes1 = new byte[tmpvLen1];
-                    tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
-                    if (tmpvReadLen1 > 0)
-                    {
-                        break;
-                    }
-                    tmpvLen1 -= 64;
-                }
-                if (tmpvReadLen1 > 0)
-                {
-                    this.txtAdThreshold.Text = System.BitConverter.ToInt32(tmpvReadBytes1, 0).ToString();
-                }
-                this.txtSupport_AdThreshold.Text = "";
-            }
-            #endregion
-
-            #region FormConfigurationPrinting_AD_TP806L
-            if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
-            {
-                byte[] tmpvAryByte1 = { 0x12, 0x23 };
-                printer.WriteData(tmpvAryByte1, tmpvAryByte1.Length);
-                System.Threading.Thread.Sleep(30);
-                int tmpvLen1 = 256;
-                int tmpvReadLen1 = 0;
-                byte[] tmpvReadBytes1 = null;
-                // The count drops by 1024 after the first pass, so this loop always runs exactly
-                // once. There is a single 256-byte read and no retry when nothing arrives.
-                while (tmpvLen1 > 0)
-                {
-                    tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
-                    tmpvReadBytes1 = new byte[tmpvLen1];
-                    tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
-                    tmpvLen1 -= 1024;
-                }
-                if (tmpvReadLen1 > 0)
-                {
-                    this.txtAdValue.Text = Encoding.Default.GetString(tmpvReadBytes1);
-                }
-                this.txtSupport_AdValue.Text = "";
-
-                byte[] tmpvAryByte2 = { 0x1D, 0x49, 0x4B };
-                printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
-                System.Threading.Thread.Sleep(30);
-                tmpvLen1 = 256;
-                while (tmpvLen1 > 0)
-                {
-                    tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
-                    tmpvReadBytes1 = new byte[tmpvLen1];
-                    tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
-                    tmpvLen1 -= 1024;
-                }
-                if (tmpvReadLen1 > 0)
-                {
-                    this.txtAdThreshold.Text = System.BitConverter.ToInt32(tmpvReadBytes1, 0).ToString();
-                }
-                this.txtSupport_AdThreshold.Text = "";
-            }
-            #endregion
-
             #region CommonCode
             {
                 bool tmpvOk = false;
@@ -618,6 +455,164 @@ namespace BRITETO.Printer.Settings
                     {
                         printer.OpenPort();
                     }
+
+                    string tmpModelNameTrim = "," + printer.ModelName + ",";
+
+                    #region FormConfigurationPrinting_AD_POS80K
+                    if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(tmpModelNameTrim), GlobalConst.FormConfigurationPrinting_AD_POS80K))
+                    {
+                        byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x76, 0x61, 0x6C, 0x20, 0x22, 0x70, 0x61, 0x70, 0x65, 0x72, 0x5F, 0x61, 0x64, 0x22, 0x0D, 0x0A };
+                        printer.WriteData(tmpvAryByte1, tmpvAryByte1.Length);
+                        // The pause gives the device time to answer before reading. The threshold
+                        // query below waits only 30 ms.
+                        System.Threading.Thread.Sleep(150);
+                        int tmpvLen1 = 256;
+                        int tmpvReadLen1 = 0;
+                        byte[] tmpvReadBytes1 = null;
+                        // This makes at most four read attempts, asking for 256, 192, 128 and then
+                        // 64 bytes, and stops at the first read that returns data. The 1024 cap
+                        // never applies because the count starts at 256.
+                        while (tmpvLen1 > 0)
+                        {
+                            tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
+                            tmpvReadBytes1 = new byte[tmpvLen1];
+                            tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
+                            if (tmpvReadLen1 > 0)
+                            {
+                                break;
+                            }
+                            tmpvLen1 -= 64;
+                        }
+                        if (tmpvReadLen1 > 0)
+                        {
+                            // Only the tmpvReadLen1 bytes that were received are decoded, so the
+                            // unused tail of the buffer adds no NUL characters.
+                            this.txtAdValue.Text = Encoding.Default.GetString(tmpvReadBytes1, 0, tmpvReadLen1);
+                        }
+                        this.txtSupport_AdValue.Text = "";
+
+                        //读取Ad阈值
+                        byte[] tmpvAryByte3 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE5, 0x00, 0x04 };
+                        printer.WriteData(tmpvAryByte3, tmpvAryByte3.Length);
+                        System.Threading.Thread.Sleep(30);
+                        tmpvLen1 = 256;
+                        while (tmpvLen1 > 0)
+                        {
+                            tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
+                            tmpvReadBytes1 = new byte[tmpvLen1];
+                            tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
+                            if (tmpvReadLen1 > 0)
+                            {
+                                break;
+                            }
+                            tmpvLen1 -= 64;
+                        }
+                        if (tmpvReadLen1 > 0)
+                        {
+                            // BitConverter.ToInt32 takes the first four bytes of the buffer in
+                            // machine byte order, which is little-endian on Windows x86/x64. For
+                            // example, the bytes B8 0B 00 00 give 3000. The buffer is never shorter
+                            // than 64 bytes, so a reply shorter than four bytes does not throw; the
+                            // bytes that did not arrive are still zero.
+                            this.txtAdThreshold.Text = System.BitConverter.ToInt32(tmpvReadBytes1, 0).ToString();
+                        }
+                        this.txtSupport_AdThreshold.Text = "";
+                    }
+                    #endregion
+
+                    #region FormConfigurationPrinting_AD_TP80BL
+                    if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(tmpModelNameTrim), GlobalConst.FormConfigurationPrinting_AD_TP80BL))
+                    {
+                        byte[] tmpvAryByte1 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x76, 0x61, 0x6C, 0x20, 0x22, 0x70, 0x61, 0x70, 0x65, 0x72, 0x22, 0x0D, 0x0A };
+                        printer.WriteData(tmpvAryByte1, tmpvAryByte1.Length);
+                        System.Threading.Thread.Sleep(30);
+                        int tmpvLen1 = 256;
+                        int tmpvReadLen1 = 0;
+                        byte[] tmpvReadBytes1 = null;
+                        while (tmpvLen1 > 0)
+                        {
+                            // Here every attempt asks for a fixed 1024 bytes, and tmpvLen1 only
+                            // counts the attempts, four at most.
+                            tmpvReadBytes1 = new byte[1024];
+                            tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, 1024, true);
+                            if (tmpvReadLen1 > 0)
+                            {
+                                break;
+                            }
+                            tmpvLen1 -= 64;
+                        }
+                        if (tmpvReadLen1 > 0)
+                        {
+                            this.txtAdValue.Text = Encoding.Default.GetString(tmpvReadBytes1, 0, tmpvReadLen1);
+                        }
+                        this.txtSupport_AdValue.Text = "";
+
+                        byte[] tmpvAryByte3 = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE2, 0x00, 0x04 };
+                        printer.WriteData(tmpvAryByte3, tmpvAryByte3.Length);
+                        System.Threading.Thread.Sleep(30);
+                        tmpvLen1 = 256;
+                        while (tmpvLen1 > 0)
+                        {
+                            tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
+                            tmpvReadBytes1 = new byte[tmpvLen1];
+                            tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
+                            if (tmpvReadLen1 > 0)
+                            {
+                                break;
+                            }
+                            tmpvLen1 -= 64;
+                        }
+                        if (tmpvReadLen1 > 0)
+                        {
+                            this.txtAdThreshold.Text = System.BitConverter.ToInt32(tmpvReadBytes1, 0).ToString();
+                        }
+                        this.txtSupport_AdThreshold.Text = "";
+                    }
+                    #endregion
+
+                    #region FormConfigurationPrinting_AD_TP806L
+                    if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
+                    {
+                        byte[] tmpvAryByte1 = { 0x12, 0x23 };
+                        printer.WriteData(tmpvAryByte1, tmpvAryByte1.Length);
+                        System.Threading.Thread.Sleep(30);
+                        int tmpvLen1 = 256;
+                        int tmpvReadLen1 = 0;
+                        byte[] tmpvReadBytes1 = null;
+                        // The count drops by 1024 after the first pass, so this loop always runs
+                        // exactly once. There is a single 256-byte read and no retry when nothing
+                        // arrives.
+                        while (tmpvLen1 > 0)
+                        {
+                            tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
+                            tmpvReadBytes1 = new byte[tmpvLen1];
+                            tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
+                            tmpvLen1 -= 1024;
+                        }
+                        if (tmpvReadLen1 > 0)
+                        {
+                            this.txtAdValue.Text = Encoding.Default.GetString(tmpvReadBytes1, 0, tmpvReadLen1);
+                        }
+                        this.txtSupport_AdValue.Text = "";
+
+                        byte[] tmpvAryByte2 = { 0x1D, 0x49, 0x4B };
+                        printer.WriteData(tmpvAryByte2, tmpvAryByte2.Length);
+                        System.Threading.Thread.Sleep(30);
+                        tmpvLen1 = 256;
+                        while (tmpvLen1 > 0)
+                        {
+                            tmpvLen1 = (tmpvLen1 > 1024 ? 1024 : tmpvLen1);
+                            tmpvReadBytes1 = new byte[tmpvLen1];
+                            tmpvReadLen1 = printer.ReadDataS(ref tmpvReadBytes1, 0, tmpvLen1, true);
+                            tmpvLen1 -= 1024;
+                        }
+                        if (tmpvReadLen1 > 0)
+                        {
+                            this.txtAdThreshold.Text = System.BitConverter.ToInt32(tmpvReadBytes1, 0).ToString();
+                        }
+                        this.txtSupport_AdThreshold.Text = "";
+                    }
+                    #endregion
 
                     tmpvOk = Action_DoGet_AdA(false, ref tmpvTipStr);
                     tmpvRead = tmpvOk;

@@ -126,6 +126,7 @@ namespace BRITETO.PrinterSetting
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 else

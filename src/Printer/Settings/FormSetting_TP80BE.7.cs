@@ -254,15 +254,13 @@ namespace BRITETO.Printer.Settings
         }
 
         /// <summary>
-        /// Empty text becomes "0" and the method returns at once, before any clamping below runs
-        /// for that field.
+        /// Empty text becomes "0", which the clamping below then raises to the field's minimum.
         /// </summary>
         private void CheckValue(object sender, EventArgs e)
         {
             if (((TextBox)sender).Text.Trim() == "")
             {
                 ((TextBox)sender).Text = "0";
-                return;
             }
 
             // The internal buzzer fields are clamped: beep count to 1..255 (one byte) and the two

@@ -160,6 +160,51 @@ namespace Printer.Tests
         }
 
         [Fact]
+        public void SetOnATp80blWritesTheAdThresholdToItsOwnKey()
+        {
+            using (var form = Open("TP80BL"))
+            {
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "2500";
+                Click(form, "btnSet");
+            }
+            Ui.WaitFor(() => Key(0xE2) == 2500);
+            Assert.Equal(2500, Key(0xE2));
+        }
+
+        [Fact]
+        public void GetAgainOnATp80kReadsTheSecondCodePageKey()
+        {
+            stub.SetKey(1, Command_Key.PARA_cut_enable, new byte[] { 1 });
+            stub.SetKey(1, Command_Key.PARA_character_code_page_2, new byte[] { 2 });
+            using (var form = Open("TP80K"))
+            {
+                Assert.Equal("PC850 [Multilingual]", Ui.Find<ComboBox>(form, "cmbCodepage").Text);
+                Click(form, "btnGet");
+                Assert.Equal("PC850 [Multilingual]", Ui.Find<ComboBox>(form, "cmbCodepage").Text);
+            }
+        }
+
+        [Fact]
+        public void SetAClosesThePortItOpenedAndSetAOrGetAShowAPrinterThatCannotBeReached()
+        {
+            BasePrinter printer = BasePrinter.CreatePrinter("POS80K", "TCP/IP", "127.0.0.1," + port);
+            using (var form = new FormSetting_TP80BE(printer))
+            {
+                form.Show();
+                Application.DoEvents();
+                Ui.Find<TextBox>(form, "txtAdThreshold").Text = "2500";
+                Assert.NotEqual("", Click(form, "btnSetAdA"));
+                Assert.False(printer.IsPortOpen);
+                Ui.WaitFor(() => Key(Command_Key.PARA_AdThreshold) == 2500);
+                Assert.Equal(2500, Key(Command_Key.PARA_AdThreshold));
+
+                stub.Stop();
+                Assert.NotEqual("", Click(form, "btnSetAdA"));
+                Assert.NotEqual("", Click(form, "btnGetAdA"));
+            }
+        }
+
+        [Fact]
         public void SetAfterTheAdTabsGetStoresEverySetting()
         {
             var log = new StringWriter();

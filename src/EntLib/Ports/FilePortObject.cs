@@ -55,12 +55,12 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteData(byte[] msg, int offset, int count)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             try
             {
                 if (!IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     OpenPort();
                 }
                 stream.Write(msg, offset, count);
@@ -68,7 +68,7 @@ namespace BRITETO.EntLib.Ports
             }
             finally
             {
-                if (wasOpen)
+                if (openedHere)
                     ClosePort();
             }
         }

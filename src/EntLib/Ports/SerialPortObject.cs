@@ -221,11 +221,11 @@ namespace BRITETO.EntLib.Ports
         /// Reports the result through ref values instead of throwing: tmpfResId is 1 on success and
         /// 0 on failure, and on failure the two strings hold the error text.
         /// </summary>
-        public void OpenThePort(bool tmpfToRaiseEpt, ref int tmpfResId, ref string rmpfResTip1, ref string rmpfResTip2)
+        public void OpenThePort(bool tmpfToRaiseEpt, ref int tmpfResId, ref string tmpfResTip1, ref string tmpfResTip2)
         {
             tmpfResId = 0;
-            rmpfResTip1 = "";
-            rmpfResTip2 = "";
+            tmpfResTip1 = "";
+            tmpfResTip2 = "";
             try
             {
                 if (comPort.IsOpen)
@@ -248,8 +248,8 @@ namespace BRITETO.EntLib.Ports
             }
             catch (Exception exc)
             {
-                rmpfResTip2 = "Open Port Fail(" + "PortType:Parallel" + ")!";
-                rmpfResTip1 = "(ERRNO:20201223_160500)Exception:" + rmpfResTip2 + ",ResTip:" + rmpfResTip1 + ",Msg:" + exc.Message;
+                tmpfResTip2 = "Open Port Fail(" + "PortType:Parallel" + ")!";
+                tmpfResTip1 = "(ERRNO:20201223_160500)Exception:" + tmpfResTip2 + ",ResTip:" + tmpfResTip1 + ",Msg:" + exc.Message;
             }
         }
 
@@ -317,14 +317,14 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteData(IntPtr buffer, int offset, int count, ref int written)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             int dwWrittenTotal = 0;
             try
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
                 if (!comPort.IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     comPort.Open();
                     // Clears any output still queued from earlier writes.
                     comPort.DiscardOutBuffer();
@@ -360,7 +360,7 @@ namespace BRITETO.EntLib.Ports
             finally
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
-                if (wasOpen)
+                if (openedHere)
                 {
                     comPort.Close();
                 }
@@ -373,15 +373,14 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteData(byte[] msg, int offset, int count)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             int dwWrittenTotal = 0;
-            int MAX_WRITE_PACKET_SIZE = MAX_WRITE_PACKET_SIZE_2;
             try
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
                 if (!comPort.IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     comPort.Open();
                     comPort.DiscardOutBuffer();
                 }
@@ -419,7 +418,7 @@ namespace BRITETO.EntLib.Ports
             finally
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
-                if (wasOpen)
+                if (openedHere)
                 {
                     comPort.Close();
                 }
@@ -431,15 +430,14 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteTheData(byte[] msg, int offset, int count, ref int tmpfLastResult)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             int dwWrittenTotal = 0;
-            int MAX_WRITE_PACKET_SIZE = MAX_WRITE_PACKET_SIZE_2;
             try
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
                 if (!comPort.IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     comPort.Open();
                     comPort.DiscardOutBuffer();
                 }
@@ -479,7 +477,7 @@ namespace BRITETO.EntLib.Ports
             finally
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
-                if (wasOpen)
+                if (openedHere)
                 {
                     comPort.Close();
                 }
@@ -491,15 +489,14 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteTheDataWithoutControl(byte[] msg, int offset, int count, ref int tmpfLastResult)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             int dwWrittenTotal = 0;
-            int MAX_WRITE_PACKET_SIZE = MAX_WRITE_PACKET_SIZE_2;
             try
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
                 if (!comPort.IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     comPort.Open();
                     comPort.DiscardOutBuffer();
                 }
@@ -537,7 +534,7 @@ namespace BRITETO.EntLib.Ports
             finally
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
-                if (wasOpen)
+                if (openedHere)
                 {
                     comPort.Close();
                 }
@@ -549,15 +546,14 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteTheDataKTP350(byte[] msg, int offset, int count, ref int tmpfLastResult)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             int dwWrittenTotal = 0;
-            int MAX_WRITE_PACKET_SIZE = MAX_WRITE_PACKET_SIZE_2;
             try
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
                 if (!comPort.IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     comPort.Open();
                     comPort.DiscardOutBuffer();
                 }
@@ -595,7 +591,7 @@ namespace BRITETO.EntLib.Ports
             finally
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
-                if (wasOpen)
+                if (openedHere)
                 {
                     comPort.Close();
                 }
@@ -607,37 +603,37 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteDataWithSize(byte[] msg, int offset, int count, int tmpfSizeType = 0)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             int dwWrittenTotal = 0;
-            int MAX_WRITE_PACKET_SIZE = MAX_WRITE_PACKET_SIZE_2;
+            int packetSize = MAX_WRITE_PACKET_SIZE_2;
             try
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
                 if (!comPort.IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     comPort.Open();
                     comPort.DiscardOutBuffer();
                 }
                 // tmpfSizeType picks between the two chunk constants, which are both 4096 now.
                 if (tmpfSizeType == 1)
                 {
-                    MAX_WRITE_PACKET_SIZE = MAX_WRITE_PACKET_SIZE_2;
+                    packetSize = MAX_WRITE_PACKET_SIZE_2;
                 }
                 else
                 {
-                    MAX_WRITE_PACKET_SIZE = MAX_WRITE_PACKET_SIZE;
+                    packetSize = MAX_WRITE_PACKET_SIZE;
                 }
 
                 //max write size
-                if (count <= MAX_WRITE_PACKET_SIZE)
+                if (count <= packetSize)
                 {
                     comPort.Write(msg, offset, count);
                 }
                 else
                 {
                     int dwRemaining = count;
-                    int cbPerWrite = MAX_WRITE_PACKET_SIZE;
+                    int cbPerWrite = packetSize;
                     if (tmpfSizeType == 1)
                     {
                         cbPerWrite = MAX_WRITE_PACKET_SIZE_2;
@@ -668,7 +664,7 @@ namespace BRITETO.EntLib.Ports
             finally
             {
                 //资讯原因。串口为性能消耗高的对象，不需要时则关闭
-                if (wasOpen)
+                if (openedHere)
                 {
                     comPort.Close();
                 }
@@ -713,7 +709,7 @@ namespace BRITETO.EntLib.Ports
             int tmpLastTimeOut = comPort.ReadTimeout;
             try
             {
-                comPort.ReadTimeout = Overtime; ;
+                comPort.ReadTimeout = Overtime;
                 try
                 {
                     ResultCount = comPort.Read(ReceiveData, 0, ReceiveData.Length);
@@ -750,13 +746,13 @@ namespace BRITETO.EntLib.Ports
         public int ReadData(byte[] buffer, int offset, int count, bool retryRead)
         {
             int wCount = 0;
-            bool wasOpen = false;
+            bool openedHere = false;
             try
             {
                 //有时非自理端口调用此读取方法，就须在此首要节处理端口验证。但非要求属性验证
                 if (!comPort.IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     comPort.Open();
                     comPort.DiscardOutBuffer();
                 }
@@ -837,7 +833,7 @@ namespace BRITETO.EntLib.Ports
             finally
             {
                 //资讯原因。串口为性能消耗中高的对象，不需要时则关闭
-                if (wasOpen)
+                if (openedHere)
                 {
                     comPort.Close();
                 }
@@ -862,7 +858,7 @@ namespace BRITETO.EntLib.Ports
             {
                 string asciiStringStr = "";
                 string tmpStr = "";
-                int ajapascalCharAsciiCode = 0;//存储转换后的ASCII码值
+                int charAsciiCode = 0;//存储转换后的ASCII码值
                                                //USB-SERIAL CH340 (COM6)
                 for (int vi2 = 0; vi2 < vs1.Length; vi2++)
                 {
@@ -870,8 +866,8 @@ namespace BRITETO.EntLib.Ports
                     tmpStr = "COM";
                     for (int vi = 3; vi < asciiStringStr.Length; vi++)
                     {
-                        ajapascalCharAsciiCode = System.Text.Encoding.ASCII.GetBytes(asciiStringStr.Substring(vi, 1))[0];
-                        if (ajapascalCharAsciiCode >= 0x30 && ajapascalCharAsciiCode <= 0x39)
+                        charAsciiCode = System.Text.Encoding.ASCII.GetBytes(asciiStringStr.Substring(vi, 1))[0];
+                        if (charAsciiCode >= 0x30 && charAsciiCode <= 0x39)
                             tmpStr = tmpStr + asciiStringStr.Substring(vi, 1);
                     }
                     vs1[vi2] = tmpStr;
@@ -1011,7 +1007,7 @@ namespace BRITETO.EntLib.Ports
             }
         }
 
-        public static void SetBauRateValues(ComboBox obj)
+        public static void SetBaudRateValues(ComboBox obj)
         {
             obj.Items.Clear();
             foreach (SerialPortBaudRates rate in Enum.GetValues(typeof(SerialPortBaudRates)))
@@ -1057,7 +1053,7 @@ namespace BRITETO.EntLib.Ports
             byte[] comBuffer = new byte[msg.Length / 2];
             for (int i = 0; i < msg.Length; i += 2)
             {
-                comBuffer[i / 2] = (byte)Convert.ToByte(msg.Substring(i, 2), 16);
+                comBuffer[i / 2] = Convert.ToByte(msg.Substring(i, 2), 16);
             }
             return comBuffer;
         }

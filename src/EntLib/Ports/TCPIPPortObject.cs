@@ -62,19 +62,19 @@ namespace BRITETO.EntLib.Ports
         /// </summary>
         public void WriteData(byte[] msg, int offset, int count)
         {
-            bool wasOpen = false;
+            bool openedHere = false;
             try
             {
                 if (!IsOpen)
                 {
-                    wasOpen = true;
+                    openedHere = true;
                     OpenPort();
                 }
                 client.Client.Send(msg, offset, count, SocketFlags.None);
             }
             finally
             {
-                if (wasOpen)
+                if (openedHere)
                     ClosePort();
             }
         }

@@ -24,7 +24,7 @@ namespace BRITETO.Printer.Common
             // The baud list must be filled before the second constructor selects a value from it.
             InitializeComponent();
             // 設置 波特率 列表
-            SerialPortObject.SetBauRateValues(cmbBaudRate);
+            SerialPortObject.SetBaudRateValues(cmbBaudRate);
         }
         /// <summary>
         /// 構造函數

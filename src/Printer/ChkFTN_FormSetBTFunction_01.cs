@@ -73,11 +73,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static bool DoChkFTN_FormSetBTFunction_01()
         {
-            // Despite its name, RtnErr carries the success result and is true when every check
-            // passes.
-            bool RtnErr;
             //*********************************************
-            RtnErr = false;
             //---------------------------------
             // 檢查開始:
             //---------------------------------------------------------
@@ -97,8 +93,7 @@ namespace BRITETO.Printer
             if (FTN_Bt_BritetoCfgBt_GetAndSetStyle__01_RIsY_WIsY             !=   GlobalConst.FTN_Bt_BritetoCfgBt_GetAndSetStyle__01_RIsY_WIsY             ) { return false; }
             
             // Reached only when every comparison above has passed.
-            RtnErr = true;
-            return RtnErr;
+            return true;
             //---------------------------------------------------------
         }
 

@@ -93,9 +93,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static bool DoChkFTN__WifiSet__02_FormSetting_Mobile_Wifi()
         {
-            bool RtnErr;
             //*********************************************
-            RtnErr = false;
             //---------------------------------
             // 檢查開始:
             //---------------------------------------------------------
@@ -107,8 +105,7 @@ namespace BRITETO.Printer
                 return false;
             
             // Reached only when every list has matched.
-            RtnErr = true;
-            return RtnErr;
+            return true;
             //---------------------------------------------------------
         }
 

@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using BRITETO.EntLib.Ports;
-using BRITETO.ProvideBase;
 using BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.Printer
@@ -31,10 +30,10 @@ namespace BRITETO.Printer
 
             bool isUpdata_COM_WithoutControl = false;
             // Only on matching models: when GetCOMType() returns 0, packets go through
-            // WriteTheDataWithoutControl at 379.
+            // WriteTheDataWithoutControl.
             if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl)) //256打印机去掉切纸指令
             {
-                isUpdata_COM_WithoutControl = GetCOMType() == 0 ? true : false;
+                isUpdata_COM_WithoutControl = GetCOMType() == 0;
             }
             DownloadNoticeEventArgs e = new DownloadNoticeEventArgs();
             e.PromptRestartPrinter = false;
@@ -42,8 +41,8 @@ namespace BRITETO.Printer
             // Returns before any port work, so the port state is left as it was.
             if (fileNames == null || fileNames.Length == 0)
             {
-                FireDownloadErrorEvent(e, new BRITETO.ProvideBase.ExceptionData(ResourceMine.ImageErrror_NotSelectFile,
-                    BRITETO.ProvideBase.ExceptionAction.Prompt));
+                FireDownloadErrorEvent(e, new ExceptionData(ResourceMine.ImageErrror_NotSelectFile,
+                    ExceptionAction.Prompt));
                 return false;
             }
 
@@ -63,7 +62,7 @@ namespace BRITETO.Printer
             int delLen = 0;
             int partialCount = 0;
             int nowLen = 0;
-            int[] HimgWid = new int[fileNames.Length];
+            int[] imageSizes = new int[fileNames.Length];
             // First pass only measures. Each picture is loaded and scaled exactly as in the send
             // loop, so the totals, buffer sizes and memory check match the data sent later.
             do
@@ -80,9 +79,9 @@ namespace BRITETO.Printer
                         // 384x256.
                         if (maxPrintWidth > 150 && bmp.Width > maxPrintWidth) //图片超过长宽要压缩
                         {
-                            float scale = ((float)maxPrintWidth) / ((float)bmp.Width);
-                            int wid = (int)(((float)bmp.Width) * ((float)scale));
-                            int hei = (int)(((float)bmp.Height) * ((float)scale));
+                            float scale = (float)maxPrintWidth / bmp.Width;
+                            int wid = (int)(bmp.Width * scale);
+                            int hei = (int)(bmp.Height * scale);
                             using (Bitmap bmpTmp = new Bitmap(wid, hei))
                             {
                                 using (Graphics g = Graphics.FromImage(bmpTmp))
@@ -105,11 +104,11 @@ namespace BRITETO.Printer
 
                         nowLen += ((bmp.Width + 7) / 8) * ((bmp.Height + 7) / 8) * 8;
                         //bmp.Width 要对应横打图片宽 bmp.Height要对应横打图片高
-                        HimgWid[fileCount] = partialCount;
+                        imageSizes[fileCount] = partialCount;
                     }
                     catch (Exception ex)
                     {
-                        FireDownloadErrorEvent(e, new ExceptionData(ex.Message, BRITETO.ProvideBase.ExceptionAction.Prompt));
+                        FireDownloadErrorEvent(e, new ExceptionData(ex.Message, ExceptionAction.Prompt));
                         return false;
                     }
                     finally
@@ -158,7 +157,7 @@ namespace BRITETO.Printer
                 //起始头行
                 fileCount = 0;
                 // The define-image header (0x1C 0x71, which is FS q in ESC/POS) and the picture
-                // count are sent on their own at 359, ahead of allData.
+                // count are sent on their own, ahead of allData.
                 byte[] prefixData = new byte[3];
                 prefixData[0] = 0x1C;
                 prefixData[1] = 0x71;
@@ -194,9 +193,9 @@ namespace BRITETO.Printer
                         bmp = new Bitmap(filename);
                         if (maxPrintWidth > 150 && bmp.Width > maxPrintWidth) //图片超过长宽要压缩
                         {
-                            float scale = ((float)maxPrintWidth) / ((float)bmp.Width);
-                            int wid = (int)(((float)bmp.Width) * ((float)scale));
-                            int hei = (int)(((float)bmp.Height) * ((float)scale));
+                            float scale = (float)maxPrintWidth / bmp.Width;
+                            int wid = (int)(bmp.Width * scale);
+                            int hei = (int)(bmp.Height * scale);
                             using (Bitmap bmpTmp = new Bitmap(wid, hei))
                             {
                                 using (Graphics g = Graphics.FromImage(bmpTmp))
@@ -211,7 +210,7 @@ namespace BRITETO.Printer
                     }
                     catch (Exception ex)
                     {
-                        throw new ExceptionData(ex, ResourceMine.ImageReadError, BRITETO.ProvideBase.ExceptionAction.Prompt);
+                        throw new ExceptionData(ex, ResourceMine.ImageReadError, ExceptionAction.Prompt);
                     }
 
                     //NOTE: 字节不足8位的，补齐8位
@@ -379,12 +378,12 @@ namespace BRITETO.Printer
                     {
                         bmp.UnlockBits(bmpData);
                     }
-                    byte[] tt2 = new byte[0]; ;
+                    byte[] columnData;
                     // Converts rows into the printer's column layout; the output length is
                     // desHeight/8 * desWidth.
-                    bmpDataToColumnData(packetData, out tt2, desWidth, desHeight);
-                    tt2.CopyTo(allData, idx);
-                    idx += tt2.Length;
+                    bmpDataToColumnData(packetData, out columnData, desWidth, desHeight);
+                    columnData.CopyTo(allData, idx);
+                    idx += columnData.Length;
 
                     fileCount++;
                 } while ((fileCount < fileNames.Length) && (!CancelCommunication));
@@ -414,7 +413,7 @@ namespace BRITETO.Printer
                     {
                         int res = 0;
 
-                        if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl) && isUpdata_COM_WithoutControl != false)
+                        if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl) && isUpdata_COM_WithoutControl)
                         {
                             currentPort.WriteTheDataWithoutControl(allData, pastLen, pastSize, ref res);
                         }
@@ -448,13 +447,12 @@ namespace BRITETO.Printer
                     // ESC @ resets the printer before the stored pictures are printed.
                     prefixData[0] = 0x1B;
                     prefixData[1] = 0x40;
-                    byte[] initData = prefixData;
-                    currentPort.WriteData(initData, 0, initData.Length);
+                    currentPort.WriteData(prefixData, 0, prefixData.Length);
                     for (int n = 1; n <= fileNames.Length; n++)
                     {
                         PrintImageFMode((byte)n, (byte)fileNames.Length, positionByte);
                         // The wait grows with picture size: 3952 bytes gives 395 ms.
-                        Thread.Sleep(HimgWid[n - 1] / 10);
+                        Thread.Sleep(imageSizes[n - 1] / 10);
                     }
                 }
                 resultDownloaded = true;
@@ -465,8 +463,8 @@ namespace BRITETO.Printer
                 if (!CancelCommunication)
                 {
                     e.EventType = DownloadNoticeEventType.Error;
-                    e.ErrorMessage = (ex is ExceptionData) ? ((ExceptionData)ex).Message : ex.Message;
-                    e.OccuredException = ex;
+                    e.ErrorMessage = ex.Message;
+                    e.OccurredException = ex;
                     FireDownloadEvent(e);
                     return false;
                 }
@@ -532,7 +530,7 @@ namespace BRITETO.Printer
                 //发送打印指示命令
                 printData = new Byte[4];
                 // 0x1C 0x70 is FS p, which prints the stored image whose number follows. Numbers
-                // are 1-based, as passed in at 413. The fourth byte stays 0.
+                // are 1-based. The fourth byte stays 0.
                 printData[0] = 0x1C;
                 printData[1] = 0x70;
                 printData[2] = imageId;
@@ -542,7 +540,7 @@ namespace BRITETO.Printer
                 //换行
                 currentPort.WriteData(newLine, 0, newLine.Length);
                 //切纸
-                if (GlobalConst.HaveCuter.Contains("," + ModelName + ",") == true)
+                if (GlobalConst.HaveCutter.Contains("," + ModelName + ","))
                 {
                     byte[] bb = new byte[4];
                     // GS V 66 1 in ESC/POS feeds the paper and then cuts.
@@ -588,7 +586,7 @@ namespace BRITETO.Printer
         /// multiples of 8, and bData must hold height * width/8 bytes. Example: 16x24 gives 3 bytes
         /// per column and 48 bytes in all.
         /// </summary>
-        public void bmpDataToColumnData(byte[] bData, out byte[] newDate, int imageWidth, int imageHeight)
+        public void bmpDataToColumnData(byte[] bData, out byte[] newData, int imageWidth, int imageHeight)
         {
             //将补加长度加载图片上的byte数组宽和高
             int imageByteWidth = imageWidth / 8;
@@ -599,17 +597,16 @@ namespace BRITETO.Printer
             int newDataIndex = 0;
 
             //取压缩模式的图片数据
-            newDate = new byte[imgHeight * imageWidth];
+            newData = new byte[imgHeight * imageWidth];
             while (i < imageWidth)
             {
                 for (j = 0; j < imgHeight; j++)
                 {
                     int index = i % 8;
                     int index2 = i / 8;
-                    int rec = bData[(j * 8) * imageByteWidth + index2];
 
-                    byte[] exp = { 0x80, 0x40, 0x20, 0x010, 0x08, 0x04, 0x02, 0x01 };
-                    newDate[newDataIndex++] = (byte)(((byte)(bData[(j * 8) * imageByteWidth + index2] & exp[index]) == 0 ? 0x00 : 0x80) |
+                    byte[] exp = { 0x80, 0x40, 0x20, 0x10, 0x08, 0x04, 0x02, 0x01 };
+                    newData[newDataIndex++] = (byte)(((byte)(bData[(j * 8) * imageByteWidth + index2] & exp[index]) == 0 ? 0x00 : 0x80) |
                         ((byte)(bData[(j * 8 + 1) * imageByteWidth + index2] & exp[index]) == 0 ? 0x00 : 0x40) |
                         ((byte)(bData[(j * 8 + 2) * imageByteWidth + index2] & exp[index]) == 0 ? 0x00 : 0x20) |
                         ((byte)(bData[(j * 8 + 3) * imageByteWidth + index2] & exp[index]) == 0 ? 0x00 : 0x10) |

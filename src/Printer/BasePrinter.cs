@@ -264,7 +264,7 @@ namespace BRITETO.Printer
                 currentPort.WriteData(printData, 0, printData.Length);
                 byte[] newLine = Encoding.ASCII.GetBytes(Environment.NewLine);
                 currentPort.WriteData(newLine, 0, newLine.Length);
-                if (GlobalConst.HaveCuter.Contains("," + ModelName + ","))
+                if (GlobalConst.HaveCutter.Contains("," + ModelName + ","))
                 {
                     byte[] bb = { 0x1D, 0x56, 0x42, 0x01 };
                     currentPort.WriteData(bb, 0, 4);
@@ -298,7 +298,7 @@ namespace BRITETO.Printer
         {
             e.EventType = DownloadNoticeEventType.Error;
             e.ErrorMessage = ex.Message;
-            e.OccuredException = ex;
+            e.OccurredException = ex;
             FireDownloadEvent(e);
         }
 
@@ -341,12 +341,12 @@ namespace BRITETO.Printer
         {
 
             int _index = 0;
-            bool cmdOK = false;
+            bool isUpdata_COM_WithoutControl = false;
             // The uncontrolled serial write is chosen once here. It also needs GetCOMType() to
             // return 0.
             if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl))
             {
-                if (GetCOMType() == 0) cmdOK = true;
+                if (GetCOMType() == 0) isUpdata_COM_WithoutControl = true;
             }
 
             DownloadNoticeEventArgs ev = new DownloadNoticeEventArgs();
@@ -360,7 +360,6 @@ namespace BRITETO.Printer
 
             int iFileIndex = 0;
             string filename;
-            int towPtFileSize = 0;
 
             /* 计算出下载总数据大小 */
             int totalFileLength = 0;
@@ -428,7 +427,6 @@ namespace BRITETO.Printer
                             totalFileLength += (fileSizeByte + (downloadItemPackageLength - 1)) / downloadItemPackageLength;
                             totalFileSize = totalFileSize + fileSizeByte;
                             maxFileSize = Math.Max(maxFileSize, fileSizeByte);
-                            towPtFileSize = towPtFileSize + fileSizeByte;
                         }
                         catch (Exception ex)
                         {
@@ -496,7 +494,7 @@ namespace BRITETO.Printer
                     {
                         // The STAR variant adds one leading byte, so each field is shifted by one
                         // position compared with ESC.
-                        cmdLch = new byte[] { 0x1b, 0x1d, 0x38, 0x4c, 0x00, 0x00, 00, 0x00, 0x30, 0x43, 0x30, 0x33, 0x33, 0x01, 0x00, 0x00, 0x00, 0x00, 0x31 };
+                        cmdLch = new byte[] { 0x1b, 0x1d, 0x38, 0x4c, 0x00, 0x00, 0x00, 0x00, 0x30, 0x43, 0x30, 0x33, 0x33, 0x01, 0x00, 0x00, 0x00, 0x00, 0x31 };
                     }
                 }
                 // Both buffers start at the largest estimated image size. sendData is enlarged
@@ -545,11 +543,11 @@ namespace BRITETO.Printer
                   
                     // This is ceiling division to whole bytes per row, so 1 to 8 pixels give 1
                     // byte and 9 pixels give 2 bytes.
-                    int padedWidth = (img.Width + 7) / 8;//4+3=7 7/8=0无法进位；8+7=15 15/8=1进位为2
-                    int padedHeight = img.Height;
+                    int paddedWidth = (img.Width + 7) / 8;//4+3=7 7/8=0无法进位；8+7=15 15/8=1进位为2
+                    int imageHeight = img.Height;
                     // The height is rounded up to a multiple of 8. For example, 100 becomes 104
                     // and 104 stays 104.
-                    int newHeight = ((padedHeight % 8) == 0 ? padedHeight : padedHeight + 8 - (padedHeight % 8));
+                    int newHeight = ((imageHeight % 8) == 0 ? imageHeight : imageHeight + 8 - (imageHeight % 8));
                   
                     int newWidth = ((img.Width % 8) == 0 ? img.Width : img.Width + 8 - (img.Width % 8));
 
@@ -571,7 +569,7 @@ namespace BRITETO.Printer
                     ev.CurrentFileName = index;
                     ev.CurrentFileItemNo = iFileIndex;
 
-                    ev.CurrentFileSize = padedHeight * padedWidth;
+                    ev.CurrentFileSize = imageHeight * paddedWidth;
                     // This progress size uses the unpadded height, so it can be smaller than the
                     // number of bytes actually sent for the file.
                     ev.CurrentFilePackageCount = (int)Math.Ceiling((double)ev.CurrentFileSize / (double)downloadItemPackageLength);
@@ -582,13 +580,13 @@ namespace BRITETO.Printer
                     if (ESC_PROTOCOL == iWhichProtocol)
                     {
                         // The length field covers 11 header bytes after it plus the packed raster
-                        // of newHeight rows of padedWidth bytes. For example, 63 bytes × 104 rows
+                        // of newHeight rows of paddedWidth bytes. For example, 63 bytes × 104 rows
                         // gives 11 + 6552 = 6563.
-                        ByteArrayUtility.Int32ToByteArray(11 + newHeight * padedWidth, cmdLch, 3);
+                        ByteArrayUtility.Int32ToByteArray(11 + newHeight * paddedWidth, cmdLch, 3);
                     }
                     else if (STAR_PROTOCOL == iWhichProtocol)
                     {
-                        ByteArrayUtility.Int32ToByteArray(11 + newHeight * padedWidth, cmdLch, 4);
+                        ByteArrayUtility.Int32ToByteArray(11 + newHeight * paddedWidth, cmdLch, 4);
                     }
 
                     byte byte_kc1 = minKC;
@@ -599,7 +597,7 @@ namespace BRITETO.Printer
                         // bf.Length > 2 needs an index of at least 100 before the index's own
                         // digits are used as key bytes. Smaller indexes fall through to the
                         // zero-padded two-digit form, such as "05".
-                        if (bf.Length > 2 && bf[0] >= minKC && bf[0] <= maxKC && bf[1] >= minKC && bf[1] <= 126)
+                        if (bf.Length > 2 && bf[0] >= minKC && bf[0] <= maxKC && bf[1] >= minKC && bf[1] <= maxKC)
                         {
                             if (bf[0] != 63 || bf[1] != 63)
                             {
@@ -680,8 +678,8 @@ namespace BRITETO.Printer
                     BitmapData bitmapData = img.LockBits(new Rectangle(0, 0, img.Width, img.Height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
                     int n = img.Height, m = img.Width;//获取 Bitmap 高和宽
                     int iWImgSrc = bitmapData.Stride;//获取 Bitmap 的每行字节数
-                    int iSrcLen = iWImgSrc * padedHeight;//源Bitmap的字节长度
-                    int iWImgTar = padedWidth * newHeight; // 目标图片长度
+                    int iSrcLen = iWImgSrc * imageHeight;//源Bitmap的字节长度
+                    int iWImgTar = paddedWidth * newHeight; // 目标图片长度
                     int iTarLen = m * n;//Bitmap 中总像素数
                     try
                     {
@@ -750,12 +748,12 @@ namespace BRITETO.Printer
 
                         int lvColor = 0, x1 = 0, x2 = 0, lvImgW, lvImgH;
                         //create print image Array
-                        //the number padedWidth * newHeight indicate image length 
+                        //the number paddedWidth * newHeight indicate image length 
                         subData = new byte[iWImgTar];
                         for (lvImgH = 0; lvImgH < n; lvImgH++)
                         {
                             startPoint = lvImgH * m;
-                            x1 = lvImgH * padedWidth;
+                            x1 = lvImgH * paddedWidth;
                             lvColor = 0;
                             lvImgW = 0;
                             while (lvImgW < m)
@@ -771,7 +769,7 @@ namespace BRITETO.Printer
                                 lvImgW = lvImgW + 1;
                                 // A byte is also flushed at the last pixel of a row, so a partial
                                 // byte is written with its unused low bits zero. This keeps each
-                                // row exactly padedWidth bytes long.
+                                // row exactly paddedWidth bytes long.
                                 if (x2 == 7 || lvImgW == m)
                                 {
                                     subData[x1++] = (byte)lvColor;
@@ -817,13 +815,13 @@ namespace BRITETO.Printer
                         {
                             int tmpComStatus = 0;
 
-                            if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl) && cmdOK != false)
+                            if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_WithoutControl) && isUpdata_COM_WithoutControl)
                             {
-                                currentPort.WriteTheDataWithoutControl(subData, startPoint, dataBufLength, ref  tmpComStatus);
+                                currentPort.WriteTheDataWithoutControl(subData, startPoint, dataBufLength, ref tmpComStatus);
                             }
                             else if (GlobalCmnVar.ContainsBritetoName(ModelName, GlobalConst.Updata_COM_KTP350))
                             {
-                                currentPort.WriteTheDataKTP350(subData, startPoint, dataBufLength, ref  tmpComStatus);
+                                currentPort.WriteTheDataKTP350(subData, startPoint, dataBufLength, ref tmpComStatus);
                             }
                             else
                             {
@@ -867,7 +865,7 @@ namespace BRITETO.Printer
                     {
                         // The wait between files is longer when each image is also printed: 2000
                         // ms against 200 ms. There is no wait after the last file.
-                        Thread.Sleep(isPrintImageAfterDownload == true ? 2000 : 200);
+                        Thread.Sleep(isPrintImageAfterDownload ? 2000 : 200);
                     }
 
                     if (bSuccess == false)
@@ -888,9 +886,9 @@ namespace BRITETO.Printer
                 {
                     GlobalConst.hased = true;
                     ev.EventType = DownloadNoticeEventType.Error;
-                    ev.ErrorMessage = ex is ExceptionData ? ((ExceptionData)ex).Message : ex.Message; 
+                    ev.ErrorMessage = ex.Message;
                     ev.ErrorMessage = (ev.ErrorMessage.Contains("BRITETO.Provide") ? ResourceMine.SendDataErr : ev.ErrorMessage);
-                    ev.OccuredException = ex;
+                    ev.OccurredException = ex;
                     FireDownloadEvent(ev);
                     return false;
                 }

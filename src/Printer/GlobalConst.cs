@@ -204,7 +204,7 @@ namespace BRITETO.Printer
         /// <summary>串口下載圖片時用 WriteTheDataKTP350 的機型</summary>
         public static string Updata_COM_KTP350 = ",KTP350,";
         /// <summary>打印圖片後切紙的機型</summary>
-        public static string HaveCuter = ",PAT-120,SM-L200,KTP350,";
+        public static string HaveCutter = ",PAT-120,SM-L200,KTP350,";
         /// <summary>圖片下載出錯過</summary>
         public static bool hased = false;
 

@@ -6,9 +6,9 @@ namespace BRITETO.ProvideBase
     public enum Command
     {
         /// <summary>ESC a n：對齊方式，n 在 [2]</summary>
-        ALGINMENT_ESC,
+        ALIGNMENT_ESC,
         /// <summary>ESC GS a n：對齊方式，n 在 [3]</summary>
-        ALGINMENT_STAR
+        ALIGNMENT_STAR
     }
 
     /// <summary>
@@ -20,7 +20,7 @@ namespace BRITETO.ProvideBase
         {
             switch (command)
             {
-                case Command.ALGINMENT_STAR:
+                case Command.ALIGNMENT_STAR:
                     return new byte[] { 0x1B, 0x1D, 0x61, 0x00 };
                 default:
                     return new byte[] { 0x1B, 0x61, 0x00 };

@@ -43,7 +43,7 @@ namespace BRITETO.ProvideBase
         public long CurrentDownloadSize;
         public bool PromptRestartPrinter;
         public string ErrorMessage;
-        public Exception OccuredException;
+        public Exception OccurredException;
 
         /// <summary>
         /// 狀態欄顯示的一行文字

@@ -31,7 +31,7 @@ namespace BRITETO.Printer.Settings
             }
             downloadFiles = new uscDownloadFiles();
             downloadFiles.Location = new Point(0, cmbMode.Bottom + 4);
-            downloadFiles.isDLFMode(cmbMode.SelectedIndex == 1);
+            downloadFiles.SetFDownloadMode(cmbMode.SelectedIndex == 1);
             downloadFiles.SetPrinter(printer);
             Controls.Add(downloadFiles);
             ClientSize = new Size(downloadFiles.Right, downloadFiles.Bottom);

@@ -57,11 +57,11 @@ namespace BRITETO.Printer.Settings
 		/// before it is used for checks or passed to the download.
 		/// </summary>
 		public int RemainingSpace = 100000000;
-		private bool isFDowmloadMode = false;
+		private bool isFDownloadMode = false;
 		public int WhichProtocol;
 
 		public int iSpace = 0;
-		public int iTotleSpace;
+		public int iTotalSpace;
 		/// <summary>
 		/// This is static, so every instance of the panel shares one selected alignment; the worker
 		/// thread reads it when the download starts.
@@ -124,10 +124,10 @@ namespace BRITETO.Printer.Settings
 		/// with the 94 printable ASCII characters 0x21 to 0x7E. The lists are cleared first so that
 		/// calling this again does not add duplicates.
 		/// </summary>
-		public void isDLFMode(bool isfdowanloadmode)
+		public void SetFDownloadMode(bool isFDownloadMode)
 		{
-			this.isFDowmloadMode = isfdowanloadmode;
-			if (this.isFDowmloadMode)
+			this.isFDownloadMode = isFDownloadMode;
+			if (this.isFDownloadMode)
 			{
 				this.btnDownloadG.Visible = false;// only F mode
 				this.gpbKey.Visible = false;
@@ -200,7 +200,7 @@ namespace BRITETO.Printer.Settings
 			if (modelList.Contains("," + printer.ModelName + ","))
 			{
 				SpaceForDownload = 100 * 1024;//100KB
-				iTotleSpace = 524288;
+				iTotalSpace = 524288;
 				YMax = 800;
 			}
 			if (GlobalConst.ImageSize35KB.Contains("," + printer.ModelName + ","))
@@ -248,10 +248,10 @@ namespace BRITETO.Printer.Settings
 						using (FileStream fs = new FileStream(tmpPath, FileMode.Open, FileAccess.Read))
 						{
 							fs.Read(head, 0, head.Length);
-							string type7 = tmpPath.Substring(tmpPath.LastIndexOf(".") + 1, tmpPath.Length - tmpPath.LastIndexOf(".") - 1).ToLower();
+							string extension = tmpPath.Substring(tmpPath.LastIndexOf(".") + 1, tmpPath.Length - tmpPath.LastIndexOf(".") - 1).ToLower();
 							bool flag = false;
 
-							switch (type7)
+							switch (extension)
 							{
 								case "bmp":
 									if (head[0] == 0x42 && head[1] == 0x4d)
@@ -270,7 +270,7 @@ namespace BRITETO.Printer.Settings
 							}
 							if (!flag)
 							{
-								MessageBox.Show(string.Format(PrinterConfigure.ResourceMine.InvalidImageFile, type7));
+								MessageBox.Show(string.Format(PrinterConfigure.ResourceMine.InvalidImageFile, extension));
 								// A rejected file aborts the rest of the selection. Files already
 								// added to the list stay there.
 								bm.Dispose();
@@ -410,7 +410,6 @@ namespace BRITETO.Printer.Settings
 			System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(GlobalConst.CurCulture);
 
 			CommandHelperBase commandHelperBase = new CommandHelperBase();
-			string culuter = System.Threading.Thread.CurrentThread.CurrentCulture.Name;
 			// Download notices are routed to ReceiveNotice, with lblStatus passed along with the
 			// handler.
 			printer.SetDownloadEvent(lblStatus, new DownloadNoticeEvent(this.ReceiveNotice));
@@ -447,14 +446,14 @@ namespace BRITETO.Printer.Settings
 			// Only ESC and STAR get an alignment command. For TSPL, newlinecommand stays null.
 			if (WhichProtocol == ESC_PROTOCOL)
 			{
-				newlinecommand = commandHelperBase.GetCommand(Command.ALGINMENT_ESC);
+				newlinecommand = commandHelperBase.GetCommand(Command.ALIGNMENT_ESC);
 				// The alignment digit overwrites byte 2 of the ESC command. For STAR it overwrites
 				// byte 3.
 				newlinecommand[2] = pitchAdjus;
 			}
 			else if (STAR_PROTOCOL == WhichProtocol)
 			{
-				newlinecommand = commandHelperBase.GetCommand(Command.ALGINMENT_STAR);
+				newlinecommand = commandHelperBase.GetCommand(Command.ALIGNMENT_STAR);
 				newlinecommand[3] = pitchAdjus;
 			}
 
@@ -473,27 +472,27 @@ namespace BRITETO.Printer.Settings
 				kcParams[1] = kc2Buf[0];
 			}
 
-			short mm = 0;
+			short printWidth = 0;
 			Command_Key keyEvent = new Command_Key(this.printer);
-			keyEvent.GetVal(1, Command_Key.PARA_print_width, ref mm);
+			keyEvent.GetVal(1, Command_Key.PARA_print_width, ref printWidth);
 			// When the key lookup returns 0, the width is asked from the printer directly. The 100
 			// ms pause gives the printer time to reply. Reply bytes 4 to 6 are parsed as ASCII
 			// decimal digits; with no or any other reply the width stays 0 and nothing is scaled.
-			if (mm == 0)
+			if (printWidth == 0)
 			{
 				byte[] orderData = { 0x1D, 0x28, 0x45, 0x02, 0x00, 0x06, 0x03 };
 				this.printer.WriteData(orderData, orderData.Length);
 				byte[] rCommand = new byte[8];
 				System.Threading.Thread.Sleep(100);
 				this.printer.ReadData(ref rCommand, 0, rCommand.Length);
-				short.TryParse(Encoding.ASCII.GetString(new byte[] { rCommand[4], rCommand[5], rCommand[6] }), out mm);
+				short.TryParse(Encoding.ASCII.GetString(new byte[] { rCommand[4], rCommand[5], rCommand[6] }), out printWidth);
 			}
 			#endregion
 
-			if (isFDowmloadMode)
-				ok = printer.DownloadImagesFMode(fileNames, false, chkPrintImageAfterDownload.Checked, newlinecommand, mm, ref RemainingSpace);
+			if (isFDownloadMode)
+				ok = printer.DownloadImagesFMode(fileNames, false, chkPrintImageAfterDownload.Checked, newlinecommand, printWidth, ref RemainingSpace);
 			else
-				ok = printer.DownloadImagesGMode(fileNames, false, chkPrintImageAfterDownload.Checked, newlinecommand, kcParams, mm, ref RemainingSpace);
+				ok = printer.DownloadImagesGMode(fileNames, false, chkPrintImageAfterDownload.Checked, newlinecommand, kcParams, printWidth, ref RemainingSpace);
 
 			// Completion is marshalled through lblStatus.Invoke because this method runs on the
 			// worker thread, not the UI thread.
@@ -549,10 +548,10 @@ namespace BRITETO.Printer.Settings
 			btnSelectFile.Enabled = true;
 			btnDelete.Enabled = true;
 			btnCancel.Visible = false;
-			btnDownloadF.Visible = this.isFDowmloadMode;
+			btnDownloadF.Visible = this.isFDownloadMode;
 			pbDownload.Visible = false;
 			lblStatus.Visible = false;
-			btnDownloadG.Visible = !this.isFDowmloadMode;
+			btnDownloadG.Visible = !this.isFDownloadMode;
 		}
 
 		/// <summary>
@@ -571,7 +570,7 @@ namespace BRITETO.Printer.Settings
 				// less than the maximum.
 				if (ok)
 				{
-					((ProgressBar)pbDownload).Value = pbDownload.Maximum;
+					pbDownload.Value = pbDownload.Maximum;
 				}
 				if (ok)
 				{
@@ -589,9 +588,9 @@ namespace BRITETO.Printer.Settings
 			lstFileNames.Enabled = true;
 			btnSelectFile.Enabled = true;
 			btnDelete.Enabled = true;
-			btnDownloadF.Enabled = this.isFDowmloadMode;
-			btnDownloadF.Visible = this.isFDowmloadMode;
-			btnDownloadG.Visible = !this.isFDowmloadMode;
+			btnDownloadF.Enabled = this.isFDownloadMode;
+			btnDownloadF.Visible = this.isFDownloadMode;
+			btnDownloadG.Visible = !this.isFDownloadMode;
 			btnCancel.Visible = false;
 		}
 
@@ -697,12 +696,12 @@ namespace BRITETO.Printer.Settings
 
 				Bitmap newBitmap = new Bitmap((int)newWidth, (int)newHeight);
 
-				Graphics g = Graphics.FromImage((Image)newBitmap);
+				Graphics g = Graphics.FromImage(newBitmap);
 				g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;
 				g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 				g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
 				g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-				g.DrawImage((Image)pb, new Rectangle(0, 0,
+				g.DrawImage(pb, new Rectangle(0, 0,
 					(int)newWidth, (int)newHeight),
 					new Rectangle(0, 0,
 					pb.Width, pb.Height),
@@ -749,11 +748,11 @@ namespace BRITETO.Printer.Settings
 				return;
 			}
 			// The button that was clicked sets the mode, which overrides the mode chosen by
-			// isDLFMode.
+			// SetFDownloadMode.
 			if (sender == btnDownloadG)
-				isFDowmloadMode = false;
+				isFDownloadMode = false;
 			if (sender == btnDownloadF)
-				isFDowmloadMode = true;
+				isFDownloadMode = true;
 
 			btnDownloadG.Visible = false;
 			lstFileNames.Enabled = false;
@@ -766,8 +765,8 @@ namespace BRITETO.Printer.Settings
 
 			// Key codes are read here on the UI thread because the worker thread must not read the
 			// controls.
-			this.kc1 = this.cbxKC1.Text.ToString();
-			this.kc2 = this.cbxKC2.Text.ToString();
+			this.kc1 = this.cbxKC1.Text;
+			this.kc2 = this.cbxKC2.Text;
 
 			// The worker copies the UI culture and runs as a background thread, so it will not
 			// keep the process alive when the form closes.

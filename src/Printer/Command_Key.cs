@@ -170,14 +170,14 @@ namespace BRITETO.Printer
         /// <summary>寫參數並讀打印機的應答</summary>
         public bool SetValResult(byte zone, ushort key, byte value)
         {
-            int state = -1;
+            int state = GlobalConstVar.CSKRState_Fail;
             SetVal(zone, key, value);
             return DevReadSetKeyRes(key, false, ref state);
         }
 
         public bool SetValResult(byte zone, ushort key, short value)
         {
-            int state = -1;
+            int state = GlobalConstVar.CSKRState_Fail;
             SetVal(zone, key, value);
             return DevReadSetKeyRes(key, false, ref state);
         }

@@ -142,7 +142,7 @@ namespace BRITETO.Printer
         /// <summary>讀寫 B 式蜂鳴器參數</summary>
         public static string FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY = ",POS80K,";
         /// <summary>蜂鳴器 C 式：內置蜂鳴器組</summary>
-        public static string FTN_BuzzerC_InBuzzerAllPara_OfTemp1__SupportStyl__01_IsY = ",TP80K,";
+        public static string FTN_BuzzerC_InBuzzerAllPara_OfTemp1__SupportStyle__01_IsY = ",TP80K,";
         /// <summary>蜂鳴器 C 式：外置蜂鳴器組</summary>
         public static string FTN_BuzzerC_OutBuzzerAllPara_OfTemp1__SupportStyle__01_IsY = ",TP80K,";
         /// <summary>讀寫 C 式內置蜂鳴器參數</summary>

@@ -474,7 +474,7 @@ namespace BRITETO.Printer.Settings
             tmpA.LtCtl_Add(BuzzerC_grpBuzzerInBuzzerState);
             // The C-style in-buzzer entry is set both ways explicitly. The result matches the
             // opt-in pattern of the other IsY checks.
-            if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerC_InBuzzerAllPara_OfTemp1__SupportStyl__01_IsY))
+            if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerC_InBuzzerAllPara_OfTemp1__SupportStyle__01_IsY))
             {
                 tmpA.VisibleIsY = true;
             }

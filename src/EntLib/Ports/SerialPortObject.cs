@@ -853,28 +853,28 @@ namespace BRITETO.EntLib.Ports
         /// <returns></returns>
         public static string[] GetPortNames()
         {
-            string[] vs1 = SerialPort.GetPortNames();
-            if (vs1 != null && vs1.Length > 0)
+            string[] portNames = SerialPort.GetPortNames();
+            if (portNames != null && portNames.Length > 0)
             {
-                string asciiStringStr = "";
-                string tmpStr = "";
+                string portName = "";
+                string comName = "";
                 int charAsciiCode = 0;//存储转换后的ASCII码值
                                                //USB-SERIAL CH340 (COM6)
-                for (int vi2 = 0; vi2 < vs1.Length; vi2++)
+                for (int portIndex = 0; portIndex < portNames.Length; portIndex++)
                 {
-                    asciiStringStr = vs1[vi2];
-                    tmpStr = "COM";
-                    for (int vi = 3; vi < asciiStringStr.Length; vi++)
+                    portName = portNames[portIndex];
+                    comName = "COM";
+                    for (int charIndex = 3; charIndex < portName.Length; charIndex++)
                     {
-                        charAsciiCode = System.Text.Encoding.ASCII.GetBytes(asciiStringStr.Substring(vi, 1))[0];
+                        charAsciiCode = System.Text.Encoding.ASCII.GetBytes(portName.Substring(charIndex, 1))[0];
                         if (charAsciiCode >= 0x30 && charAsciiCode <= 0x39)
-                            tmpStr = tmpStr + asciiStringStr.Substring(vi, 1);
+                            comName = comName + portName.Substring(charIndex, 1);
                     }
-                    vs1[vi2] = tmpStr;
+                    portNames[portIndex] = comName;
                 }
             }
 
-            return vs1;
+            return portNames;
         }
 
         /// <summary>
@@ -901,8 +901,7 @@ namespace BRITETO.EntLib.Ports
             //判定驱动程序是否安装
             if (count == 0)//没有安装导致关键信息没有得到正确值，退出此方法。
             {
-                string[] ports = (string[])deviceList.ToArray(typeof(string));
-                return ports;
+                return (string[])deviceList.ToArray(typeof(string));
             }
             if (!result)
             {
@@ -910,8 +909,7 @@ namespace BRITETO.EntLib.Ports
                 result = SetupDiClassGuidsFromNameA(ClassName, ref guidDevs[0], count, ref count);
                 if (!result || count == 0)//没有安装导致关键信息没有得到正确值，退出此方法。
                 {
-                    string[] ports = (string[])deviceList.ToArray(typeof(string));
-                    return ports;
+                    return (string[])deviceList.ToArray(typeof(string));
                 }
             }
             // The device index runs on across classes and is never reset for each class.
@@ -922,8 +920,7 @@ namespace BRITETO.EntLib.Ports
                 infoSet = SetupDiGetClassDevsA(ref guidDevs[i], 0, IntPtr.Zero, DIGCF_PRESENT);
                 if (infoSet == new IntPtr(-1))
                 {
-                    string[] ports = (string[])deviceList.ToArray(typeof(string));
-                    return ports;
+                    return (string[])deviceList.ToArray(typeof(string));
                 }
                 bool moreItems = true;
                 while (moreItems)
@@ -956,8 +953,7 @@ namespace BRITETO.EntLib.Ports
                         if (!result)
                         {
                             SetupDiDestroyDeviceInfoList(infoSet);
-                            string[] ports = (string[])deviceList.ToArray(typeof(string));
-                            return ports;
+                            return (string[])deviceList.ToArray(typeof(string));
                         }
                     }
                     string str = descBuffer.ToString();
@@ -976,8 +972,7 @@ namespace BRITETO.EntLib.Ports
             }
 
             // convert the array list to a string array and return it
-            string[] vs1 = (string[])deviceList.ToArray(typeof(string));
-            return vs1;
+            return (string[])deviceList.ToArray(typeof(string));
         }
 
         /// <summary>
@@ -995,7 +990,7 @@ namespace BRITETO.EntLib.Ports
         }
 
         /// <summary>
-        /// Load serail port name on this host.
+        /// Load serial port names on this host.
         /// </summary>
         /// <param name="obj"></param>
         public static void SetPortNameValues(ComboBox obj)

@@ -22,7 +22,7 @@ namespace BRITETO.Printer
             SLang_Pos_00020005_11 = "Maintenance Counter";
             SLang_Pos_00020006_11 = "Length Of Print";
             SLang_Pos_00020007_11 = "Length Of Print:";
-            // Four volume levels. Lines 26 and 27 use different wording and case, so they are
+            // Four volume levels. "Standard" and "standard" differ in case and are kept as
             // separate fields rather than duplicates.
             SLang_Pos_00020008_11 = "Very Low";
             SLang_Pos_00020009_11 = "Low";
@@ -93,8 +93,8 @@ namespace BRITETO.Printer
             SLang_Pos_00010031_12 = "Bluetooth name";
             SLang_Pos_00010032_11 = "Bluetooth passcode：";
             SLang_Pos_00010032_12 = "Bluetooth passcode";
-            // The {0} placeholder takes a digit count, so 4 gives "(4 Digits)". Line 196 carries a
-            // fixed four-digit text instead.
+            // The {0} placeholder takes a digit count, so 4 gives "(4 Digits)". SLang_All_00230201_07
+            // carries a fixed four-digit text instead.
             SLang_Pos_00010033_11 = "({0} Digits)";
             SLang_Pos_00010034_11 = "Simple pairing";
             SLang_Pos_00010035_11 = "View note information";
@@ -123,11 +123,11 @@ namespace BRITETO.Printer
             SLang_Pos_00010053_11 = "打印机名称";
             SLang_Pos_00010054_11 = "机型";
             SLang_Pos_00010055_11 = "MAC地址";
-            // Lines 108, 111, 112 and 113 each wrap the {0} field name in square brackets, so a
+            // This and the three messages after the Wifi-mode rules wrap {0} in square brackets, so a
             // name such as "IP" reads "[IP]" inside the message.
             SLang_Pos_00010056_11 = "读取[{0}]失败！";
-            // This and the next line are mirror rules for the two Wifi modes named on lines 96 and
-            // 97. Keep the mode names in the brackets identical to those labels.
+            // This and the next line are mirror rules for the two Wifi modes, SLang_Pos_00010045_11
+            // and SLang_Pos_00010046_11. Keep the mode names in the brackets identical to those texts.
             SLang_Pos_00010057_11 = "[Wifi模式]为[AP]时，[STA]等参数无法设置";
             SLang_Pos_00010058_11 = "[Wifi模式]为[STA]时，[AP]等参数无法设置";
             SLang_Pos_00010061_11 = "请选择或输入[{0}]！";
@@ -181,7 +181,7 @@ namespace BRITETO.Printer
             SLang_All_00221215_11 = "Continuous paper,Label paper(recycled paper roll),Label paper(non recycled paper roll)";
             SLang_All_00221215_12 = "Page mode,Standard mode(row mode)";
             // The four print directions, separated by commas. Keep the count and order matching
-            // the option string on line 154 and the setting this text describes.
+            // the setting this text describes.
             SLang_All_00221215_13 = "Left to right,Bottom to top,Right to left,Top to bottom";
             SLang_All_00221215_14 = "Reel motor rewinds,Reel motor advances,Rewinds, Advances";
             SLang_All_00221215_15 = "Set Print Area in Page Mode";
@@ -198,7 +198,7 @@ namespace BRITETO.Printer
             SLang_All_00221226_01 = "Enable Buzzer";
             SLang_All_00221226_02 = "Buzzer Volume";
             SLang_All_00221226_03 = "Built-in Buzzer";
-            // Lines 171–173 and 175–176 reuse the same wording under different field numbers, so
+            // _08 and _09 reuse the wording of _04 and _05 under different field numbers, so
             // each screen that reads them stays independent.
             SLang_All_00221226_04 = "Beeping after Cutting";
             SLang_All_00221226_05 = "Beeping Times";
@@ -226,7 +226,7 @@ namespace BRITETO.Printer
             SLang_All_00230201_05 = "Bluetooth Password：";
             SLang_All_00230201_06 = "Require Password";
             // Uses full-width parentheses and a fixed digit count, unlike the formatted version on
-            // line 82.
+            // SLang_Pos_00010033_11.
             SLang_All_00230201_07 = "（4 Digits）";
             SLang_All_00230201_08 = "Bluetooth Parameter Restoration";
             SLang_All_00230201_09 = "Get the Bluetooth Program Version Number";
@@ -382,7 +382,7 @@ namespace BRITETO.Printer
             SLang_All_00240900_03 = "Firmware";
             SLang_All_00240900_04 = "Speed of progress";
             SLang_All_00240900_05 = "Download";
-            // Names the three download kinds on lines 344–346 in one comma-separated title.
+            // Names the three download kinds of _01 to _03 in one comma-separated title.
             SLang_All_00240900_06 = "Firmware,Fonts,Web files download";
             SLang_All_00240900_07 = "Download successful";
             SLang_All_00240900_08 = "Download failed";
@@ -408,7 +408,7 @@ namespace BRITETO.Printer
             SLang_All_00241109_03 = "Enter the correct ";
             SLang_All_00241109_04 = "Select the printer whose IP you want to modify";
 
-            // Lines 372–390 are connection, cash-box and live status texts. Each is its own field,
+            // These are connection, cash-box and live status texts. Each is its own field,
             // so one status can be reworded without affecting the others.
             SLang_All_00241209_00 = "The printer is not connected or the tool does not support this model";
             SLang_All_00241209_01 = "Please connect the printer via USB";
@@ -432,7 +432,7 @@ namespace BRITETO.Printer
 
             SLang_All_00250219_00 = "Continuous paper";
             SLang_All_00250219_01 = "Label paper";
-            // Lines 394–398 name black-label positions. Keep the wording distinct so the choices
+            // _02 to _06 name black-label positions. Keep the wording distinct so the choices
             // can still be told apart in a list.
             SLang_All_00250219_02 = "3-inch black label on the right rear";
             SLang_All_00250219_03 = "3-inch black label on the left rear";
@@ -502,7 +502,7 @@ namespace BRITETO.Printer
             SLang_Pos_00030001_11 = "m";
             SLang_Pos_00030002_11 = "Leer";
             SLang_Pos_00010007_11 = "Se puede configurar";
-            // Keeps the same two level scales as lines 55 and 56: 0 to 3 on this line and 1 to 4
+            // Keeps the same two level scales as the English texts: 0 to 3 on this line and 1 to 4
             // on the next.
             SLang_Pos_00010008_11 = "0: muy bajo, 1: bajo, 2: estándar, 3: alto";
             SLang_Pos_00010009_11 = "1: muy bajo, 2: bajo, 3: estándar, 4: alto";
@@ -510,7 +510,7 @@ namespace BRITETO.Printer
             SLang_Pos_00010011_11 = "Zumbador incorporado";
             SLang_Pos_00010012_11 = "Puerto de caja 1 zumbador externo";
             SLang_Pos_00010013_11 = "Puerto de caja 2 zumbador externo";
-            // Same placeholder as line 61. Formatting 200 gives "200Milisegundos", with no space.
+            // Same placeholder as the English text. Formatting 200 gives "200Milisegundos", with no space.
             SLang_Pos_00010014_11 = "{0}Milisegundos";
             SLang_Pos_00010016_11 = "Número de puntos impresos";
             SLang_Pos_00010017_11 = "Tiempo de calentamiento del cabezal";
@@ -543,8 +543,8 @@ namespace BRITETO.Printer
             SLang_Pos_00010038_12 = "Wifi开关";
             SLang_Pos_00010039_11 = "开";
             SLang_Pos_00010040_11 = "关";
-            // Here the open and close labels use the same wording as the switch texts on lines
-            // 490–491, not the English used on lines 92–93.
+            // Here the open and close labels use the same wording as the Wifi switch messages below,
+            // not the English "Open" and "Close".
             SLang_Pos_00010041_11 = "开启";
             SLang_Pos_00010042_11 = "关闭";
             SLang_Pos_00010043_11 = "[Wifi开关]开启时，Wifi模式等参数可以设置";
@@ -553,7 +553,7 @@ namespace BRITETO.Printer
             SLang_Pos_00010046_11 = "STA";
             SLang_Pos_00010047_11 = "Wifi名称：";
             SLang_Pos_00010047_12 = "Wifi名称";
-            // The read and set button texts differ from the English routine's lines 100–101.
+            // The read and set button texts differ from the English routine's "Read" and "Set".
             // Whichever routine ran last decides what the buttons show.
             SLang_Pos_00010048_11 = "读取";
             SLang_Pos_00010049_11 = "设置";

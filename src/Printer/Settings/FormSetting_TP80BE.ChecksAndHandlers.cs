@@ -681,9 +681,9 @@ namespace BRITETO.Printer.Settings
                         printer.OpenPort();
                     }
 
-                    // When kdw8l is 0, models in FactoryUnlock_N31BT are unlocked before the
+                    // When paramZone is 0, models in FactoryUnlock_N31BT are unlocked before the
                     // threshold is written.
-                    if (kdw8l == 0)
+                    if (paramZone == 0)
                     {
                         if (GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ","))
                         {

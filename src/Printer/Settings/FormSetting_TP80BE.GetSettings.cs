@@ -39,7 +39,7 @@ namespace BRITETO.Printer.Settings
             string sRes_BuzzerType = "";
             string sPni_PaperMode = "";
             string sCap_PaperMode = "";
-            // Paper mode is read from this module number, not from kdw8l as every other key is.
+            // Paper mode is read from this module number, not from paramZone as every other key is.
             byte ModuleNumber_dalnerix = (byte)Action_GetArea();
             // Records whether the port was already open, so the finally block closes only a port
             // this method opened itself.
@@ -66,7 +66,7 @@ namespace BRITETO.Printer.Settings
                 // whole entries only, so ",TP80," does not match inside ",TP80K,".
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_arabic_print_mode, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_arabic_print_mode, ref valbyte);
                     comboBox2.SelectedIndex = (int)valbyte;
                 }
 
@@ -76,27 +76,27 @@ namespace BRITETO.Printer.Settings
                 // branch.
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_arabic_print_mode, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_arabic_print_mode, ref valbyte);
                     comboBox2.SelectedIndex = (int)valbyte;
                 }
 
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_vietnamese, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_vietnamese, ref valbyte);
                     comboBox11.SelectedIndex = (int)valbyte;
                 }
 
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_vietnamese, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_vietnamese, ref valbyte);
                     comboBox11.SelectedIndex = (int)valbyte;
                 }
 
-                kicd.GetVal(kdw8l, Command_Key.PARA_print_density, ref valbyte);
+                commandKey.GetVal(paramZone, Command_Key.PARA_print_density, ref valbyte);
                 comboBox1.Text = valbyte.ToString();
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_print_density, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_print_density, ref valbyte);
                     comboBox1.Text = valbyte.ToString();
                 }
 
@@ -104,10 +104,10 @@ namespace BRITETO.Printer.Settings
                 {
                     // A value of 1 means the mode is on. Only then is the encoding read, and
                     // comboBox3 index 0 stands for on.
-                    kicd.GetVal(kdw8l, Command_Key.PARA_chinese_mode, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_chinese_mode, ref valbyte);
                     if (valbyte == 1)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_select_encode, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_select_encode, ref valbyte);
                         comboBox3.SelectedIndex = 0;
                         // The encoding combo is offset by one, so device value 0 selects item 1.
                         comboBox12.SelectedIndex = valbyte + 1;
@@ -119,10 +119,10 @@ namespace BRITETO.Printer.Settings
                 }
                
                 // The width is a short, so it goes into valshort rather than valbyte.
-                kicd.GetVal(kdw8l, Command_Key.PARA_print_width, ref valshort);
+                commandKey.GetVal(paramZone, Command_Key.PARA_print_width, ref valshort);
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valshort == 0)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_print_width, ref valshort);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_print_width, ref valshort);
                 }
                 int iii = 0;
                 #region
@@ -145,10 +145,10 @@ namespace BRITETO.Printer.Settings
                 if (M_ToGet_PaperMode)
                 {
                     #region
-                    kicd.GetVal(ModuleNumber_dalnerix, Command_Key.PARA_paper_mode, ref valbyte);
+                    commandKey.GetVal(ModuleNumber_dalnerix, Command_Key.PARA_paper_mode, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(ModuleNumber_dalnerix, Command_Key.PARA_paper_mode, ref valbyte);
+                        commandKey.GetVal(ModuleNumber_dalnerix, Command_Key.PARA_paper_mode, ref valbyte);
                     }
 
                     sPni_PaperMode = valbyte.ToString();//读状态
@@ -174,10 +174,10 @@ namespace BRITETO.Printer.Settings
                     //波特率
                     try
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_uart_baudrate, ref val);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_uart_baudrate, ref val);
                         if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && val == 0)
                         {
-                            kicd.GetVal(kdw8l, Command_Key.PARA_uart_baudrate, ref val);
+                            commandKey.GetVal(paramZone, Command_Key.PARA_uart_baudrate, ref val);
                         }
                         cmbBaudRate.Text = val.ToString();
                     }
@@ -203,10 +203,10 @@ namespace BRITETO.Printer.Settings
                 }
                 if (M_ToGet_ComDataBit && !printer.ModelName.Contains("VLINE-3SX-W"))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_databits, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_uart_databits, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_uart_databits, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_uart_databits, ref valbyte);
                     }
                     cmbDataLength.Text = valbyte.ToString();
 
@@ -215,10 +215,10 @@ namespace BRITETO.Printer.Settings
                 if (M_ToGet_ComStopBit && !printer.ModelName.Contains("VLINE-3SX-W"))
                 {
                     //停止位
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_stopbits, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_uart_stopbits, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_uart_stopbits, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_uart_stopbits, ref valbyte);
                     }
                     // A value beyond the combo's items throws ArgumentOutOfRangeException, and the
                     // first item is shown instead.
@@ -235,20 +235,20 @@ namespace BRITETO.Printer.Settings
 
                 if (M_ToGet_ComParityCheck && !printer.ModelName.Contains("VLINE-3SX-W"))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_parity, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_uart_parity, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_uart_parity, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_uart_parity, ref valbyte);
                     }
                     cmbParitySelecttion.SelectedIndex = (int)valbyte;
                 }
 
                 if (M_ToGet_ComFlowControl && !printer.ModelName.Contains("VLINE-3SX-W"))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_flow_mode, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_uart_flow_mode, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_uart_flow_mode, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_uart_flow_mode, ref valbyte);
                     }
                     // Maps the raw flow mode to a combo index through the Handshaking tables. iVal
                     // is 1 only when the value was found; otherwise the selection is left
@@ -286,7 +286,7 @@ namespace BRITETO.Printer.Settings
                 // Models in CodePageKey_322 always read the second code page key.
                 if (GlobalConst.CodePageKey_322.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_character_code_page_2, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_character_code_page_2, ref valbyte);
                 }
                 else
                 {
@@ -294,15 +294,15 @@ namespace BRITETO.Printer.Settings
                     // they hide four cutter radio buttons.
                     if(!isInitCutter && printer.ModelName.Contains("TP80K"))
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_character_code_page_2, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_character_code_page_2, ref valbyte);
                         radioButton8.Visible = radioButton10.Visible = radioButton12.Visible = radioButton14.Visible = false;
                     }
                     else
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_character_code_page, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_character_code_page, ref valbyte);
                         if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                         {
-                            kicd.GetVal(kdw8l, Command_Key.PARA_character_code_page, ref valbyte);
+                            commandKey.GetVal(paramZone, Command_Key.PARA_character_code_page, ref valbyte);
                         }
                     }
                 }
@@ -321,10 +321,10 @@ namespace BRITETO.Printer.Settings
 
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_international_character, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_international_character, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_international_character, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_international_character, ref valbyte);
                     }
 
                     // A value outside the item range clears the selection (-1) instead of
@@ -332,10 +332,10 @@ namespace BRITETO.Printer.Settings
                     cmbInternatCharSet.SelectedIndex = (valbyte < 0 || valbyte >= cmbInternatCharSet.Items.Count) ? -1 : valbyte;
                 }
                 
-                kicd.GetVal(kdw8l, Command_Key.PARA_cut_enable, ref valbyte);
+                commandKey.GetVal(paramZone, Command_Key.PARA_cut_enable, ref valbyte);
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_cut_enable, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_cut_enable, ref valbyte);
                 }
                 // The cover and power-on cutter options are read only when the cutter is enabled
                 // (1). Models in NotNeedCutter_CoverIn skip them.
@@ -351,7 +351,7 @@ namespace BRITETO.Printer.Settings
                             // above, once per read), because isInitCutter is set whether the read
                             // succeeds, fails or throws. A positive return from GetVal switches
                             // the form to the new cutter mode.
-                            int flag = kicd.GetVal(kdw8l, Command_Key.PARA_act_after_cover_in, ref valbyte);
+                            int flag = commandKey.GetVal(paramZone, Command_Key.PARA_act_after_cover_in, ref valbyte);
                             isInitCutter = true;
                             if(flag > 0)
                             {
@@ -404,7 +404,7 @@ namespace BRITETO.Printer.Settings
                     }
                     if (isNewCutterMode)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_power_on_action, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_power_on_action, ref valbyte);
 
                         // Maps each power-on action code to its radio button. Codes 3, 9, 10 and
                         // any unlisted code have no button, so the previous selection stays.
@@ -442,7 +442,7 @@ namespace BRITETO.Printer.Settings
 
                         if (!GlobalConst.NotNeedCutter_CoverIn.Contains("," + printer.ModelName + ","))
                         { 
-                            kicd.GetVal(kdw8l, Command_Key.PARA_act_after_cover_in, ref valbyte);
+                            commandKey.GetVal(paramZone, Command_Key.PARA_act_after_cover_in, ref valbyte);
 
                             // Same code-to-button mapping for the action after the cover closes.
                             // Unlisted codes leave the previous selection.
@@ -483,7 +483,7 @@ namespace BRITETO.Printer.Settings
                     {
                         // In the older cutter mode there are two flags, each with two buttons: 1
                         // checks the "cut" option, and any other value checks the opposite one.
-                        kicd.GetVal(kdw8l, Command_Key.PARA_cover_cut, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_cover_cut, ref valbyte);
                         if (valbyte == 1)
                         {
                             radioButton1.Checked = true;
@@ -493,7 +493,7 @@ namespace BRITETO.Printer.Settings
                             radioButton2.Checked = true;
                         }
 
-                        kicd.GetVal(kdw8l, Command_Key.PARA_poweron_cut, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_poweron_cut, ref valbyte);
                         if (valbyte == 1)
                         {
                             radioButton4.Checked = true;
@@ -510,7 +510,7 @@ namespace BRITETO.Printer.Settings
                 // and 1 leave both buttons as they were.
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.CutterButtonSetting))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_cut_mode, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_cut_mode, ref valbyte);
                     switch (valbyte)
                     {
                         case 0:
@@ -525,10 +525,10 @@ namespace BRITETO.Printer.Settings
 
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_auto_line_feed, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_auto_line_feed, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_auto_line_feed, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_auto_line_feed, ref valbyte);
                     }
                     // The value is used directly as the combo index, so a value past the item
                     // count throws and the outer catch ends the read.
@@ -540,10 +540,10 @@ namespace BRITETO.Printer.Settings
                     // The four-byte reply holds, in order: the enable flag, the beep count, the
                     // beeping time and the pause time. A flag of -1 marks a failed read, and for
                     // models in isReread that triggers one more read.
-                    int flag = kicd.GetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, ref daT03, (byte)daT03.Length);
+                    int flag = commandKey.GetVal(paramZone, Command_Key.PARA_cut_buzzer_enable, ref daT03, (byte)daT03.Length);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && flag == -1)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, ref daT03, (byte)daT03.Length);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_cut_buzzer_enable, ref daT03, (byte)daT03.Length);
                     }
                     chkBuzzerInBuzzerState.Checked = (daT03[0] == 1) ? true : false;
                     txtBuzzerInBuzzerBeepTimes.Text = daT03[1].ToString();
@@ -553,7 +553,7 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, ref daT04, (byte)daT04.Length);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_cut_buzzer_enable, ref daT04, (byte)daT04.Length);
                     BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = (daT04[0] == 1) ? true : false;
                     sRes = daT04[1].ToString();
                     sRes_BuzzerType = GlobalCmnDalnerixVar.DictValue2Caption(sRes, M_DictBuzzerType, ref iDicRes);
@@ -568,7 +568,7 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, ref daT05, (byte)daT05.Length);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_cut_buzzer_enable, ref daT05, (byte)daT05.Length);
 
                     BuzzerC_txtBuzzerInBuzzerBeepTimes.Text = daT05[1].ToString();
                     BuzzerC_txtBuzzerInBuzzerBeepingTime.Text = daT05[2].ToString();
@@ -585,10 +585,10 @@ namespace BRITETO.Printer.Settings
                     // Pauses 50 ms before this query, giving the printer time after the previous
                     // one.
                     System.Threading.Thread.Sleep(50);
-                    int flag = kicd.GetVal(kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, ref daT06, (byte)daT06.Length);
+                    int flag = commandKey.GetVal(paramZone, Command_Key.PARA_BuzzerOutBuzzerState, ref daT06, (byte)daT06.Length);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && flag == -1)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, ref daT06, (byte)daT06.Length);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_BuzzerOutBuzzerState, ref daT06, (byte)daT06.Length);
                     }
                     chkBuzzerOutBuzzerState.Checked = (daT06[0] == 1) ? true : false;
                     txtBuzzerOutBuzzerBeepTimes.Text = daT06[1].ToString();
@@ -596,24 +596,24 @@ namespace BRITETO.Printer.Settings
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerC_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, ref daT02, (byte)daT02.Length);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_BuzzerOutBuzzerState, ref daT02, (byte)daT02.Length);
 
                     // Low byte first, as above. For example, bytes 0xE8 and 0x03 give 1000.
                     BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text = (daT02[2] + daT02[3] * 256).ToString();
                 }
 
-                kicd.GetVal(kdw8l, Command_Key.PARA_dpi, ref valbyte);
+                commandKey.GetVal(paramZone, Command_Key.PARA_dpi, ref valbyte);
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_dpi, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_dpi, ref valbyte);
                 }
                 comboBox9.SelectedIndex = valbyte;
                 try
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_usb_interface_select, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_usb_interface_select, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_usb_interface_select, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_usb_interface_select, ref valbyte);
                     }
                     if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.VirtualPort_TP80K))
                     {
@@ -638,20 +638,20 @@ namespace BRITETO.Printer.Settings
                     // This plain block only groups the buzzer switch read; it adds no condition.
                     if (!GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_buzzer_enable, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_buzzer_enable, ref valbyte);
                         if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                         {
-                            kicd.GetVal(kdw8l, Command_Key.PARA_buzzer_enable, ref valbyte);
+                            commandKey.GetVal(paramZone, Command_Key.PARA_buzzer_enable, ref valbyte);
                         }
                         chkBuzzerState.Checked = valbyte == 1;
                     }
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN) && !GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.BuzzerVolumeIsN))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_buzzer_volum, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_buzzer_volum, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_buzzer_volum, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_buzzer_volum, ref valbyte);
                     }
 
                     // Volume levels are numbered from 1, so level 1 selects item 0. A value of 0
@@ -660,10 +660,10 @@ namespace BRITETO.Printer.Settings
                 }
                 if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.Param_HaveSetEps))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_epson_opos_flag, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_epson_opos_flag, ref valbyte);
                     if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_epson_opos_flag, ref valbyte);
+                        commandKey.GetVal(paramZone, Command_Key.PARA_epson_opos_flag, ref valbyte);
                     }
                     cbxSetEps.SelectedIndex = (int)valbyte;
                 }
@@ -703,8 +703,8 @@ namespace BRITETO.Printer.Settings
 
                     nCnt = 256;
                     byte[] batBuf = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE5, 0x00, 0x04 };
-                    // Byte 15 is set to the module number kdw8l before sending.
-                    batBuf[15] = kdw8l;
+                    // Byte 15 is set to paramZone before sending.
+                    batBuf[15] = paramZone;
                     printer.WriteData(batBuf, batBuf.Length);
                     Thread.Sleep(30);
                     // Up to four attempts with a 1024-byte buffer each. The first four bytes are
@@ -743,8 +743,8 @@ namespace BRITETO.Printer.Settings
 
                     //读取AD上下限
                     byte[] sendBuf = { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE2, 0x00, 0x04 };
-                    // Byte 15 carries the module number kdw8l, as in the AD_POS80K query above.
-                    sendBuf[15] = kdw8l;
+                    // Byte 15 carries paramZone, as in the AD_POS80K query above.
+                    sendBuf[15] = paramZone;
                     printer.WriteData(sendBuf, sendBuf.Length);
                     Thread.Sleep(30);
                     byte[] retBuf = new byte[4];
@@ -787,7 +787,7 @@ namespace BRITETO.Printer.Settings
                 //AD阈值
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_AdThreshold, ref val);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_AdThreshold, ref val);
                     txtAdThreshold.Text = val.ToString();
                 }
 
@@ -829,45 +829,45 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalConst.NetMode_TP80NPS.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_NetSwitch, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_NetSwitch, ref valbyte);
                     comboBox5.SelectedIndex = (int)valbyte;
                 }
 
                 if (GlobalConst.WiFi_Flashing_Light.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_WiFi_Flashing_Light, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_WiFi_Flashing_Light, ref valbyte);
                     comboBox13.SelectedIndex = (int)valbyte;
                 }
 
                 if (GlobalConst.feedButtonFunc.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_ActionAfterPaperFeed, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_ActionAfterPaperFeed, ref valbyte);
                     comboBox14.SelectedIndex = (int)valbyte;
                 }
 
                 if (GlobalConst.QrcodeSizeSetting.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_QRCode_Size, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_QRCode_Size, ref valbyte);
                     comboBox15.SelectedIndex = (int)valbyte;
                 }
 
                 if (GlobalConst.DetectionTP900i.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_take_paper_detect_enable, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_take_paper_detect_enable, ref valbyte);
                     comboBox16.SelectedIndex = (int)valbyte;
-                    kicd.GetVal(kdw8l, Command_Key.PARA_Paper_Retrieval_Detection, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_Paper_Retrieval_Detection, ref valbyte);
                     comboBox17.SelectedIndex = (int)valbyte;
                 }
 
                 if (GlobalConst.VirtualBuzzerTP900i.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_buzzer_enable, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_buzzer_enable, ref valbyte);
                     comboBox18.SelectedIndex = (int)valbyte;
                 }
 
                 if (GlobalConst.Characterlibrary.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_Character_Library, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_Character_Library, ref valbyte);
                     comboBox19.SelectedIndex = (int)valbyte;
                 }
                 #region
@@ -875,7 +875,7 @@ namespace BRITETO.Printer.Settings
                 {
                     // For TL31 models the protocol comes from the paper mode key: 0 shows ESC and
                     // 2 shows TSPL. Other values leave the text unchanged.
-                    kicd.GetVal(kdw8l, Command_Key.PARA_paper_mode, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_paper_mode, ref valbyte);
                     switch (valbyte)
                     {
                         case 0:
@@ -891,7 +891,7 @@ namespace BRITETO.Printer.Settings
                 {
                     // Protocol value 0x07 shows ESC and 0x08 shows XML. Other values leave the
                     // text unchanged.
-                    kicd.GetVal(kdw8l, Command_Key.PARA_protocol, ref valbyte);
+                    commandKey.GetVal(paramZone, Command_Key.PARA_protocol, ref valbyte);
                     switch (valbyte)
                     {
                         case 0x07:

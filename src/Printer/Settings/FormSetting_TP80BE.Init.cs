@@ -586,7 +586,7 @@ namespace BRITETO.Printer.Settings
 		/// This is a one-byte buffer.
 		/// </summary>
 		private Byte[] bR = new Byte[1];
-		private byte kdw8l = 1;
+		private byte paramZone = 1;
 		/// <summary>
 		/// The AD threshold must stay within 300 to 3700 inclusive.
 		/// </summary>
@@ -624,11 +624,11 @@ namespace BRITETO.Printer.Settings
 			InitializeComponent();
 			
 			printer = briteto;
-			kicd = new Command_Key(briteto);
+			commandKey = new Command_Key(briteto);
 			P_GDS = new PrinterGDS(printer);
 			M_BritetoName = briteto.ModelName;
 			// Factory builds store 0 here and all other builds store 1.
-			kdw8l = (Byte)(GlobalConst.IsFactory ? 0 : 1);
+			paramZone = (Byte)(GlobalConst.IsFactory ? 0 : 1);
 			Init1(M_BritetoName);
 			InitLanguage_SetShow(M_BritetoName);
 			InitLanguage(M_BritetoName);

@@ -168,7 +168,7 @@ namespace BRITETO.Printer.Settings
                             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type
                                     == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY)
                             {
-                                this.kicd.GetVal(kdw8l,
+                                this.commandKey.GetVal(paramZone,
                                     Command_Key.PARA_AdThreshold,
                                     ref theAdThreshold);
                                 this.txtAdThreshold.Text = theAdThreshold.ToString();
@@ -219,14 +219,14 @@ namespace BRITETO.Printer.Settings
                         // the int.Parse below relies on that check for valid text.
                         if (CheckTheData_AdThreshold(ref tmpfTipStr))
                         {
-                            kicd.SetVal(this.kdw8l, Command_Key.PARA_AdThreshold,
+                            commandKey.SetVal(this.paramZone, Command_Key.PARA_AdThreshold,
                                 int.Parse(this.txtAdThreshold.Text));
 
                             // Reading back the set-key result is optional; tmpfDevReadSetKeyRes
                             // and tmpfSKRState change only when the caller asks for it.
                             if (tmpfIsDevReadSetKeyRes)
                             {
-								tmpfDevReadSetKeyRes = kicd.DevReadSetKeyRes(
+								tmpfDevReadSetKeyRes = commandKey.DevReadSetKeyRes(
 									Command_Key.PARA_AdThreshold, 
 									tmpfIsToRaiseExp, ref tmpfSKRState);
 							}

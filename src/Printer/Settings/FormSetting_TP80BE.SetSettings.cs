@@ -115,12 +115,12 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
                         if (flag)
                         {
                             // readDidRetIsOk and num4 are overwritten by every read-back, so after
                             // the method only the last key's result remains.
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -131,10 +131,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_vietnamese, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_vietnamese, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -148,10 +148,10 @@ namespace BRITETO.Printer.Settings
                 {
                     // The density box text must parse as a byte (0 to 255). Anything else throws
                     // and density is left unchanged.
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_print_density, byte.Parse(this.comboBox1.Text));
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_print_density, byte.Parse(this.comboBox1.Text));
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_print_density, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_density, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -165,10 +165,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_chinese_mode, (byte)1);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_chinese_mode, (byte)1);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -180,10 +180,10 @@ namespace BRITETO.Printer.Settings
                         {
                             try
                             {
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_select_encode, (byte)this.comboBox12.SelectedIndex - 1);
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_select_encode, (byte)this.comboBox12.SelectedIndex - 1);
                                 if (flag)
                                 {
-                                    readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_select_encode, wLogIsY, ref num4);
+                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_select_encode, wLogIsY, ref num4);
                                 }
                             }
                             catch
@@ -195,10 +195,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_chinese_mode, (byte)0);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_chinese_mode, (byte)0);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -212,10 +212,10 @@ namespace BRITETO.Printer.Settings
                     // The width is read from characters 5 to 7 of the caption, so a caption
                     // shorter than 8 characters or non-numeric there throws and the width is not
                     // sent.
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_print_width, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_width, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -237,12 +237,12 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            // Paper mode is written with the area from Action_GetArea, not kdw8l
+                            // Paper mode is written with the area from Action_GetArea, not paramZone
                             // like the other keys.
-                            this.kicd.SetVal(mode, Command_Key.PARA_paper_mode, byte.Parse(text5));
+                            this.commandKey.SetVal(mode, Command_Key.PARA_paper_mode, byte.Parse(text5));
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_paper_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -254,10 +254,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -272,10 +272,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_databits, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_databits, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -286,10 +286,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_stopbits, (byte)this.comboBox6.SelectedIndex);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_stopbits, (byte)this.comboBox6.SelectedIndex);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -300,10 +300,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_parity, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_parity, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -320,10 +320,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_flow_mode, (byte)Convert.ToInt32(text));
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_flow_mode, (byte)Convert.ToInt32(text));
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -339,10 +339,10 @@ namespace BRITETO.Printer.Settings
                     {
                         // GetCodeTableIndex must return a number string from 0 to 255, otherwise
                         // byte.Parse throws and the code page is skipped.
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -353,10 +353,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_character_code_page, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -368,10 +368,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_international_character, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_international_character, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -381,10 +381,10 @@ namespace BRITETO.Printer.Settings
                 
                 try
                 {
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_enable, this.checkBox1.Checked ? 1 : 0);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_enable, this.checkBox1.Checked ? 1 : 0);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_enable, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -404,10 +404,10 @@ namespace BRITETO.Printer.Settings
                     }
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_mode, val);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_mode, val);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_mode, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_mode, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -463,10 +463,10 @@ namespace BRITETO.Printer.Settings
 
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_power_on_action, data);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_power_on_action, data);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_power_on_action, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_power_on_action, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -518,10 +518,10 @@ namespace BRITETO.Printer.Settings
                             
                             try
                             {
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_act_after_cover_in, data);
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_act_after_cover_in, data);
                                 if (flag)
                                 {
-                                    readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, wLogIsY, ref num4);
+                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, wLogIsY, ref num4);
                                 }
                             }
                             catch
@@ -535,15 +535,15 @@ namespace BRITETO.Printer.Settings
                         {
                             // The older cutter models take two on/off keys in place of the coded
                             // actions, and 1 means the option is checked.
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cover_cut, radioButton1.Checked ? 1 : 0);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cover_cut, radioButton1.Checked ? 1 : 0);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cover_cut, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cover_cut, wLogIsY, ref num4);
                             }
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_poweron_cut, radioButton4.Checked ? 1 : 0);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_poweron_cut, radioButton4.Checked ? 1 : 0);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -555,10 +555,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -575,10 +575,10 @@ namespace BRITETO.Printer.Settings
                         array[1] = (byte)byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
                         array[2] = (byte)byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
                         array[3] = (byte)byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, array);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -621,10 +621,10 @@ namespace BRITETO.Printer.Settings
                     array[2] = (byte)(tmpTimeTester & 0x00FF);
                     array[3] = (byte)((tmpTimeTester & 0xFF00) >> 8);
 
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, array);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
                     }
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
@@ -635,10 +635,10 @@ namespace BRITETO.Printer.Settings
                     array3[1] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
                     array3[2] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
                     array3[3] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, array3);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array3);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
                     }
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY))
@@ -647,10 +647,10 @@ namespace BRITETO.Printer.Settings
                     {
                         array2[0] = (byte)(this.chkBuzzerOutBuzzerState.Checked ? 1 : 0);
                         array2[1] = (byte)byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, array2);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array2);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -671,19 +671,19 @@ namespace BRITETO.Printer.Settings
                     array4[2] = (byte)((byte)(crcCode & 0x00FF));
                     array4[3] = (byte)((byte)((crcCode & 0xFF00) >> 8));
 
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, array4);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array4);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
                     }
                 }
 
                 try
                 {
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_dpi, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_dpi, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -700,15 +700,15 @@ namespace BRITETO.Printer.Settings
                             {
                                 // Entries 0 and 1 are passed through as they are. Only entry 2 is
                                 // remapped.
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_usb_interface_select, (byte)(comboBox10.SelectedIndex == 2 ? 5 : comboBox10.SelectedIndex)); //选择虚拟串口需设定为5
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_usb_interface_select, (byte)(comboBox10.SelectedIndex == 2 ? 5 : comboBox10.SelectedIndex)); //选择虚拟串口需设定为5
                             }
                             else
                             {
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_usb_interface_select, (byte)comboBox10.SelectedIndex);
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_usb_interface_select, (byte)comboBox10.SelectedIndex);
                             }
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -720,10 +720,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)(chkBuzzerState.Checked ? 1 : 0));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_enable, (byte)(chkBuzzerState.Checked ? 1 : 0));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
                         }
 
                     }
@@ -738,10 +738,10 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         // The device scale starts at 1, so the first list entry sends 1.
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_buzzer_volum, (byte)(this.cmbBuzzerSoundVolume.SelectedIndex + 1));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_volum, (byte)(this.cmbBuzzerSoundVolume.SelectedIndex + 1));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, wLogIsY, ref num4);
 
                         }
 
@@ -758,10 +758,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_epson_opos_flag, (byte)cbxSetEps.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_epson_opos_flag, (byte)cbxSetEps.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -802,10 +802,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_NetSwitch, (byte)comboBox5.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_NetSwitch, (byte)comboBox5.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -817,10 +817,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_WiFi_Flashing_Light, (byte)comboBox13.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_WiFi_Flashing_Light, (byte)comboBox13.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -831,10 +831,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_QRCode_Size, (byte)comboBox15.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_QRCode_Size, (byte)comboBox15.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -845,15 +845,15 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_take_paper_detect_enable, (byte)comboBox16.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_take_paper_detect_enable, (byte)comboBox16.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, wLogIsY, ref num4);
                         }
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_Paper_Retrieval_Detection, (byte)comboBox17.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_Paper_Retrieval_Detection, (byte)comboBox17.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -866,10 +866,10 @@ namespace BRITETO.Printer.Settings
                     {
                         // This writes the same buzzer-enable key as the checkbox above. Because it
                         // runs later, this combo box wins for models in both lists.
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)comboBox18.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_enable, (byte)comboBox18.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -880,10 +880,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_Character_Library, (byte)comboBox19.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_Character_Library, (byte)comboBox19.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_Character_Library, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Character_Library, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -894,10 +894,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_ActionAfterPaperFeed, (byte)comboBox14.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_ActionAfterPaperFeed, (byte)comboBox14.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -922,10 +922,10 @@ namespace BRITETO.Printer.Settings
                     }
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_protocol, protocol);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_protocol, protocol);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -953,10 +953,10 @@ namespace BRITETO.Printer.Settings
 
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_protocol, protocol);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_protocol, protocol);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -973,10 +973,10 @@ namespace BRITETO.Printer.Settings
                     if (myRegex.IsMatch(txtAdThreshold.Text))
                     {
                         int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
-                        // Byte 15 is replaced with kdw8l before sending, and the threshold bytes
+                        // Byte 15 is replaced with paramZone before sending, and the threshold bytes
                         // from intToByte are appended after the fixed header.
                         byte[] bytes = new byte[] { 0x1b, 0x1c, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6b, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xe5, 0x00, 0x04 };
-                        bytes[15] = this.kdw8l;
+                        bytes[15] = this.paramZone;
                         byte[] bytesAd = intToByte(adThreshold);
                         byte[] bytesToBeSend = new byte[bytes.Length + bytesAd.Length];
                         bytes.CopyTo(bytesToBeSend, 0);
@@ -999,7 +999,7 @@ namespace BRITETO.Printer.Settings
                     {
                         int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
                         byte[] bytes = new byte[] { 0x1b, 0x1c, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6b, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xe2, 0x00, 0x04 };
-                        bytes[15] = this.kdw8l;
+                        bytes[15] = this.paramZone;
                         byte[] bytesAd = intToByte(adThreshold);
                         byte[] bytesToBeSend = new byte[bytes.Length + bytesAd.Length];
                         bytes.CopyTo(bytesToBeSend, 0);

@@ -12,7 +12,7 @@ namespace BRITETO.Printer.Settings
         #region Fields...
 
         private BasePrinter printer = null;
-        private Command_Key kicd = null;
+        private Command_Key commandKey = null;
         private PrinterGDS P_GDS;
         private bool stateFlag;
 

@@ -2144,7 +2144,7 @@ namespace BRITETO.Printer.Settings
             this.btnSet.TabIndex = 4;
             this.btnSet.Text = "Set";
             this.btnSet.UseVisualStyleBackColor = true;
-            this.btnSet.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnSet.Click += new System.EventHandler(this.btnSet_Click);
             // 
             // button2
             // 

@@ -12,27 +12,26 @@ namespace BRITETO.Printer.Settings
 {
     public partial class FormSetting_TP80BE : Form
     {
-        private void btnOK_Click(object sender, EventArgs e)
+        private void btnSet_Click(object sender, EventArgs e)
         {
             string text = "";
             int num = 0;
-            string @string = "";
+            string adThresholdTip = "";
             byte[] array = new byte[4];
             byte[] array2 = new byte[4];
             byte[] array3 = new byte[4];
             byte[] array4 = new byte[4];
-            short crcCode = 0;
+            short beepingTime = 0;
             bool wLogIsY = true;
             bool flag = false;
             bool readDidRetIsOk = false;
             int num4 = GlobalConstVar.CSKRState_Fail;
-            bool flag3 = false;
+            bool isDevReadDoActiveRes = false;
             bool flag4 = false;
             int num5 = 0;
-            bool flag5 = false;
-            string text3 = "";
+            bool showSummary = false;
+            string summaryText = "";
             int num6 = 0;
-            string text4 = "";
             string text5 = "";
             byte mode = (byte)this.Action_GetArea();
             this.SetTip1("");
@@ -105,11 +104,11 @@ namespace BRITETO.Printer.Settings
                 {
                     flag = true;
                 }
-                // flag3 controls only the read-back after the final parameter-zone save, not the
-                // per-key read-backs.
+                // isDevReadDoActiveRes controls only the read-back after the final parameter-zone
+                // save, not the per-key read-backs.
                 if (GlobalConst.FTN_DevReadDoActiveRes.Contains("," + this.printer.ModelName + ","))
                 {
-                    flag3 = true;
+                    isDevReadDoActiveRes = true;
                 }
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
@@ -572,9 +571,9 @@ namespace BRITETO.Printer.Settings
                         // All four values must parse as bytes (0 to 255). One bad field throws and
                         // skips the whole buzzer key, including the on/off flag.
                         array[0] = (byte)(this.chkBuzzerInBuzzerState.Checked ? 1 : 0);
-                        array[1] = (byte)byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
-                        array[2] = (byte)byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
-                        array[3] = (byte)byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
+                        array[1] = byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
+                        array[2] = byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
+                        array[3] = byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array);
                         if (flag)
                         {
@@ -612,7 +611,7 @@ namespace BRITETO.Printer.Settings
 
                     // The type has to fit in a byte, otherwise byte.Parse throws into the outer
                     // catch.
-                    array[1] = (byte)byte.Parse(tmpTypeTester.ToString());
+                    array[1] = byte.Parse(tmpTypeTester.ToString());
 
                     // The beep time is stored little-endian in bytes 2 and 3. For example, 300
                     // (0x012C) gives array[2] = 0x2C and array[3] = 0x01. Values above 32767 fail
@@ -632,9 +631,9 @@ namespace BRITETO.Printer.Settings
                     // Byte 0 comes from Act_ShowToDevData_01, and bytes 1 to 3 are then
                     // overwritten from the text boxes.
                     this.Act_ShowToDevData_01(ref array3);
-                    array3[1] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
-                    array3[2] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
-                    array3[3] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
+                    array3[1] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
+                    array3[2] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
+                    array3[3] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array3);
                     if (flag)
                     {
@@ -646,7 +645,7 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         array2[0] = (byte)(this.chkBuzzerOutBuzzerState.Checked ? 1 : 0);
-                        array2[1] = (byte)byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
+                        array2[1] = byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array2);
                         if (flag)
                         {
@@ -664,12 +663,12 @@ namespace BRITETO.Printer.Settings
                     array4[0] = 0;
                     array4[1] = 0;
 
-                    crcCode = 0;
+                    beepingTime = 0;
 
                     // Same little-endian split as the B layout: 500 gives 0xF4, 0x01.
-                    crcCode = short.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
-                    array4[2] = (byte)((byte)(crcCode & 0x00FF));
-                    array4[3] = (byte)((byte)((crcCode & 0xFF00) >> 8));
+                    beepingTime = short.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
+                    array4[2] = (byte)(beepingTime & 0x00FF);
+                    array4[3] = (byte)((beepingTime & 0xFF00) >> 8);
 
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array4);
                     if (flag)
@@ -753,7 +752,7 @@ namespace BRITETO.Printer.Settings
 
                 // The threshold helper shares the read-back flag and result variables, so it also
                 // overwrites readDidRetIsOk and num4.
-                Action_SetAdThreshold(ref @string, flag, ref readDidRetIsOk, wLogIsY, ref num4);
+                Action_SetAdThreshold(ref adThresholdTip, flag, ref readDidRetIsOk, wLogIsY, ref num4);
                 if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.Param_HaveSetEps))
                 {
                     try
@@ -1023,7 +1022,7 @@ namespace BRITETO.Printer.Settings
                         Thread.Sleep(GlobalConstVar.CWaitTimeBeforeRead02);
                         GlobalDalnerixVar.ClearReadBuffer(printer);
                         P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                        if (flag3)
+                        if (isDevReadDoActiveRes)
                         {
                             try
                             {
@@ -1049,29 +1048,29 @@ namespace BRITETO.Printer.Settings
                 {
                     System.Threading.Thread.Sleep(2500);
                     P_GDS.DoActive(PrinterGDS.DO_reset_printer);
-                    System.Threading.Thread.Sleep(400 - 300);
+                    System.Threading.Thread.Sleep(100);
                 }
                 // Every model ends up with a success tip. The lists only choose the wording.
                 if (GlobalConst.FTN_SetOkTip_Type1.Contains("," + printer.ModelName + ","))
                 {
                     text = ResourceMine.SavingSettingOK;
                     this.SetTip1(text);
-                    flag5 = true;
-                    text3 = text3 + text + " ";
+                    showSummary = true;
+                    summaryText = summaryText + text + " ";
                 }
                 else if (GlobalConst.FTN_SetOkTip_Type2.Contains("," + printer.ModelName + ","))
                 {
                     text = ResourceMine.SettingsSuccess;
                     this.SetTip1(text);
-                    flag5 = true;
-                    text3 = text3 + text + " ";
+                    showSummary = true;
+                    summaryText = summaryText + text + " ";
                 }
                 else
                 {
                     text = ResourceMine.SetOKRestaring;
                     this.SetTip1(text);
-                    flag5 = true;
-                    text3 = text3 + text + " ";
+                    showSummary = true;
+                    summaryText = summaryText + text + " ";
                 }
             }
             catch (System.Exception ex)
@@ -1079,8 +1078,8 @@ namespace BRITETO.Printer.Settings
                 // The exception text is collected and shown in the summary box after the port is
                 // closed.
                 text = GlobalCmnVar.MyNewLine + ex.Message + GlobalCmnVar.MyNewLine + "(ERRNO:20210827_105600)";
-                flag5 = true;
-                text3 = text3 + text + " ";
+                showSummary = true;
+                summaryText = summaryText + text + " ";
             }
             finally
             {
@@ -1101,18 +1100,18 @@ namespace BRITETO.Printer.Settings
                     {
                         text = GlobalLangVar.SLang_All_00210361_11 + GlobalCmnVar.MyNewLine + ex.Message + GlobalCmnVar.MyNewLine + "(ERRNO:20210827_105700)";
                         this.SetTip1(text);
-                        flag5 = true;
-                        text3 = text3 + GlobalCmnVar.MyNewLine + "(TEST - " + text + ") ";
+                        showSummary = true;
+                        summaryText = summaryText + GlobalCmnVar.MyNewLine + "(TEST - " + text + ") ";
                     }
                 }
                 GlobalCmnVar.SetCursorStop(this);
                 GlobalCmnVar.Cursor_OfTemp_OfOld_UseIsY = false;
             }
-            // A single box shows all collected text. Early returns leave flag5 false, so no
+            // A single box shows all collected text. Early returns leave showSummary false, so no
             // summary appears for them.
-            if (flag5)
+            if (showSummary)
             {
-                System.Windows.Forms.MessageBox.Show(text3);
+                System.Windows.Forms.MessageBox.Show(summaryText);
             }
         }
     }

@@ -25,7 +25,6 @@ namespace BRITETO.Printer.Settings
             int jj = 0;
             string sHints = "";
             bool bRet_DoGet_AdA = false;
-            bool bRet1_DoGet_AdA = false;
             string sRet_DoGet_AdA = "";
             // Keeps Set disabled while reading, so a partial or failed read cannot be written
             // back. It is re-enabled only when Action_DoGet_AdA returns true.
@@ -67,7 +66,7 @@ namespace BRITETO.Printer.Settings
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_arabic_print_mode, ref valbyte);
-                    comboBox2.SelectedIndex = (int)valbyte;
+                    comboBox2.SelectedIndex = valbyte;
                 }
 
                 // For models in isReread, a zero result is read once more. Zero can also be a real
@@ -77,19 +76,19 @@ namespace BRITETO.Printer.Settings
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_arabic_print_mode, ref valbyte);
-                    comboBox2.SelectedIndex = (int)valbyte;
+                    comboBox2.SelectedIndex = valbyte;
                 }
 
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_vietnamese, ref valbyte);
-                    comboBox11.SelectedIndex = (int)valbyte;
+                    comboBox11.SelectedIndex = valbyte;
                 }
 
                 if (GlobalConst.isReread.Contains("," + printer.ModelName + ",") && valbyte == 0)
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_vietnamese, ref valbyte);
-                    comboBox11.SelectedIndex = (int)valbyte;
+                    comboBox11.SelectedIndex = valbyte;
                 }
 
                 commandKey.GetVal(paramZone, Command_Key.PARA_print_density, ref valbyte);
@@ -225,7 +224,7 @@ namespace BRITETO.Printer.Settings
                     try
                     {
 
-                        comboBox6.SelectedIndex = (int)valbyte;
+                        comboBox6.SelectedIndex = valbyte;
                     }
                     catch
                     {
@@ -240,7 +239,7 @@ namespace BRITETO.Printer.Settings
                     {
                         commandKey.GetVal(paramZone, Command_Key.PARA_uart_parity, ref valbyte);
                     }
-                    cmbParitySelecttion.SelectedIndex = (int)valbyte;
+                    cmbParitySelecttion.SelectedIndex = valbyte;
                 }
 
                 if (M_ToGet_ComFlowControl && !printer.ModelName.Contains("VLINE-3SX-W"))
@@ -545,7 +544,7 @@ namespace BRITETO.Printer.Settings
                     {
                         commandKey.GetVal(paramZone, Command_Key.PARA_cut_buzzer_enable, ref daT03, (byte)daT03.Length);
                     }
-                    chkBuzzerInBuzzerState.Checked = (daT03[0] == 1) ? true : false;
+                    chkBuzzerInBuzzerState.Checked = daT03[0] == 1;
                     txtBuzzerInBuzzerBeepTimes.Text = daT03[1].ToString();
                     txtBuzzerInBuzzerBeepingTime.Text = daT03[2].ToString();
                     txtBuzzerInBuzzerTimeForStopBeeping.Text = daT03[3].ToString();
@@ -554,7 +553,7 @@ namespace BRITETO.Printer.Settings
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_cut_buzzer_enable, ref daT04, (byte)daT04.Length);
-                    BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = (daT04[0] == 1) ? true : false;
+                    BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = daT04[0] == 1;
                     sRes = daT04[1].ToString();
                     sRes_BuzzerType = GlobalCmnDalnerixVar.DictValue2Caption(sRes, M_DictBuzzerType, ref iDicRes);
                     if (iDicRes == 1)
@@ -590,7 +589,7 @@ namespace BRITETO.Printer.Settings
                     {
                         commandKey.GetVal(paramZone, Command_Key.PARA_BuzzerOutBuzzerState, ref daT06, (byte)daT06.Length);
                     }
-                    chkBuzzerOutBuzzerState.Checked = (daT06[0] == 1) ? true : false;
+                    chkBuzzerOutBuzzerState.Checked = daT06[0] == 1;
                     txtBuzzerOutBuzzerBeepTimes.Text = daT06[1].ToString();
 
                 }
@@ -623,7 +622,7 @@ namespace BRITETO.Printer.Settings
                     }
                     else
                     {
-                        comboBox10.SelectedIndex = (int)valbyte;
+                        comboBox10.SelectedIndex = valbyte;
                     }
                 }
                 catch (Exception ex)
@@ -665,7 +664,7 @@ namespace BRITETO.Printer.Settings
                     {
                         commandKey.GetVal(paramZone, Command_Key.PARA_epson_opos_flag, ref valbyte);
                     }
-                    cbxSetEps.SelectedIndex = (int)valbyte;
+                    cbxSetEps.SelectedIndex = valbyte;
                 }
                 #endregion
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FormConfigurationPrinting_AD_POS80K))
@@ -794,8 +793,7 @@ namespace BRITETO.Printer.Settings
                 // Set becomes usable only when this read succeeds. A failure shows its message,
                 // and only if that message is not empty.
                 bRet_DoGet_AdA = Action_DoGet_AdA(false, ref sRet_DoGet_AdA);
-                bRet1_DoGet_AdA = bRet_DoGet_AdA;
-                if (bRet1_DoGet_AdA == true)
+                if (bRet_DoGet_AdA)
                 {
                     btnSet.Enabled = true;
                 }
@@ -830,45 +828,45 @@ namespace BRITETO.Printer.Settings
                 if (GlobalConst.NetMode_TP80NPS.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_NetSwitch, ref valbyte);
-                    comboBox5.SelectedIndex = (int)valbyte;
+                    comboBox5.SelectedIndex = valbyte;
                 }
 
                 if (GlobalConst.WiFi_Flashing_Light.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_WiFi_Flashing_Light, ref valbyte);
-                    comboBox13.SelectedIndex = (int)valbyte;
+                    comboBox13.SelectedIndex = valbyte;
                 }
 
                 if (GlobalConst.feedButtonFunc.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_ActionAfterPaperFeed, ref valbyte);
-                    comboBox14.SelectedIndex = (int)valbyte;
+                    comboBox14.SelectedIndex = valbyte;
                 }
 
                 if (GlobalConst.QrcodeSizeSetting.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_QRCode_Size, ref valbyte);
-                    comboBox15.SelectedIndex = (int)valbyte;
+                    comboBox15.SelectedIndex = valbyte;
                 }
 
                 if (GlobalConst.DetectionTP900i.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_take_paper_detect_enable, ref valbyte);
-                    comboBox16.SelectedIndex = (int)valbyte;
+                    comboBox16.SelectedIndex = valbyte;
                     commandKey.GetVal(paramZone, Command_Key.PARA_Paper_Retrieval_Detection, ref valbyte);
-                    comboBox17.SelectedIndex = (int)valbyte;
+                    comboBox17.SelectedIndex = valbyte;
                 }
 
                 if (GlobalConst.VirtualBuzzerTP900i.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_buzzer_enable, ref valbyte);
-                    comboBox18.SelectedIndex = (int)valbyte;
+                    comboBox18.SelectedIndex = valbyte;
                 }
 
                 if (GlobalConst.Characterlibrary.Contains("," + printer.ModelName + ","))
                 {
                     commandKey.GetVal(paramZone, Command_Key.PARA_Character_Library, ref valbyte);
-                    comboBox19.SelectedIndex = (int)valbyte;
+                    comboBox19.SelectedIndex = valbyte;
                 }
                 #region
                 if (GlobalConst.PPL_TL31.Contains("," + printer.ModelName + ","))

@@ -24,7 +24,6 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         bool CheckTheData(ref string tmpfTipStr)
         {
-            bool ReturnValue = false;
             tmpfTipStr = "";
 
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY)
@@ -50,8 +49,7 @@ namespace BRITETO.Printer.Settings
                 }
             }
 
-            ReturnValue = true;
-            return ReturnValue;
+            return true;
         }
 
         /// <summary>
@@ -135,7 +133,6 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         private bool CheckTheData_WhenClickBtnSetAdA(ref string tmpvTipStr)
         {
-            bool ReturnValue = false;
             tmpvTipStr = "";
 
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY)
@@ -146,8 +143,7 @@ namespace BRITETO.Printer.Settings
                 }
             }
 
-            ReturnValue = true;
-            return ReturnValue;
+            return true;
         }
 
         /// <summary>
@@ -157,7 +153,6 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         bool CheckTheData_AdThreshold(ref string tmpfTipStr)
         {
-            bool ReturnValue = false;
             int tmpvInt32 = 0;
             bool tmpvBool = false;
             tmpfTipStr = "";
@@ -206,8 +201,7 @@ namespace BRITETO.Printer.Settings
                 }
             }
 
-            ReturnValue = true;
-            return ReturnValue;
+            return true;
         }
 
         //退出
@@ -441,7 +435,6 @@ namespace BRITETO.Printer.Settings
             #region CommonCode
             {
                 bool tmpvOk = false;
-                bool tmpvRead = false;
                 string tmpvTipStr = "";
 
                 bool tmpfIsOpenBritetoPort = printer.IsPortOpen;
@@ -613,9 +606,8 @@ namespace BRITETO.Printer.Settings
                     #endregion
 
                     tmpvOk = Action_DoGet_AdA(false, ref tmpvTipStr);
-                    tmpvRead = tmpvOk;
 
-                    if (!tmpvRead && !string.IsNullOrEmpty(tmpvTipStr))
+                    if (!tmpvOk && !string.IsNullOrEmpty(tmpvTipStr))
                     {
                         GlobalCmnVar.ShowDefMsg(tmpvTipStr);
                     }

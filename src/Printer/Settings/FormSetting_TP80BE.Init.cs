@@ -656,9 +656,9 @@ namespace BRITETO.Printer.Settings
 		/// </summary>
 		private void SetShow_FormWidthOrOther_ParaSetDynamicA()
 		{
-			int W0 = 0;
-			int W1 = 0;
-			int intW2 = 6;
+			int clientHeight = 0;
+			int clientWidth = 0;
+			int gap = 6;
 			int intHeight_Tmp = 0;
 			int intHeight_3 = 0;
 			int intHeight_4 = 0;
@@ -695,14 +695,14 @@ namespace BRITETO.Printer.Settings
 				// The tab height adds the tab title strip and a fixed 100 pixels to the content
 				// height.
 				tabcA.Height = GlobalConstVar.C_Pagec_TabTitleHeight + intHeight_Tmp + 100;
-				btnSet.Top = tabcA.Top + tabcA.Height + intW2;
+				btnSet.Top = tabcA.Top + tabcA.Height + gap;
 				btnGet.Top = btnSet.Top;
 				// The width is the tab control's width plus its left margin on both sides.
-				W1 = tabcA.Left * 2 + tabcA.Width;
+				clientWidth = tabcA.Left * 2 + tabcA.Width;
 				// The height is the buttons' bottom edge plus a 6-pixel gap and the status strip,
 				// so the buttons sit between the tabs and the status bar.
-				W0 = btnSet.Top + btnSet.Height + intW2 + statusStripA.Height;
-				this.ClientSize = new Size(W1, W0);
+				clientHeight = btnSet.Top + btnSet.Height + gap + statusStripA.Height;
+				this.ClientSize = new Size(clientWidth, clientHeight);
 			}
 		}
 	}

@@ -53,10 +53,10 @@ namespace BRITETO.Printer.Settings
         {
             // Remembers whether the port was already open so the finally block closes only a port
             // this method opened.
-            bool comment_printer_open = printer.IsPortOpen;
+            bool portWasOpen = printer.IsPortOpen;
             try
             {
-                if (!comment_printer_open) printer.OpenPort();
+                if (!portWasOpen) printer.OpenPort();
                 // Zone 0 is used only when GlobalConst.IsFactory is set, and it is unlocked before
                 // any value is written.
                 if (paramZone == 0)
@@ -130,7 +130,7 @@ namespace BRITETO.Printer.Settings
                 {
                     // A failure to close is only reported in debug builds, so it never hides the
                     // outcome already shown to the user.
-                    if (!comment_printer_open && printer.IsPortOpen) printer.ClosePort();
+                    if (!portWasOpen && printer.IsPortOpen) printer.ClosePort();
                 }
                 catch (Exception e2)
                 {
@@ -165,10 +165,10 @@ namespace BRITETO.Printer.Settings
 
         private void button1_Click(object sender, EventArgs e)
         {
-            bool comment_printer_open = printer.IsPortOpen;
+            bool portWasOpen = printer.IsPortOpen;
             try
             {
-                if (!comment_printer_open) printer.OpenPort();
+                if (!portWasOpen) printer.OpenPort();
                 #region 获取当前设置
                 // num is used for the two-byte print width and num1 for all one-byte values.
                 short num = 0;
@@ -213,7 +213,7 @@ namespace BRITETO.Printer.Settings
                     commandKey.GetVal(paramZone, Command_Key.PARA_usb_interface_select, ref num1);
                     // The device value is used directly as the list index, so it must be 0 or 1 to
                     // match the two items added on load.
-                    this.cbxUsbType.SelectedIndex = (int)num1;
+                    this.cbxUsbType.SelectedIndex = num1;
                 }
                 #endregion
             }
@@ -226,7 +226,7 @@ namespace BRITETO.Printer.Settings
             }
             finally
             {
-                if (!comment_printer_open && printer.IsPortOpen) printer.ClosePort();
+                if (!portWasOpen && printer.IsPortOpen) printer.ClosePort();
             }
         }
     }

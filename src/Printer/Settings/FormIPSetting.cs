@@ -14,7 +14,7 @@ namespace BRITETO.Printer.Settings
     {
         private Dictionary<string, List<string>> dicPrinterInfo = new Dictionary<string, List<string>>();
         private int packNum = 0;
-        private AutoResetEvent sendEnvent = new AutoResetEvent(false);
+        private AutoResetEvent ackEvent = new AutoResetEvent(false);
         private string sn = "";
 
         private Command_Key keyCommandManager;
@@ -134,7 +134,7 @@ namespace BRITETO.Printer.Settings
                         string str = Encoding.Default.GetString(cmd);
                         str = str.Trim();
                         if (this.packNum == recNum && str == this.sn)
-                            sendEnvent.Set();
+                            ackEvent.Set();
                     }
 
                 }
@@ -327,19 +327,19 @@ namespace BRITETO.Printer.Settings
 
                 // The checksum byte is still 0 here, so it adds nothing to the sum. Example: bytes
                 // summing to 499 give 499 % 256 = 243, then 243 >> 1 = 121.
-                sendByte[index] = (byte)Cusum(sendByte);
+                sendByte[index] = (byte)Checksum(sendByte);
 
                 if (UDPsend == null)
                     UDPsend = new UdpClient(new IPEndPoint(IPAddress.Any, 3289));
 
                 IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Parse(GlobalUtilityVar.IPSettingUdpAddress), 3289);
                 // Clears any earlier signal so only a reply to this packet can end the wait.
-                sendEnvent.Reset();
+                ackEvent.Reset();
                 UDPsend.Send(sendByte, sendByte.Length, sendIpEndpoint);
 
                 // Each try waits 3.5 s. With currentCount starting at 1 there are at most three
                 // tries, about 10.5 s, before false is returned.
-                if (sendEnvent.WaitOne(3500))
+                if (ackEvent.WaitOne(3500))
                 {
                     return true;
                 }
@@ -402,13 +402,13 @@ namespace BRITETO.Printer.Settings
                 Array.Copy(command, 0, sendByte, index, command.Length);
                 index += command.Length;
 
-                sendByte[index] = (byte)Cusum(sendByte);
+                sendByte[index] = (byte)Checksum(sendByte);
 
                 if (UDPsend == null)
                     UDPsend = new UdpClient(new IPEndPoint(IPAddress.Any, 3289));
 
                 IPEndPoint sendIpEndpoint = new IPEndPoint(IPAddress.Parse(GlobalUtilityVar.IPSettingUdpAddress), 3289);
-                sendEnvent.Reset();
+                ackEvent.Reset();
                 UDPsend.Send(sendByte, sendByte.Length, sendIpEndpoint);
             }
             catch (Exception)
@@ -418,15 +418,14 @@ namespace BRITETO.Printer.Settings
         }
 
 
-        public static int ComputeMod11(string input)
+        public static int SumCharCodes(string input)
         {
             // Returns the plain sum of the character codes with no modulo. Example: "AB" gives 65
             // + 66 = 131.
             int sum = 0;
             foreach (char ch in input)
             {
-                int count = (int)ch;
-                sum += count;
+                sum += ch;
             }
 
             return sum;
@@ -436,13 +435,12 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static int Cusum(byte[] input)
+        public static int Checksum(byte[] input)
         {
             int sum = 0;
             foreach (byte ch in input)
             {
-                int count = ch;
-                sum += count;
+                sum += ch;
             }
             // Keeps the low 8 bits of the byte sum and halves them, so the result is always 0 to
             // 127.

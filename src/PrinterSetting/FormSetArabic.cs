@@ -43,7 +43,7 @@ namespace BRITETO.PrinterSetting
         /// "0"–"3". A short or zero-padded reply gives the unknown text, which no case in the Load
         /// switch accepts.
         /// </summary>
-        private static string ByteArrayToString(byte[] byteArray)
+        private static string ReplyToArabicMode(byte[] byteArray)
         {
             string hexString = BitConverter.ToString(byteArray).Replace("-", "");
             switch (hexString)
@@ -100,7 +100,7 @@ namespace BRITETO.PrinterSetting
                 }
                 else if (GlobalConst.FTN_SetArabic_Type01_PM381.Contains("," + printer.ModelName + ","))
                 {
-                    // Six bytes, the same length as the patterns ByteArrayToString compares
+                    // Six bytes, the same length as the patterns ReplyToArabicMode compares
                     // against.
                     byte[] bytRead = new byte[6];
                     try
@@ -117,7 +117,7 @@ namespace BRITETO.PrinterSetting
                         int _l = printer.ReadDataUtilEOF(bytRead, 0, 0x00, bytRead.Length, 20, 5);
                         if (_l > 0)
                         {
-                            strArabic = ByteArrayToString(bytRead);
+                            strArabic = ReplyToArabicMode(bytRead);
                         }
                         else
                         {

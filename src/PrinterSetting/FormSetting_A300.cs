@@ -173,8 +173,8 @@ namespace BRITETO.PrinterSetting
             cmbStandBy.Text = dataReceived[0x22].ToString();
 
             //打印浓度
-            if ((int)dataReceived[42] < cmbPrintDensity.Items.Count)
-                cmbPrintDensity.SelectedIndex = (int)dataReceived[42];
+            if (dataReceived[42] < cmbPrintDensity.Items.Count)
+                cmbPrintDensity.SelectedIndex = dataReceived[42];
             else
                 //旧打印机浓度为16-23，默认挑选最低浓度
                 cmbPrintDensity.SelectedIndex = 0;
@@ -183,12 +183,12 @@ namespace BRITETO.PrinterSetting
             txtFeedAfterLocation.Text = ((dataReceived[216] + dataReceived[217] * 256) / 24).ToString();
 
             //标签类型
-            if ((int)dataReceived[78] < cmbPaperType.Items.Count)
-                cmbPaperType.SelectedIndex = (int)dataReceived[78];
+            if (dataReceived[78] < cmbPaperType.Items.Count)
+                cmbPaperType.SelectedIndex = dataReceived[78];
             else
                 cmbPaperType.SelectedIndex = 0;
-            if ((int)dataReceived[161] < cmbPhotoelectric.Items.Count)
-                cmbPhotoelectric.SelectedIndex = (int)dataReceived[161];
+            if (dataReceived[161] < cmbPhotoelectric.Items.Count)
+                cmbPhotoelectric.SelectedIndex = dataReceived[161];
             else
                 cmbPhotoelectric.SelectedIndex = 0;
 

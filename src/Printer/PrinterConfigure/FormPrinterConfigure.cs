@@ -288,7 +288,7 @@ namespace BRITETO.Printer.PrinterConfigure
                    DataRow row = dtPortsConfigure.Select("ID='" + printerID.Trim().Replace("'", "''") + "'")[0];
 
                     cmbPrinterDrivers.SelectedItem = row["DriverName"].ToString();
-                    cmbPortKind.SelectedItem = (object)row["PortType"].ToString();
+                    cmbPortKind.SelectedItem = row["PortType"].ToString();
                     // Called directly so that portSettings points at the object for the loaded
                     // port type before the saved string is parsed into it.
                     cmbPortKind_SelectedIndexChanged(cmbPortKind, new EventArgs());
@@ -325,7 +325,7 @@ namespace BRITETO.Printer.PrinterConfigure
                     throw (new Exception(didnotChoiceMotifyPrinter));
                 }
 
-                this.Text = motifyPrinter;
+                this.Text = modifyPrinter;
             }
 
             // Runs again for both new and edit modes, so a port control is always shown before
@@ -355,12 +355,12 @@ namespace BRITETO.Printer.PrinterConfigure
 
         private String notesIsToLong = "";
         private string didnotChoiceMotifyPrinter = "";
-        private string motifyPrinter = "";
+        private string modifyPrinter = "";
         private string needChoicePortCategory = "";
         private void MessageFromResourcesMine()
         {
             didnotChoiceMotifyPrinter = ResourceMine.didnotChoiceMotifyPrinter;
-            motifyPrinter = ResourceMine.modifyPrinter;
+            modifyPrinter = ResourceMine.modifyPrinter;
             needChoicePortCategory = ResourceMine.needChoicePortCategory;
             notesIsToLong = ResourceMine.notesIsToLong;
         }
@@ -431,7 +431,7 @@ namespace BRITETO.Printer.PrinterConfigure
                 if (uscParallelPort == null)
                 {
                     uscParallelPort = new uscParallel();
-                    uscParallelPort.Name = "uscuscParallel";
+                    uscParallelPort.Name = "uscParallelPort";
                     uscParallelPort.Visible = true;
                     currentPortControl = uscParallelPort;
                     // 调整 USC 的 大小和 位置 与 当前Form 匹配

@@ -32,8 +32,8 @@ namespace BRITETO.Printer.Settings
             bool showSummary = false;
             string summaryText = "";
             int num6 = 0;
-            string text5 = "";
-            byte mode = (byte)this.Action_GetArea();
+            string paperModeValue = "";
+            byte area = (byte)this.Action_GetArea();
             this.SetTip1("");
             // Validation runs before the port is touched, so invalid input never reaches the
             // printer. An empty message means the check failed without anything to show.
@@ -231,14 +231,14 @@ namespace BRITETO.Printer.Settings
                     }
                     // The paper mode is sent only when the lookup sets num6 to 1. Any other result
                     // skips it silently.
-                    text5 = GlobalCmnDalnerixVar.DictCaption2Value(paperModeText, this.M_DictPaperMode, ref num6);
+                    paperModeValue = GlobalCmnDalnerixVar.DictCaption2Value(paperModeText, this.M_DictPaperMode, ref num6);
                     if (num6 == 1)
                     {
                         try
                         {
                             // Paper mode is written with the area from Action_GetArea, not paramZone
                             // like the other keys.
-                            this.commandKey.SetVal(mode, Command_Key.PARA_paper_mode, byte.Parse(text5));
+                            this.commandKey.SetVal(area, Command_Key.PARA_paper_mode, byte.Parse(paperModeValue));
                             if (flag)
                             {
                                 readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, wLogIsY, ref num4);

@@ -12,29 +12,28 @@ namespace BRITETO.Printer.Settings
 {
     public partial class FormSetting_TP80BE : Form
     {
-        private void btnOK_Click(object sender, EventArgs e)
+        private void btnSet_Click(object sender, EventArgs e)
         {
             string text = "";
             int num = 0;
-            string @string = "";
+            string adThresholdTip = "";
             byte[] array = new byte[4];
             byte[] array2 = new byte[4];
             byte[] array3 = new byte[4];
             byte[] array4 = new byte[4];
-            short crcCode = 0;
+            short beepingTime = 0;
             bool wLogIsY = true;
             bool flag = false;
             bool readDidRetIsOk = false;
             int num4 = GlobalConstVar.CSKRState_Fail;
-            bool flag3 = false;
+            bool isDevReadDoActiveRes = false;
             bool flag4 = false;
             int num5 = 0;
-            bool flag5 = false;
-            string text3 = "";
+            bool showSummary = false;
+            string summaryText = "";
             int num6 = 0;
-            string text4 = "";
-            string text5 = "";
-            byte mode = (byte)this.Action_GetArea();
+            string paperModeValue = "";
+            byte area = (byte)this.Action_GetArea();
             this.SetTip1("");
             // Validation runs before the port is touched, so invalid input never reaches the
             // printer. An empty message means the check failed without anything to show.
@@ -105,22 +104,22 @@ namespace BRITETO.Printer.Settings
                 {
                     flag = true;
                 }
-                // flag3 controls only the read-back after the final parameter-zone save, not the
-                // per-key read-backs.
+                // isDevReadDoActiveRes controls only the read-back after the final parameter-zone
+                // save, not the per-key read-backs.
                 if (GlobalConst.FTN_DevReadDoActiveRes.Contains("," + this.printer.ModelName + ","))
                 {
-                    flag3 = true;
+                    isDevReadDoActiveRes = true;
                 }
                 if (!GlobalConst.isNMAX80N.Contains("," + printer.ModelName + ","))
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
                         if (flag)
                         {
                             // readDidRetIsOk and num4 are overwritten by every read-back, so after
                             // the method only the last key's result remains.
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -131,10 +130,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_vietnamese, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_vietnamese, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -148,10 +147,10 @@ namespace BRITETO.Printer.Settings
                 {
                     // The density box text must parse as a byte (0 to 255). Anything else throws
                     // and density is left unchanged.
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_print_density, byte.Parse(this.comboBox1.Text));
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_print_density, byte.Parse(this.comboBox1.Text));
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_print_density, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_density, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -165,10 +164,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_chinese_mode, (byte)1);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_chinese_mode, (byte)1);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -180,10 +179,10 @@ namespace BRITETO.Printer.Settings
                         {
                             try
                             {
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_select_encode, (byte)this.comboBox12.SelectedIndex - 1);
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_select_encode, (byte)this.comboBox12.SelectedIndex - 1);
                                 if (flag)
                                 {
-                                    readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_select_encode, wLogIsY, ref num4);
+                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_select_encode, wLogIsY, ref num4);
                                 }
                             }
                             catch
@@ -195,10 +194,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_chinese_mode, (byte)0);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_chinese_mode, (byte)0);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -212,10 +211,10 @@ namespace BRITETO.Printer.Settings
                     // The width is read from characters 5 to 7 of the caption, so a caption
                     // shorter than 8 characters or non-numeric there throws and the width is not
                     // sent.
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_print_width, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_width, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -232,17 +231,17 @@ namespace BRITETO.Printer.Settings
                     }
                     // The paper mode is sent only when the lookup sets num6 to 1. Any other result
                     // skips it silently.
-                    text5 = GlobalCmnDalnerixVar.DictCaption2Value(paperModeText, this.M_DictPaperMode, ref num6);
+                    paperModeValue = GlobalCmnDalnerixVar.DictCaption2Value(paperModeText, this.M_DictPaperMode, ref num6);
                     if (num6 == 1)
                     {
                         try
                         {
-                            // Paper mode is written with the area from Action_GetArea, not kdw8l
+                            // Paper mode is written with the area from Action_GetArea, not paramZone
                             // like the other keys.
-                            this.kicd.SetVal(mode, Command_Key.PARA_paper_mode, byte.Parse(text5));
+                            this.commandKey.SetVal(area, Command_Key.PARA_paper_mode, byte.Parse(paperModeValue));
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_paper_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -254,10 +253,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -272,10 +271,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_databits, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_databits, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -286,10 +285,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_stopbits, (byte)this.comboBox6.SelectedIndex);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_stopbits, (byte)this.comboBox6.SelectedIndex);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -300,10 +299,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_parity, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_parity, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -320,10 +319,10 @@ namespace BRITETO.Printer.Settings
                     {
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_uart_flow_mode, (byte)Convert.ToInt32(text));
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_flow_mode, (byte)Convert.ToInt32(text));
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -339,10 +338,10 @@ namespace BRITETO.Printer.Settings
                     {
                         // GetCodeTableIndex must return a number string from 0 to 255, otherwise
                         // byte.Parse throws and the code page is skipped.
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -353,10 +352,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_character_code_page, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -368,10 +367,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_international_character, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_international_character, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -381,10 +380,10 @@ namespace BRITETO.Printer.Settings
                 
                 try
                 {
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_enable, this.checkBox1.Checked ? 1 : 0);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_enable, this.checkBox1.Checked ? 1 : 0);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_enable, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -404,10 +403,10 @@ namespace BRITETO.Printer.Settings
                     }
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_mode, val);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_mode, val);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_mode, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_mode, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -463,10 +462,10 @@ namespace BRITETO.Printer.Settings
 
                         try
                         {
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_power_on_action, data);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_power_on_action, data);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_power_on_action, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_power_on_action, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -518,10 +517,10 @@ namespace BRITETO.Printer.Settings
                             
                             try
                             {
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_act_after_cover_in, data);
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_act_after_cover_in, data);
                                 if (flag)
                                 {
-                                    readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, wLogIsY, ref num4);
+                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, wLogIsY, ref num4);
                                 }
                             }
                             catch
@@ -535,15 +534,15 @@ namespace BRITETO.Printer.Settings
                         {
                             // The older cutter models take two on/off keys in place of the coded
                             // actions, and 1 means the option is checked.
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cover_cut, radioButton1.Checked ? 1 : 0);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cover_cut, radioButton1.Checked ? 1 : 0);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cover_cut, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cover_cut, wLogIsY, ref num4);
                             }
-                            this.kicd.SetVal(this.kdw8l, Command_Key.PARA_poweron_cut, radioButton4.Checked ? 1 : 0);
+                            this.commandKey.SetVal(this.paramZone, Command_Key.PARA_poweron_cut, radioButton4.Checked ? 1 : 0);
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -555,10 +554,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -572,13 +571,13 @@ namespace BRITETO.Printer.Settings
                         // All four values must parse as bytes (0 to 255). One bad field throws and
                         // skips the whole buzzer key, including the on/off flag.
                         array[0] = (byte)(this.chkBuzzerInBuzzerState.Checked ? 1 : 0);
-                        array[1] = (byte)byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
-                        array[2] = (byte)byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
-                        array[3] = (byte)byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, array);
+                        array[1] = byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
+                        array[2] = byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
+                        array[3] = byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -612,7 +611,7 @@ namespace BRITETO.Printer.Settings
 
                     // The type has to fit in a byte, otherwise byte.Parse throws into the outer
                     // catch.
-                    array[1] = (byte)byte.Parse(tmpTypeTester.ToString());
+                    array[1] = byte.Parse(tmpTypeTester.ToString());
 
                     // The beep time is stored little-endian in bytes 2 and 3. For example, 300
                     // (0x012C) gives array[2] = 0x2C and array[3] = 0x01. Values above 32767 fail
@@ -621,10 +620,10 @@ namespace BRITETO.Printer.Settings
                     array[2] = (byte)(tmpTimeTester & 0x00FF);
                     array[3] = (byte)((tmpTimeTester & 0xFF00) >> 8);
 
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, array);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
                     }
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
@@ -632,13 +631,13 @@ namespace BRITETO.Printer.Settings
                     // Byte 0 comes from Act_ShowToDevData_01, and bytes 1 to 3 are then
                     // overwritten from the text boxes.
                     this.Act_ShowToDevData_01(ref array3);
-                    array3[1] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
-                    array3[2] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
-                    array3[3] = (byte)byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, array3);
+                    array3[1] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
+                    array3[2] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
+                    array3[3] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array3);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
                     }
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY))
@@ -646,11 +645,11 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         array2[0] = (byte)(this.chkBuzzerOutBuzzerState.Checked ? 1 : 0);
-                        array2[1] = (byte)byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, array2);
+                        array2[1] = byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array2);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -664,26 +663,26 @@ namespace BRITETO.Printer.Settings
                     array4[0] = 0;
                     array4[1] = 0;
 
-                    crcCode = 0;
+                    beepingTime = 0;
 
                     // Same little-endian split as the B layout: 500 gives 0xF4, 0x01.
-                    crcCode = short.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
-                    array4[2] = (byte)((byte)(crcCode & 0x00FF));
-                    array4[3] = (byte)((byte)((crcCode & 0xFF00) >> 8));
+                    beepingTime = short.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
+                    array4[2] = (byte)(beepingTime & 0x00FF);
+                    array4[3] = (byte)((beepingTime & 0xFF00) >> 8);
 
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, array4);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array4);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
                     }
                 }
 
                 try
                 {
-                    this.kicd.SetVal(this.kdw8l, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
+                    this.commandKey.SetVal(this.paramZone, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
                     if (flag)
                     {
-                        readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_dpi, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_dpi, wLogIsY, ref num4);
                     }
                 }
                 catch
@@ -700,15 +699,15 @@ namespace BRITETO.Printer.Settings
                             {
                                 // Entries 0 and 1 are passed through as they are. Only entry 2 is
                                 // remapped.
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_usb_interface_select, (byte)(comboBox10.SelectedIndex == 2 ? 5 : comboBox10.SelectedIndex)); //选择虚拟串口需设定为5
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_usb_interface_select, (byte)(comboBox10.SelectedIndex == 2 ? 5 : comboBox10.SelectedIndex)); //选择虚拟串口需设定为5
                             }
                             else
                             {
-                                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_usb_interface_select, (byte)comboBox10.SelectedIndex);
+                                this.commandKey.SetVal(this.paramZone, Command_Key.PARA_usb_interface_select, (byte)comboBox10.SelectedIndex);
                             }
                             if (flag)
                             {
-                                readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, wLogIsY, ref num4);
                             }
                         }
                         catch
@@ -720,10 +719,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)(chkBuzzerState.Checked ? 1 : 0));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_enable, (byte)(chkBuzzerState.Checked ? 1 : 0));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
                         }
 
                     }
@@ -738,10 +737,10 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         // The device scale starts at 1, so the first list entry sends 1.
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_buzzer_volum, (byte)(this.cmbBuzzerSoundVolume.SelectedIndex + 1));
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_volum, (byte)(this.cmbBuzzerSoundVolume.SelectedIndex + 1));
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, wLogIsY, ref num4);
 
                         }
 
@@ -753,15 +752,15 @@ namespace BRITETO.Printer.Settings
 
                 // The threshold helper shares the read-back flag and result variables, so it also
                 // overwrites readDidRetIsOk and num4.
-                Action_SetAdThreshold(ref @string, flag, ref readDidRetIsOk, wLogIsY, ref num4);
+                Action_SetAdThreshold(ref adThresholdTip, flag, ref readDidRetIsOk, wLogIsY, ref num4);
                 if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.Param_HaveSetEps))
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_epson_opos_flag, (byte)cbxSetEps.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_epson_opos_flag, (byte)cbxSetEps.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -802,10 +801,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_NetSwitch, (byte)comboBox5.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_NetSwitch, (byte)comboBox5.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -817,10 +816,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_WiFi_Flashing_Light, (byte)comboBox13.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_WiFi_Flashing_Light, (byte)comboBox13.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -831,10 +830,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_QRCode_Size, (byte)comboBox15.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_QRCode_Size, (byte)comboBox15.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -845,15 +844,15 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_take_paper_detect_enable, (byte)comboBox16.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_take_paper_detect_enable, (byte)comboBox16.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, wLogIsY, ref num4);
                         }
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_Paper_Retrieval_Detection, (byte)comboBox17.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_Paper_Retrieval_Detection, (byte)comboBox17.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -866,10 +865,10 @@ namespace BRITETO.Printer.Settings
                     {
                         // This writes the same buzzer-enable key as the checkbox above. Because it
                         // runs later, this combo box wins for models in both lists.
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)comboBox18.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_enable, (byte)comboBox18.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -880,10 +879,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_Character_Library, (byte)comboBox19.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_Character_Library, (byte)comboBox19.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_Character_Library, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Character_Library, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -894,10 +893,10 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_ActionAfterPaperFeed, (byte)comboBox14.SelectedIndex);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_ActionAfterPaperFeed, (byte)comboBox14.SelectedIndex);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -922,10 +921,10 @@ namespace BRITETO.Printer.Settings
                     }
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_protocol, protocol);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_protocol, protocol);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -953,10 +952,10 @@ namespace BRITETO.Printer.Settings
 
                     try
                     {
-                        this.kicd.SetVal(this.kdw8l, Command_Key.PARA_protocol, protocol);
+                        this.commandKey.SetVal(this.paramZone, Command_Key.PARA_protocol, protocol);
                         if (flag)
                         {
-                            readDidRetIsOk = this.kicd.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
                         }
                     }
                     catch
@@ -973,10 +972,10 @@ namespace BRITETO.Printer.Settings
                     if (myRegex.IsMatch(txtAdThreshold.Text))
                     {
                         int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
-                        // Byte 15 is replaced with kdw8l before sending, and the threshold bytes
+                        // Byte 15 is replaced with paramZone before sending, and the threshold bytes
                         // from intToByte are appended after the fixed header.
                         byte[] bytes = new byte[] { 0x1b, 0x1c, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6b, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xe5, 0x00, 0x04 };
-                        bytes[15] = this.kdw8l;
+                        bytes[15] = this.paramZone;
                         byte[] bytesAd = intToByte(adThreshold);
                         byte[] bytesToBeSend = new byte[bytes.Length + bytesAd.Length];
                         bytes.CopyTo(bytesToBeSend, 0);
@@ -999,7 +998,7 @@ namespace BRITETO.Printer.Settings
                     {
                         int adThreshold = Convert.ToInt32(txtAdThreshold.Text);
                         byte[] bytes = new byte[] { 0x1b, 0x1c, 0x26, 0x20, 0x56, 0x31, 0x20, 0x73, 0x65, 0x74, 0x6b, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xe2, 0x00, 0x04 };
-                        bytes[15] = this.kdw8l;
+                        bytes[15] = this.paramZone;
                         byte[] bytesAd = intToByte(adThreshold);
                         byte[] bytesToBeSend = new byte[bytes.Length + bytesAd.Length];
                         bytes.CopyTo(bytesToBeSend, 0);
@@ -1023,7 +1022,7 @@ namespace BRITETO.Printer.Settings
                         Thread.Sleep(GlobalConstVar.CWaitTimeBeforeRead02);
                         GlobalDalnerixVar.ClearReadBuffer(printer);
                         P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                        if (flag3)
+                        if (isDevReadDoActiveRes)
                         {
                             try
                             {
@@ -1049,29 +1048,29 @@ namespace BRITETO.Printer.Settings
                 {
                     System.Threading.Thread.Sleep(2500);
                     P_GDS.DoActive(PrinterGDS.DO_reset_printer);
-                    System.Threading.Thread.Sleep(400 - 300);
+                    System.Threading.Thread.Sleep(100);
                 }
                 // Every model ends up with a success tip. The lists only choose the wording.
                 if (GlobalConst.FTN_SetOkTip_Type1.Contains("," + printer.ModelName + ","))
                 {
                     text = ResourceMine.SavingSettingOK;
                     this.SetTip1(text);
-                    flag5 = true;
-                    text3 = text3 + text + " ";
+                    showSummary = true;
+                    summaryText = summaryText + text + " ";
                 }
                 else if (GlobalConst.FTN_SetOkTip_Type2.Contains("," + printer.ModelName + ","))
                 {
                     text = ResourceMine.SettingsSuccess;
                     this.SetTip1(text);
-                    flag5 = true;
-                    text3 = text3 + text + " ";
+                    showSummary = true;
+                    summaryText = summaryText + text + " ";
                 }
                 else
                 {
                     text = ResourceMine.SetOKRestaring;
                     this.SetTip1(text);
-                    flag5 = true;
-                    text3 = text3 + text + " ";
+                    showSummary = true;
+                    summaryText = summaryText + text + " ";
                 }
             }
             catch (System.Exception ex)
@@ -1079,8 +1078,8 @@ namespace BRITETO.Printer.Settings
                 // The exception text is collected and shown in the summary box after the port is
                 // closed.
                 text = GlobalCmnVar.MyNewLine + ex.Message + GlobalCmnVar.MyNewLine + "(ERRNO:20210827_105600)";
-                flag5 = true;
-                text3 = text3 + text + " ";
+                showSummary = true;
+                summaryText = summaryText + text + " ";
             }
             finally
             {
@@ -1101,18 +1100,18 @@ namespace BRITETO.Printer.Settings
                     {
                         text = GlobalLangVar.SLang_All_00210361_11 + GlobalCmnVar.MyNewLine + ex.Message + GlobalCmnVar.MyNewLine + "(ERRNO:20210827_105700)";
                         this.SetTip1(text);
-                        flag5 = true;
-                        text3 = text3 + GlobalCmnVar.MyNewLine + "(TEST - " + text + ") ";
+                        showSummary = true;
+                        summaryText = summaryText + GlobalCmnVar.MyNewLine + "(TEST - " + text + ") ";
                     }
                 }
                 GlobalCmnVar.SetCursorStop(this);
                 GlobalCmnVar.Cursor_OfTemp_OfOld_UseIsY = false;
             }
-            // A single box shows all collected text. Early returns leave flag5 false, so no
+            // A single box shows all collected text. Early returns leave showSummary false, so no
             // summary appears for them.
-            if (flag5)
+            if (showSummary)
             {
-                System.Windows.Forms.MessageBox.Show(text3);
+                System.Windows.Forms.MessageBox.Show(summaryText);
             }
         }
     }

@@ -23,9 +23,9 @@ namespace BRITETO.Printer.Settings
             byte[] array4 = new byte[4];
             short beepingTime = 0;
             bool wLogIsY = true;
-            bool flag = false;
+            bool isDevReadSetKeyRes = false;
             bool readDidRetIsOk = false;
-            int num4 = GlobalConstVar.CSKRState_Fail;
+            int setKeyState = GlobalConstVar.CSKRState_Fail;
             bool isDevReadDoActiveRes = false;
             bool flag4 = false;
             int num5 = 0;
@@ -96,13 +96,13 @@ namespace BRITETO.Printer.Settings
                 
                 if (GlobalConst.FTN_DevReadSetKeyRes.Contains("," + this.printer.ModelName + ","))
                 {
-                    flag = true;
+                    isDevReadSetKeyRes = true;
                 }
                 // The presence of this marker file turns on read-back for any model, even one
                 // missing from the read-back list.
-                if ( !flag && File.Exists(GlobalUtilityVar.GBasePath + "temp_IsDevReadSetKeyRes_20200325_095101.txt") )
+                if ( !isDevReadSetKeyRes && File.Exists(GlobalUtilityVar.GBasePath + "temp_IsDevReadSetKeyRes_20200325_095101.txt") )
                 {
-                    flag = true;
+                    isDevReadSetKeyRes = true;
                 }
                 // isDevReadDoActiveRes controls only the read-back after the final parameter-zone
                 // save, not the per-key read-backs.
@@ -115,11 +115,11 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            // readDidRetIsOk and num4 are overwritten by every read-back, so after
+                            // readDidRetIsOk and setKeyState are overwritten by every read-back, so after
                             // the method only the last key's result remains.
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -131,9 +131,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_vietnamese, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_vietnamese, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -148,9 +148,9 @@ namespace BRITETO.Printer.Settings
                     // The density box text must parse as a byte (0 to 255). Anything else throws
                     // and density is left unchanged.
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_print_density, byte.Parse(this.comboBox1.Text));
-                    if (flag)
+                    if (isDevReadSetKeyRes)
                     {
-                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_density, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_density, wLogIsY, ref setKeyState);
                     }
                 }
                 catch
@@ -165,9 +165,9 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_chinese_mode, (byte)1);
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -180,9 +180,9 @@ namespace BRITETO.Printer.Settings
                             try
                             {
                                 this.commandKey.SetVal(this.paramZone, Command_Key.PARA_select_encode, (byte)this.comboBox12.SelectedIndex - 1);
-                                if (flag)
+                                if (isDevReadSetKeyRes)
                                 {
-                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_select_encode, wLogIsY, ref num4);
+                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_select_encode, wLogIsY, ref setKeyState);
                                 }
                             }
                             catch
@@ -195,9 +195,9 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_chinese_mode, (byte)0);
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -212,9 +212,9 @@ namespace BRITETO.Printer.Settings
                     // shorter than 8 characters or non-numeric there throws and the width is not
                     // sent.
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
-                    if (flag)
+                    if (isDevReadSetKeyRes)
                     {
-                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_width, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_print_width, wLogIsY, ref setKeyState);
                     }
                 }
                 catch
@@ -239,9 +239,9 @@ namespace BRITETO.Printer.Settings
                             // Paper mode is written with the area from Action_GetArea, not paramZone
                             // like the other keys.
                             this.commandKey.SetVal(area, Command_Key.PARA_paper_mode, byte.Parse(paperModeValue));
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -254,9 +254,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -272,9 +272,9 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_databits, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_databits, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -286,9 +286,9 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_stopbits, (byte)this.comboBox6.SelectedIndex);
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -300,9 +300,9 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_parity, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_parity, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -320,9 +320,9 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_uart_flow_mode, (byte)Convert.ToInt32(text));
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -339,9 +339,9 @@ namespace BRITETO.Printer.Settings
                         // GetCodeTableIndex must return a number string from 0 to 255, otherwise
                         // byte.Parse throws and the code page is skipped.
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -353,9 +353,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -368,9 +368,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_international_character, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_international_character, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -381,9 +381,9 @@ namespace BRITETO.Printer.Settings
                 try
                 {
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_enable, this.checkBox1.Checked ? 1 : 0);
-                    if (flag)
+                    if (isDevReadSetKeyRes)
                     {
-                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_enable, wLogIsY, ref setKeyState);
                     }
                 }
                 catch
@@ -404,9 +404,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_mode, val);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_mode, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_mode, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -463,9 +463,9 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_power_on_action, data);
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_power_on_action, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_power_on_action, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -518,9 +518,9 @@ namespace BRITETO.Printer.Settings
                             try
                             {
                                 this.commandKey.SetVal(this.paramZone, Command_Key.PARA_act_after_cover_in, data);
-                                if (flag)
+                                if (isDevReadSetKeyRes)
                                 {
-                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, wLogIsY, ref num4);
+                                    readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, wLogIsY, ref setKeyState);
                                 }
                             }
                             catch
@@ -535,14 +535,14 @@ namespace BRITETO.Printer.Settings
                             // The older cutter models take two on/off keys in place of the coded
                             // actions, and 1 means the option is checked.
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cover_cut, radioButton1.Checked ? 1 : 0);
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cover_cut, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cover_cut, wLogIsY, ref setKeyState);
                             }
                             this.commandKey.SetVal(this.paramZone, Command_Key.PARA_poweron_cut, radioButton4.Checked ? 1 : 0);
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -555,9 +555,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -569,15 +569,15 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         // All four values must parse as bytes (0 to 255). One bad field throws and
-                        // skips the whole buzzer key, including the on/off flag.
+                        // skips the whole buzzer key, including the on/off isDevReadSetKeyRes.
                         array[0] = (byte)(this.chkBuzzerInBuzzerState.Checked ? 1 : 0);
                         array[1] = byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
                         array[2] = byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
                         array[3] = byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -621,9 +621,9 @@ namespace BRITETO.Printer.Settings
                     array[3] = (byte)((tmpTimeTester & 0xFF00) >> 8);
 
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array);
-                    if (flag)
+                    if (isDevReadSetKeyRes)
                     {
-                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref setKeyState);
                     }
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
@@ -635,9 +635,9 @@ namespace BRITETO.Printer.Settings
                     array3[2] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
                     array3[3] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_cut_buzzer_enable, array3);
-                    if (flag)
+                    if (isDevReadSetKeyRes)
                     {
-                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, wLogIsY, ref setKeyState);
                     }
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY))
@@ -647,9 +647,9 @@ namespace BRITETO.Printer.Settings
                         array2[0] = (byte)(this.chkBuzzerOutBuzzerState.Checked ? 1 : 0);
                         array2[1] = byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array2);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -671,18 +671,18 @@ namespace BRITETO.Printer.Settings
                     array4[3] = (byte)((beepingTime & 0xFF00) >> 8);
 
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_BuzzerOutBuzzerState, array4);
-                    if (flag)
+                    if (isDevReadSetKeyRes)
                     {
-                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, wLogIsY, ref setKeyState);
                     }
                 }
 
                 try
                 {
                     this.commandKey.SetVal(this.paramZone, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
-                    if (flag)
+                    if (isDevReadSetKeyRes)
                     {
-                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_dpi, wLogIsY, ref num4);
+                        readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_dpi, wLogIsY, ref setKeyState);
                     }
                 }
                 catch
@@ -705,9 +705,9 @@ namespace BRITETO.Printer.Settings
                             {
                                 this.commandKey.SetVal(this.paramZone, Command_Key.PARA_usb_interface_select, (byte)comboBox10.SelectedIndex);
                             }
-                            if (flag)
+                            if (isDevReadSetKeyRes)
                             {
-                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, wLogIsY, ref num4);
+                                readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, wLogIsY, ref setKeyState);
                             }
                         }
                         catch
@@ -720,9 +720,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_enable, (byte)(chkBuzzerState.Checked ? 1 : 0));
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref setKeyState);
                         }
 
                     }
@@ -738,9 +738,9 @@ namespace BRITETO.Printer.Settings
                     {
                         // The device scale starts at 1, so the first list entry sends 1.
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_volum, (byte)(this.cmbBuzzerSoundVolume.SelectedIndex + 1));
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, wLogIsY, ref setKeyState);
 
                         }
 
@@ -750,17 +750,17 @@ namespace BRITETO.Printer.Settings
                     }
                 }
 
-                // The threshold helper shares the read-back flag and result variables, so it also
-                // overwrites readDidRetIsOk and num4.
-                Action_SetAdThreshold(ref adThresholdTip, flag, ref readDidRetIsOk, wLogIsY, ref num4);
+                // The threshold helper shares the read-back isDevReadSetKeyRes and result variables, so it also
+                // overwrites readDidRetIsOk and setKeyState.
+                Action_SetAdThreshold(ref adThresholdTip, isDevReadSetKeyRes, ref readDidRetIsOk, wLogIsY, ref setKeyState);
                 if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.Param_HaveSetEps))
                 {
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_epson_opos_flag, (byte)cbxSetEps.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -802,9 +802,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_NetSwitch, (byte)comboBox5.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -817,9 +817,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_WiFi_Flashing_Light, (byte)comboBox13.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -831,9 +831,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_QRCode_Size, (byte)comboBox15.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -845,14 +845,14 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_take_paper_detect_enable, (byte)comboBox16.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, wLogIsY, ref setKeyState);
                         }
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_Paper_Retrieval_Detection, (byte)comboBox17.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -866,9 +866,9 @@ namespace BRITETO.Printer.Settings
                         // This writes the same buzzer-enable key as the checkbox above. Because it
                         // runs later, this combo box wins for models in both lists.
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_buzzer_enable, (byte)comboBox18.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -880,9 +880,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_Character_Library, (byte)comboBox19.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Character_Library, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_Character_Library, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -894,9 +894,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_ActionAfterPaperFeed, (byte)comboBox14.SelectedIndex);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -922,9 +922,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_protocol, protocol);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
@@ -953,9 +953,9 @@ namespace BRITETO.Printer.Settings
                     try
                     {
                         this.commandKey.SetVal(this.paramZone, Command_Key.PARA_protocol, protocol);
-                        if (flag)
+                        if (isDevReadSetKeyRes)
                         {
-                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref num4);
+                            readDidRetIsOk = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, wLogIsY, ref setKeyState);
                         }
                     }
                     catch
